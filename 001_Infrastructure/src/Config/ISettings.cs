@@ -1,0 +1,8 @@
+namespace Infrastructure.Config
+{
+    public interface ISettings
+    {
+        string Get(string key);
+        void Set(string key, string value);
+    }
+}

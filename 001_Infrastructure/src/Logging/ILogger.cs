@@ -1,0 +1,7 @@
+namespace Infrastructure.Logging
+{
+    public interface ILogger
+    {
+        void Log(string message);
+    }
+}

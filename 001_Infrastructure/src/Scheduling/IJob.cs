@@ -1,0 +1,7 @@
+namespace Infrastructure.Scheduling
+{
+    public interface IJob
+    {
+        void Execute();
+    }
+}

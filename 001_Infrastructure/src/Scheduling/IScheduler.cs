@@ -1,0 +1,10 @@
+namespace Infrastructure.Scheduling
+{
+    public interface IScheduler
+    {
+        void Start();
+        void Stop();
+        void AddJob(IJob job);
+        void RemoveJob(IJob job);
+    }
+}

@@ -1,0 +1,10 @@
+namespace Infrastructure.Serialization
+{
+    public class ByteFormatterFactory
+    {
+        public static IByteFormatter CreateByteFormatter()
+        {
+            return new CompressByteFormatter (new ByteFormatter (new BinarySerializer()));
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Infrastructure.Serialization
+{
+    public class SerializerFactory
+    {
+        public static ISerializer CreateXmlSerializer()
+        {
+            return new XmlSerializer ();
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Infrastructure.UnitOfWork
+{
+    public interface IUnitOfWork : IDisposable
+    {
+        IUnitOfWork BeginTransaction();
+
+        void Commit();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Infrastructure.Utils
+{
+    public interface ICommand
+    {
+        void Execute();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Infrastructure.Utils
+{
+    public interface ISerialNumRetriever
+    {
+        long Retrieve(SerialNum serialNum);
+    }
+}

@@ -1,0 +1,11 @@
+using Infrastructure.Domain;
+using TALTARIA.Models.Stocks;
+
+namespace TALTARIA.IRepositories.Business
+{
+    /// <summary>
+    /// 查询和查询备注影响到申请的个数不一致
+    /// </summary>
+    public delegate TALTARIA.Models.Stocks.StockQueryData PrepareApplyRemoveTrackerQueryEvent();
+
+}

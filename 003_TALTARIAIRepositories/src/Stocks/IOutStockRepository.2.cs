@@ -1,0 +1,10 @@
+using TALTARIA.Models;
+using TALTARIA.Models.Stocks;
+
+namespace TALTARIA.IRepositories.Stocks
+{
+    /// <summary>
+    /// Supplies out-stock query criteria, using the shared StockQueryData type.
+    /// </summary>
+    public delegate StockQueryData PrepareOutStockQueryEvent();
+}

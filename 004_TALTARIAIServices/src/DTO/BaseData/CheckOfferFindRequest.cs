@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.Serialization;
+
+using TALTARIA.Utility;
+
+namespace TALTARIA.IServices.DTO.BaseData
+{
+    ///<summary>
+    ///查询请求
+    ///</summary>
+    [DataContract]
+    [Serializable]
+    public class CheckOfferFindRequest : FindRequest
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Runtime.Serialization;
+using TALTARIA.SysLib.Infrastructure;
+namespace TALTARIA.IServices.DTO
+{
+    /// <summary>
+    /// 押金单查询条件
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class DepositReceiptFindRequest : FindRequest
+    {
+
+    }
+}

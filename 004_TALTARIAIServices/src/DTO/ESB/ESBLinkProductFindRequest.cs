@@ -1,0 +1,10 @@
+namespace TALTARIA.IServices.DTO.ESB
+{
+    /// <summary>
+    /// Adds no filters beyond those of FindRequest.
+    /// </summary>
+    public class ESBLinkProductFindRequest : FindRequest
+    {
+        
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Runtime.Serialization; 
+
+namespace TALTARIA.IServices.DTO.K9OnlineService
+{
+    /// <summary>
+    /// Reply to a receipt confirmation, shaped like ResultResponse.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class ReceiveConfirmResponse
+    { 
+        [DataMember]
+        public string ResponseType { get; set; }
+        [DataMember]
+        public string ResponseMsg { get; set; }
+    }
+}

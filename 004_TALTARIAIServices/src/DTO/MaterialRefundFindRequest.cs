@@ -1,0 +1,49 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace TALTARIA.IServices.DTO
+{
+    /// <summary>
+    /// 物料退货单查询条件
+    /// </summary>
+    [DataContract]
+    [Serializable]
+    public class MaterialRefundFindRequest : FindRequest
+    {
+        /// <summary>
+        /// 退货单号
+        /// </summary>
+        [DataMember]
+        public string SerialNo { get; set; }
+
+        /// <summary>
+        /// 受理编号
+        /// </summary>
+        [DataMember]
+        public string AcceptSerialNo { get; set; }
+
+        /// <summary>
+        /// 受理压单号
+        /// </summary>
+        [DataMember]
+        public string AcceptPressNo { get; set; }
+
+        /// <summary>
+        /// 产品名称
+        /// </summary>
+        [DataMember]
+        public string ProductNames { get; set; }
+
+        /// <summary>
+        /// 6位码
+        /// </summary>
+        [DataMember]
+        public string ProductCode { get; set; }
+
+        /// <summary>
+        /// 是否当天
+        /// </summary>
+        [DataMember]
+        public bool IsToday { get; set; }
+    }
+}

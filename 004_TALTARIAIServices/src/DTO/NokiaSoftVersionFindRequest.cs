@@ -1,0 +1,14 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace TALTARIA.IServices.DTO
+{
+    /// <summary>
+    /// Adds no filters of its own; every criterion comes from FindRequest.
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class NokiaSoftVersionFindRequest : FindRequest
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using System.Data.SqlClient;
+namespace TALTARIA.IServices.DTO
+{
+    [Serializable]
+    [DataContract]
+    public class RefundDepotPackInfo
+    {
+        [DataMember]
+        public RefundDepotInfo RefundDepotInfo { get; set; }
+
+        [DataMember]
+        public IEnumerable<NodeInfo> NodeInfos { get; set; }
+        [DataMember]
+        public IEnumerable<DepotInfo> DepotInfos { get; set; }
+
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace TALTARIA.IServices.DTO
+{
+    /// <summary>
+    /// Adds no fields. Filters come from FindRequest.
+    /// </summary>
+    public class WorkSerialNoProduceFindRequest: FindRequest
+    {
+    }
+}

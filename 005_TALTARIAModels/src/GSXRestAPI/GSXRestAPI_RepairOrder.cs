@@ -1,0 +1,5 @@
+using TALTARIA.Models.BaseData;
+
+namespace TALTARIA.Models.GSXRestAPI
+{
+}

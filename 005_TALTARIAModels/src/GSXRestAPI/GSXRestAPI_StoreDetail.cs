@@ -1,0 +1,6 @@
+using TALTARIA.Models.BaseData;
+using TALTARIA.Models.SystemManage;
+
+namespace TALTARIA.Models.GSXRestAPI
+{
+}

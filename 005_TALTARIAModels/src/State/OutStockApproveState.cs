@@ -1,0 +1,46 @@
+using Infrastructure.Utils;
+using System;
+using System.ServiceModel;
+using Infrastructure.Domain;
+using Infrastructure.Domain.Rules;
+using Infrastructure.Domain.BusiException;
+using Infrastructure.Extension;
+using Infrastructure.Domain.Events;
+using TALTARIA.Models.Events;
+
+namespace TALTARIA.Models.State
+{
+    /// <summary>
+    /// Waiting for approval. Allowed actions are Update, Approve and Cancel.
+    /// </summary>
+    public class OutStockApproveState : OutStockState
+    {
+        private string _Progress = "待审批";
+        public override string Progress
+        {
+            get { return _Progress; }
+            set { _Progress = value; }
+        }
+
+        /// <summary>
+        /// Editing keeps the document in approval with a fresh state instance.
+        /// </summary>
+        public override void Update()
+        {
+            context.CurrentState = new OutStockApproveState();
+        }
+
+        /// <summary>
+        /// Approval completes the document without raising an event.
+        /// </summary>
+        public override void Approve()
+        {
+            context.CurrentState = new OutStockCompleteState();
+        }
+
+        public override void Cancel()
+        {
+            context.CurrentState = new OutStockCancelState();
+        }
+    }
+}

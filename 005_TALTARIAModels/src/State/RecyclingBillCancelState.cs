@@ -1,0 +1,25 @@
+using TALTARIA.Models.Business;
+using System;
+
+namespace TALTARIA.Models.State
+{
+    /// <summary>
+    /// Terminal state: every action falls through to the base fault.
+    /// </summary>
+    public class RecyclingBillCancelState : RecyclingBillState
+    {
+        private string _progress = "已撤销";
+        public override string Progress
+        {
+            get
+            {
+                return _progress;
+            }
+
+            set
+            {
+                _progress = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Infrastructure.Utils;
+using System;
+using System.ServiceModel;
+using Infrastructure.Domain;
+using Infrastructure.Domain.Rules;
+using Infrastructure.Domain.BusiException;
+using Infrastructure.Extension;
+using Infrastructure.Domain.Events;
+using TALTARIA.Models.Events;
+
+namespace TALTARIA.Models.State
+{
+    /// <summary>
+    /// Terminal adjustment state. All actions throw from StockAdjustState.
+    /// </summary>
+    public class StockAdjustCancelState : StockAdjustState
+    {
+        private string _Progress = "已撤销";
+        public override string Progress
+        {
+            get { return _Progress; }
+            set { _Progress = value; }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using Infrastructure.Utils;
+using System;
+using System.ServiceModel;
+using Infrastructure.Domain;
+using Infrastructure.Domain.Rules;
+using Infrastructure.Domain.BusiException;
+using Infrastructure.Extension;
+using Infrastructure.Domain.Events;
+using TALTARIA.Models.Events;
+
+namespace TALTARIA.Models.State
+{
+    /// <summary>
+    /// Base progress for stock adjustments. Create, Approve and Cancel throw unless overridden.
+    /// </summary>
+    public class StockAdjustState : IState
+    {
+        public StateContext context { get; set; }
+
+        public virtual string Progress { get; set; }
+
+        public virtual void Create()
+        {
+            throw new FaultException("当前进度下不允许提交.");
+        }
+
+        public virtual void Approve()
+        {
+            throw new FaultException("当前进度下不允许审核.");
+        }
+
+        public virtual void Cancel()
+        {
+            throw new FaultException("当前进度下不允许撤销.");
+        }
+    }
+}
