@@ -12,7 +12,7 @@ namespace Infrastructure.Excel
             titleColumnFont.FontName = "Courier New";
             titleColumnFont.IsStrikeout = false;
             ICellStyle titleStyle = workbook.CreateCellStyle();
-            titleStyle.Alignment = HorizontalAlignment.CENTER_SELECTION;
+            titleStyle.Alignment = HorizontalAlignment.CenterSelection;
             titleStyle.SetFont(titleColumnFont);
             return titleStyle;
         }
