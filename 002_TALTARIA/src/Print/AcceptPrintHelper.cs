@@ -152,9 +152,7 @@ namespace TALTARIA.Print
                 }
 
             string filePath = FolderkC1 + @"\" + SerialNo + "_AcceptSignature.jpeg";
-            // The report object is created from its registered COM class.
-            GridppReport gridReport = (GridppReport)Activator.CreateInstance(Marshal.GetTypeFromCLSID(
-                                                                    new Guid("13C28AD0-F195-4319-B7D7-A1BDAA329FB8")));
+            GridppReport gridReport = new GridppReport();
             try
             {
                 gridReport.LoadFromFile(folder);
