@@ -1,5 +1,6 @@
 using Infrastructure.Utils;
 using TALTARIA.Models.BaseData;
+using TALTARIA.Models.State;
 using TALTARIA.Models.SystemManage;
 using System;
 
@@ -61,11 +62,11 @@ namespace TALTARIA.Models.Business
         public string FaceDescription { get; set; }
 
         /// <summary>
-        /// Creation always starts from the wait-receive state, whatever state was there before.
+        /// Creation always starts from the wait-dispatch state, whatever state was there before.
         /// </summary>
         public void Create()
         {
-            this.CurrentState = new BookingAcceptWaitReceiveState();
+            this.CurrentState = new BookingAcceptWaitDispatchState();
             ((this.CurrentState) as BookingAcceptState).Create();
         }
 

@@ -52,7 +52,7 @@ namespace TALTARIA.Models.Business
 
         public void Cancel()
         {
-            this.CurrentState = new DepositReceiptCancelState();
+            this.CurrentState = new DepositReceiptRefundState();
             (this.CurrentState as DepositReceiptState).Cancel();
         }
     }

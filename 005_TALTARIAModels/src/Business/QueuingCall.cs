@@ -1,5 +1,3 @@
-using Infrastructure.PIPL;
-using Infrastructure.StateMachine;
 using Infrastructure.Utils;
 using TALTARIA.Models.BaseData;
 using TALTARIA.Models.State;

@@ -1,4 +1,3 @@
-using Infrastructure.StateMachine;
 using Infrastructure.Utils;
 using TALTARIA.Models.BaseData;
 using TALTARIA.Models.State;

@@ -1,7 +1,6 @@
 using System;
 using Infrastructure.Utils;
 using TALTARIA.Models.State;
-using Infrastructure.StateMachine;
 using TALTARIA.Models.BaseData;
 
 namespace TALTARIA.Models.Business

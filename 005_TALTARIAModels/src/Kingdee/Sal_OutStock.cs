@@ -1,6 +1,5 @@
 using System;
 using TALTARIA.Models.BaseData;
-using TALTARIA.Models.Product;
 
 namespace TALTARIA.Models.Kingdee
 {

@@ -1,4 +1,3 @@
-using TALTARIA.Models.Finance;
 using System;
 
 namespace TALTARIA.Models.State

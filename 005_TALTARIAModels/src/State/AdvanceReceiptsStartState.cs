@@ -1,5 +1,4 @@
 using Infrastructure.Utils;
-using TALTARIA.Models.Finance;
 using System;
 
 namespace TALTARIA.Models.State

@@ -34,12 +34,9 @@ namespace TALTARIA.Models.State
             DomainEvents.Raise<SubmittedEvent>(new SubmittedEvent() { StateContext = this.context });
         }
 
-        /// <summary>
-        /// Moves to RetailCancelState, not SaleBillCancelState.
-        /// </summary>
         public override void Cancel()
         {
-            context.CurrentState = new RetailCancelState();
+            context.CurrentState = new SaleBillCancelState();
         }
     }
 }

@@ -15,8 +15,8 @@ namespace TALTARIA.Models.State
         }
 
         /// <summary>
-        /// Runs once per AppDomain. It registers every exported, non-interface IState in this exact
-        /// namespace under the key "BaseTypeName_Progress".
+        /// Runs once per AppDomain. It registers every exported, non-interface IState in this
+        /// namespace or below it under the key "BaseTypeName_Progress".
         /// </summary>
         static StateHelper()
         {
@@ -25,9 +25,8 @@ namespace TALTARIA.Models.State
             var interfaceType = typeof(IState);
             foreach (var any in type.Assembly.GetExportedTypes())
             {
-                // The namespace match is exact, so types in sub-namespaces such as State.Business
-                // are not registered.
-                if (any.Namespace.Equals(type.Namespace) && interfaceType.IsAssignableFrom(any) && !any.IsInterface)
+                // Types in sub-namespaces such as State.Business are registered too.
+                if ((any.Namespace + ".").StartsWith(type.Namespace + ".") && interfaceType.IsAssignableFrom(any) && !any.IsInterface)
                 {
                     // Every matching type needs a public parameterless constructor; it is invoked
                     // here to read the type's default Progress.

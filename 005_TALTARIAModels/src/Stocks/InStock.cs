@@ -1,8 +1,5 @@
-using BusinessInstrument = Infrastructure.Instruments.Instrument;
 using Infrastructure;
 using Infrastructure.Encryption;
-using Infrastructure.Integration;
-using Infrastructure.Repository;
 using Infrastructure.Utils;
 using TALTARIA.Models.BaseData;
 using TALTARIA.Models.State;
@@ -10,10 +7,7 @@ using TALTARIA.Models.Utils.SerialNumbers;
 using System;
 using System.Collections.Generic;
 using Infrastructure.Validation;
-using Infrastructure.Validation.FluentValidation;
 using TALTARIA.Models.Business;
-using AcceptInstrument = Infrastructure.Instruments.Instrument;
-using Infrastructure.Utils.Communications;
 
 namespace TALTARIA.Models.Stocks
 {

@@ -1,11 +1,9 @@
 using Infrastructure.Utils;
 using TALTARIA.Models.Utils.SerialNumbers;
 using Infrastructure.Validation;
-using Infrastructure.Validation.FluentValidation;
 
 using TALTARIA.Models.Business;
 using TALTARIA.Models.BaseData;
-using BusinessInstrument = Infrastructure.Instruments.Instrument;
 
 namespace TALTARIA.Models.Stocks
 {

@@ -1,11 +1,9 @@
-using Infrastructure.Repository;
 using Infrastructure.Utils;
 using TALTARIA.Models.BaseData;
 using TALTARIA.Models.State;
 using TALTARIA.Models.Utils.SerialNumbers;
 using System;
 using System.Linq;
-using BusinessInstrument = Infrastructure.Instruments.Instrument;
 
 namespace TALTARIA.Models.Stocks
 {

@@ -1,5 +1,3 @@
-using BusinessInstrument = Infrastructure.Instruments.Instrument;
-using Infrastructure.Repository;
 using Infrastructure.Utils;
 using TALTARIA.Models.Utils.SerialNumbers;
 using System;

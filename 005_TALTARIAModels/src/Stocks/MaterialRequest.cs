@@ -1,4 +1,3 @@
-using Infrastructure.Repository;
 using Infrastructure.Utils;
 using TALTARIA.Models.Utils.SerialNumbers;
 using System;

@@ -1,7 +1,6 @@
 using Infrastructure.Utils;
 using TALTARIA.Models.Utils.SerialNumbers;
 using Infrastructure.Validation;
-using Infrastructure.Validation.FluentValidation;
 
 using TALTARIA.Models.Business;
 using TALTARIA.Models.BaseData;

@@ -1,7 +1,6 @@
 using Infrastructure.Utils;
 using TALTARIA.Models.Utils.SerialNumbers;
 using Infrastructure.Validation;
-using Infrastructure.Validation.FluentValidation;
 
 
 namespace TALTARIA.Models.Stocks

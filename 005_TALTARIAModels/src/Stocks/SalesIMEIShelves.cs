@@ -1,4 +1,3 @@
-using BusinessInstrument = Infrastructure.Instruments.Instrument;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using BusinessInstrument = Infrastructure.Instruments.Instrument;
 using System;
 
 namespace TALTARIA.Models.Stocks

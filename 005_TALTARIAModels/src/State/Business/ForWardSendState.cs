@@ -2,9 +2,6 @@ using Infrastructure.Utils;
 using System;
 using System.ServiceModel;
 using Infrastructure.Domain;
-using Infrastructure.Domain.Rules;
-using Infrastructure.Domain.BusiException;
-using Infrastructure.Extension;
 using Infrastructure.Domain.Events;
 using TALTARIA.Models.Events;
 

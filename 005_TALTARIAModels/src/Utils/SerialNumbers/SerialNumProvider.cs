@@ -8,7 +8,7 @@ namespace TALTARIA.Models.Utils.SerialNumbers
     /// Base class for document number generators. A subclass builds the key, and this class appends
     /// the next counter for that key.
     /// </summary>
-    public abstract class SerialNumProvider
+    public abstract class SerialNumProvider : ISerialNumProvider
     {
         /// <summary>
         /// Counter widths. 5 digits for document numbers, 4 for batch codes, and 10 for ESB
