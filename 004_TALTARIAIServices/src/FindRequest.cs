@@ -1,5 +1,4 @@
 using Infrastructure.Querying;
-using Infrastructure.Querying.Filters;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -1,6 +1,4 @@
 using Infrastructure;
-using Infrastructure.Querying.Filters;
-using Infrastructure.Repositories;
 using TALTARIA.IServices;
 using System;
 using System.Runtime.Serialization;

@@ -2,7 +2,6 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using TALTARIA.IServices.DTO;
 using TALTARIA.IServices.DTO.Business;
-using TALTARIA.IServices.DTO.Reporting;
 
 namespace TALTARIA.IServices.Business
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using TALTARIA.IServices.DTO.Business;
 using TALTARIA.IServices.DTO;
-using TALTARIA.IServices.DTO.Enum;
 using TALTARIA.IServices.DTO.BaseData;
 
 namespace TALTARIA.IServices.Business {

@@ -1,4 +1,3 @@
-using TALTARIA.SysLib.Infrastructure;
 using System;
 using System.Runtime.Serialization;
 

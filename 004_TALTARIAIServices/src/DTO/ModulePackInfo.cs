@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using TALTARIA.IServices.DataProvider;
 
 namespace TALTARIA.IServices.DTO
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using TALTARIA.SysLib.Infrastructure;
 
 namespace TALTARIA.IServices.DTO
 {

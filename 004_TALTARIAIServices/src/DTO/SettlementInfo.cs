@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using TALTARIA.IServices.DataProvider;
 using System.ComponentModel.DataAnnotations;
 
 namespace TALTARIA.IServices.DTO

@@ -1,6 +1,5 @@
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using TALTARIA.IServices.DataProvider;
 
 namespace TALTARIA.IServices.DTO
 {

@@ -1,4 +1,3 @@
-using TALTARIA.SysLib.Infrastructure;
 using System.Runtime.Serialization;
 
 namespace TALTARIA.IServices.DTO

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
-using TALTARIA.IServices.DataAccess;
 using TALTARIA.IServices.BaseData;
 using TALTARIA.Common.Permissions;
 using TALTARIA.Common.Config;

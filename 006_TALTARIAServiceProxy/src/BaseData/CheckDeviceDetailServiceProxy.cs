@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using K9.Common.Config;
+using TALTARIA.Common.Config;
 using TALTARIA.IServices.BaseData;
 using TALTARIA.IServices.DTO.BaseData;
 

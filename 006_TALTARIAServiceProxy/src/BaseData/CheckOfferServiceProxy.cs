@@ -1,7 +1,7 @@
 using System;
 using System.ServiceModel;
-using K9.Common.Config;
-using K9.Common.Permissions;
+using TALTARIA.Common.Config;
+using TALTARIA.Common.Permissions;
 using TALTARIA.IServices.BaseData;
 using TALTARIA.IServices.DTO.BaseData;
 

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
-using K9.Common.Config;
-using K9.Common.Permissions;
+using TALTARIA.Common.Config;
+using TALTARIA.Common.Permissions;
 using TALTARIA.IServices.BaseData;
 using TALTARIA.IServices.DTO;
 

@@ -5,7 +5,6 @@ using TALTARIA.Common.Config;
 using TALTARIA.Common.Permissions;
 using TALTARIA.IServices;
 using TALTARIA.IServices.Business;
-using TALTARIA.IServices.DataAccess;
 using TALTARIA.IServices.DTO;
 
 

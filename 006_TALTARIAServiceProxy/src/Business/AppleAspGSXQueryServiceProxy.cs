@@ -10,7 +10,6 @@ using TALTARIA.Common.Permissions;
 using TALTARIA.IServices.DTO;
 using TALTARIA.IServices.Business;
 using TALTARIA.IServices.DTO.AppleGSX;
-using TALTARIA.IServices.DTO.AppleGSXFix;
 
 namespace TALTARIA.ServiceProxy.Business
 {

@@ -6,7 +6,6 @@ using System.ServiceModel.Description;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO.Business;
 
-using TALTARIA.IServices.DataAccess;
 using TALTARIA.IServices.Business;
 using TALTARIA.Common.Permissions;
 using TALTARIA.Common.Config;

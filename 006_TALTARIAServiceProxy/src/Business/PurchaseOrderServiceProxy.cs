@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using TALTARIA.Common.Config;
 using TALTARIA.Common.Permissions;
-using TALTARIA.Common.Repository.QueryObjects;
 using TALTARIA.IServices;
 using TALTARIA.IServices.Business;
-using TALTARIA.IServices.DataAccess;
 using TALTARIA.IServices.DTO;
 
 namespace TALTARIA.ServiceProxy.Business

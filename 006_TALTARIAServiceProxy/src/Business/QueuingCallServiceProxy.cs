@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
 
-using TALTARIA.IServices.DataAccess;
 using TALTARIA.IServices.Business;
 using TALTARIA.Common.Permissions;
 using TALTARIA.Common.Config;

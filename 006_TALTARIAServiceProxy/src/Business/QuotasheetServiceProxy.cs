@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using TALTARIA.Common.Config;
 using TALTARIA.Common.Permissions;
-using TALTARIA.Common.Permissions.Entitlement;
 using TALTARIA.IServices;
 using TALTARIA.IServices.Business;
 using TALTARIA.IServices.DTO;

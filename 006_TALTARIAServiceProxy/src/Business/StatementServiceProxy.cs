@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using TALTARIA.Common.Config;
 using TALTARIA.Common.Permissions;
-using TALTARIA.Common.Permissions.Entitlement;
 using TALTARIA.IServices.Business;
 using TALTARIA.IServices.DTO;
 

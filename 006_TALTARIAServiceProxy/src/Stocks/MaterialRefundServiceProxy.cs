@@ -1,9 +1,7 @@
 using System;
 using System.ServiceModel;
 using TALTARIA.IServices;
-using TALTARIA.IServices.Common;
 using TALTARIA.IServices.DTO;
-using TALTARIA.IServices.Systems;
 using TALTARIA.Common.Config;
 using TALTARIA.IServices.Stocks;
 using TALTARIA.Common.Permissions;

@@ -60,6 +60,11 @@ namespace TALTARIA.ServiceProxy.Stocks
             return Channel.GetStockBalanceInfoTow(NodeID, DepotID, ProductID);
         }
 
+        public StockBalanceInfo GetStockBalanceInfoWeb(int NodeID, int DepotID, int ProductID)
+        {
+            return Channel.GetStockBalanceInfoWeb(NodeID, DepotID, ProductID);
+        }
+
         public StockBalancePackInfo GetStockBalancePackInfo(int id)
         {
             return Channel.GetStockBalancePackInfo(id);

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using TALTARIA.Utility;
 
 namespace TALTARIA.IServices.DTO.AppleGSX
 {

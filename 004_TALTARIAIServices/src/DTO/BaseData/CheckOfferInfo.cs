@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
 
-using TALTARIA.Utility;
 
 namespace TALTARIA.IServices.DTO.BaseData
 {

@@ -1,10 +1,6 @@
 namespace TALTARIA.IServices.DTO.Business
 {
-    using TALTARIA.IServices.DTO.Activity;
-    using TALTARIA.IServices.DTO.Base;
     using TALTARIA.IServices.DTO.BaseData;
-    using TALTARIA.IServices.DTO.Market;
-    using TALTARIA.IServices.DTO.System;
     using System;
     using System.Runtime.Serialization;
 

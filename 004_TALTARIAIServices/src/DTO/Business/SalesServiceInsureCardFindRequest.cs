@@ -1,8 +1,6 @@
 namespace TALTARIA.IServices.DTO.Business
 {
-    using TALTARIA.IServices.DTO.Base;
     using TALTARIA.IServices.DTO.BaseData;
-    using TALTARIA.IServices.DTO.System;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
