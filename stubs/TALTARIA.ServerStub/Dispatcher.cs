@@ -1,0 +1,747 @@
+// Stand-in for the application server's service layer, which is not part of the first commit:
+// one generic dispatcher answers every operation of TALTARIA.IServices from what the client has
+// sent before and from the seed data; it holds no answers of its own.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using Infrastructure.Encryption;
+using Infrastructure.Excel;
+using Infrastructure.Serialization;
+using TALTARIA.IServices;
+using TALTARIA.IServices.DTO;
+
+namespace TALTARIA.ServerStub
+{
+    /// <summary>
+    /// The rules, applied to each call:
+    /// - a DTO argument is stored (upsert by its ID, a new ID when 0; a pack stores its main DTO
+    ///   and the items of its lists that refer to it) and is what the answer is shaped from: the
+    ///   DTO itself, its ID, or a pack whose main property holds it. Operations named Get, Find,
+    ///   Check, Validate or Is only shape from it;
+    /// - Delete*/Remove* remove the items whose IDs they are given; Update* with only scalar
+    ///   arguments sets the other arguments on the items its ...ID arguments select; Add*/Create*
+    ///   with only scalar arguments and a DTO result store a new item made from them;
+    /// - other scalar arguments that are set select the stored items whose properties of the
+    ///   same name equal them ("id", and "acceptID" on AcceptInfo, mean ID; an ID of 0 selects
+    ///   nothing and asks for a new item);
+    /// - a FindRequest selects the items of the DataResponse's type whose properties equal its set
+    ///   fields, paged by PageIndex (1 is the first page) and PageSize, TotalRows set;
+    /// - a pack gets its main DTO by the arguments (no pack when it is not found, unless a new
+    ///   one is asked for), its DTO lists from the store (only the items that refer to the main
+    ///   DTO, where the item type has such an ID), its string lists from the seeded lists of the
+    ///   same name;
+    /// - a DataTable is the report named by ReportID (ReportInfo.SqlFrom names the DTO type whose
+    ///   items are the rows, ReportColumnInfo the columns), or the found items;
+    /// - ...AsBytes is the answer of the operation without that ending through the ByteFormatter,
+    ///   and byte[] arguments of ...Bytes operations are read back through it;
+    /// - operations of a duplex contract that take a FindRequest push the export file (Excel,
+    ///   compressed) in FileDownData chunks through the callback;
+    /// - ValidateEmployeeNew is the login.
+    /// </summary>
+    public class Dispatcher
+    {
+        private const int ChunkSize = 64 * 1024;
+        private static readonly string[] QueryPrefixes = { "Get", "Find", "Check", "Validate", "Is" };
+
+        private readonly object _Lock = new object();
+        private readonly MemoryStore _Store = new MemoryStore();
+        private readonly Dictionary<Type, Type> _ItemTypes = new Dictionary<Type, Type>();
+
+        public void Seed(string path)
+        {
+            lock (_Lock)
+            {
+                _Store.Seed(path, item => StoreItem(item, true));
+            }
+        }
+
+        /// <summary>
+        /// Called by every method of the emitted service type with the index of its contract
+        /// method in ServiceTypeBuilder.Methods.
+        /// </summary>
+        public object Invoke(int methodIndex, object[] args)
+        {
+            MethodInfo method = ServiceTypeBuilder.Methods[methodIndex];
+            ParameterInfo[] parameters = method.GetParameters();
+            int count = parameters.Length;
+            object result;
+            if (method.Name.StartsWith("Begin") && method.ReturnType == typeof(IAsyncResult) && count >= 2 &&
+                parameters[count - 2].ParameterType == typeof(AsyncCallback))
+            {
+                string name = method.Name.Substring("Begin".Length);
+                MethodInfo end = method.DeclaringType.GetMethod("End" + name);
+                CompletedResult completed = new CompletedResult(Run(new Call(method.DeclaringType, name,
+                    parameters.Take(count - 2).ToArray(), args.Take(count - 2).ToArray(),
+                    end == null ? typeof(void) : end.ReturnType)), args[count - 1]);
+                AsyncCallback callback = args[count - 2] as AsyncCallback;
+                if (callback != null)
+                    callback(completed);
+                return completed;
+            }
+            if (method.Name.StartsWith("End") && count == 1 && parameters[0].ParameterType == typeof(IAsyncResult))
+            {
+                CompletedResult completed = args[0] as CompletedResult;
+                result = completed == null ? null : completed.Result;
+            }
+            else
+            {
+                result = Run(new Call(method.DeclaringType, method.Name, parameters, args, method.ReturnType));
+            }
+            if (result == null && method.ReturnType.IsValueType && method.ReturnType != typeof(void))
+                result = Activator.CreateInstance(method.ReturnType);
+            return result;
+        }
+
+        private object Run(Call call)
+        {
+            ServiceContractAttribute contract = (ServiceContractAttribute)Attribute.GetCustomAttribute(
+                call.Contract, typeof(ServiceContractAttribute));
+            if (contract.CallbackContract != null && call.Args.OfType<FindRequest>().Any())
+            {
+                Download(call, contract.CallbackContract);
+                return null;
+            }
+            lock (_Lock)
+            {
+                return Answer(call);
+            }
+        }
+
+        private object Answer(Call call)
+        {
+            for (int i = 0; i < call.Parameters.Length; i++)
+            {
+                Type type = call.Parameters[i].ParameterType;
+                if (type.IsByRef)
+                    call.Args[i] = type.GetElementType().IsValueType ? Activator.CreateInstance(type.GetElementType()) : null;
+            }
+
+            if (call.Name == "ValidateEmployeeNew")
+                return Login((string)call.Args[0], (string)call.Args[1]);
+            if (call.Name.EndsWith("AsBytes") && call.Result == typeof(byte[]))
+                return AsBytes(call);
+            if (call.Name.StartsWith("Delete") || call.Name.StartsWith("Remove"))
+            {
+                Remove(call);
+                return Result(call, call.Result, null);
+            }
+
+            object stored = StoreArguments(call, !QueryPrefixes.Any(p => call.Name.StartsWith(p)));
+            if (stored == null && call.Name.StartsWith("Update"))
+                Update(call);
+            else if (stored == null && (call.Name.StartsWith("Add") || call.Name.StartsWith("Create")) &&
+                Types.IsDto(call.Result) && !Types.IsPack(call.Result))
+                stored = CreateFromArguments(call);
+            return Result(call, call.Result, stored);
+        }
+
+        #region 存储
+
+        /// <summary>
+        /// Stores the DTO arguments and the DTOs in collection arguments (or, for a query, only
+        /// looks at them); answers the first DTO argument, for a pack its main DTO.
+        /// </summary>
+        private object StoreArguments(Call call, bool keep)
+        {
+            object first = null;
+            for (int i = 0; i < call.Args.Length; i++)
+            {
+                object arg = call.Args[i];
+                if (call.Parameters[i].ParameterType.IsByRef)
+                    continue;
+                if (arg is byte[] && call.Name.Contains("Bytes"))
+                    arg = ByteFormatterFactory.CreateByteFormatter().ToObject<object>((byte[])arg);
+                if (arg == null || arg is string || arg is byte[] || arg is FindRequest)
+                    continue;
+                if (Types.IsDto(arg.GetType()))
+                {
+                    object main = StoreItem(arg, keep);
+                    if (first == null)
+                        first = main;
+                }
+                else if (arg is IEnumerable)
+                {
+                    foreach (object item in (IEnumerable)arg)
+                    {
+                        if (item != null && Types.IsDto(item.GetType()))
+                            StoreItem(item, keep);
+                    }
+                }
+            }
+            return first;
+        }
+
+        private object StoreItem(object item, bool keep)
+        {
+            Type type = item.GetType();
+            if (!Types.IsPack(type))
+            {
+                if (keep)
+                    _Store.Upsert(item);
+                return item;
+            }
+
+            PropertyInfo mainProperty = Types.MainProperty(type);
+            object main = mainProperty == null ? null : mainProperty.GetValue(item, null);
+            if (main == null || !keep)
+                return main;
+            _Store.Upsert(main);
+            int id = Types.Id(main);
+            foreach (PropertyInfo list in type.GetProperties())
+            {
+                Type element = Types.ElementType(list.PropertyType);
+                PropertyInfo key = element != null && Types.IsDto(element) ? Types.ForeignKey(element, main.GetType()) : null;
+                IEnumerable items = key == null ? null : list.GetValue(item, null) as IEnumerable;
+                if (items == null)
+                    continue;
+                foreach (object child in items)
+                {
+                    if (child == null)
+                        continue;
+                    if ((int)key.GetValue(child, null) == 0)
+                        key.SetValue(child, id, null);
+                    _Store.Upsert(child);
+                }
+            }
+            _Store.StorePack(item, id);
+            return main;
+        }
+
+        private void Remove(Call call)
+        {
+            string name = call.Name.Substring("Delete".Length);
+            Type type = Types.ByName(name + "Info");
+            if (type == null || !Types.IsDto(type))
+                type = Types.Entity(call.Contract);
+            for (int i = 0; i < call.Args.Length; i++)
+            {
+                object arg = call.Args[i];
+                if (arg is int && call.Parameters[i].Name.EndsWith("id", StringComparison.OrdinalIgnoreCase) && type != null)
+                    _Store.Remove(type, (int)arg);
+                else if (arg is IEnumerable<int> && type != null)
+                    foreach (int id in (IEnumerable<int>)arg)
+                        _Store.Remove(type, id);
+                else if (arg != null && Types.IsDto(arg.GetType()))
+                    _Store.Remove(arg.GetType(), Types.Id(arg));
+            }
+        }
+
+        /// <summary>
+        /// Update with scalar arguments only: the ...ID arguments select the contract's items,
+        /// the others are set on them.
+        /// </summary>
+        private void Update(Call call)
+        {
+            Type type = Types.Entity(call.Contract);
+            if (type == null)
+                return;
+            List<object> items = _Store.All(type);
+            bool selected = false;
+            List<KeyValuePair<PropertyInfo, object>> values = new List<KeyValuePair<PropertyInfo, object>>();
+            for (int i = 0; i < call.Args.Length; i++)
+            {
+                ParameterInfo parameter = call.Parameters[i];
+                PropertyInfo property = IsScalarArgument(parameter) ? Types.PropertyFor(type, parameter.Name) : null;
+                if (property == null)
+                    continue;
+                object arg = call.Args[i];
+                if (parameter.Name.EndsWith("id", StringComparison.OrdinalIgnoreCase))
+                {
+                    items = items.Where(item => Types.Same(property.GetValue(item, null), arg)).ToList();
+                    selected = true;
+                }
+                else if (property.CanWrite)
+                {
+                    values.Add(new KeyValuePair<PropertyInfo, object>(property, arg));
+                }
+            }
+            if (!selected)
+                return;
+            foreach (object item in items)
+                foreach (KeyValuePair<PropertyInfo, object> value in values)
+                    SetConverted(item, value.Key, value.Value);
+        }
+
+        private object CreateFromArguments(Call call)
+        {
+            object item = Activator.CreateInstance(call.Result);
+            PropertyInfo id = Types.IdProperty(call.Result);
+            for (int i = 0; i < call.Args.Length; i++)
+            {
+                PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(call.Result, call.Parameters[i].Name) : null;
+                if (property != null && property != id && property.CanWrite)
+                    SetConverted(item, property, call.Args[i]);
+            }
+            _Store.Upsert(item);
+            return item;
+        }
+
+        private static void SetConverted(object item, PropertyInfo property, object value)
+        {
+            try
+            {
+                property.SetValue(item, Types.Convert(value, property.PropertyType), null);
+            }
+            catch (FormatException)
+            {
+            }
+            catch (InvalidCastException)
+            {
+            }
+        }
+
+        #endregion
+
+        #region 应答
+
+        private object Result(Call call, Type type, object stored)
+        {
+            if (type == typeof(void) || type == typeof(byte[]) || type == typeof(object))
+                return null;
+            if (type == typeof(string))
+                return "";
+            if (type == typeof(DataTable))
+                return Table(call, true);
+            if (type.IsValueType)
+            {
+                if (stored != null && (type == typeof(int) || type == typeof(long)) && Types.IdProperty(stored.GetType()) != null)
+                    return Types.Convert(Types.Id(stored), type);
+                return Activator.CreateInstance(type);
+            }
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(DataResponse<>))
+                return Find(call, type);
+            if (type.IsGenericType && type.Name.Contains("Dictionary"))
+                return Activator.CreateInstance(typeof(Dictionary<,>).MakeGenericType(type.GetGenericArguments()));
+
+            Type element = Types.ElementType(type);
+            if (element == typeof(string))
+                return Types.Shape(type, element, _Store.List(call.Name));
+            if (element != null && Types.IsDto(element))
+                return Types.Shape(type, element, Select(element, call).Items);
+            if (element != null)
+                return element == typeof(object) ? null : Types.Shape(type, element, new object[0]);
+
+            if (Types.IsPack(type))
+                return Pack(call, type, stored);
+            if (Types.IsDto(type))
+            {
+                if (stored != null && type.IsInstanceOfType(stored))
+                    return stored;
+                Selection selection = Select(type, call);
+                return selection.Matched ? selection.Items.FirstOrDefault() : null;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The stored items of the type that the scalar arguments select.
+        /// </summary>
+        private Selection Select(Type type, Call call)
+        {
+            Selection selection = new Selection { Items = _Store.All(type) };
+            for (int i = 0; i < call.Args.Length; i++)
+            {
+                PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(type, call.Parameters[i].Name) : null;
+                if (property == null)
+                    continue;
+                object arg = call.Args[i];
+                if (Types.IsDefault(arg))
+                {
+                    // An ID of 0 asks for a new item (nothing stored has it); other unset
+                    // arguments are left out.
+                    if (property != Types.IdProperty(type))
+                        continue;
+                    selection.NewItem = true;
+                }
+                selection.Items = selection.Items.Where(item => Types.Same(property.GetValue(item, null), arg)).ToList();
+                selection.Matched = true;
+            }
+            return selection;
+        }
+
+        private static bool IsScalarArgument(ParameterInfo parameter)
+        {
+            return !parameter.ParameterType.IsByRef && Types.IsScalar(parameter.ParameterType);
+        }
+
+        private object Find(Call call, Type responseType)
+        {
+            Type element = responseType.GetGenericArguments()[0];
+            FindRequest request = call.Args.OfType<FindRequest>().FirstOrDefault();
+            List<object> items = Select(element, call).Items;
+            int pageIndex;
+            int pageSize;
+            if (request != null)
+            {
+                items = Filter(items, element, request);
+                pageIndex = request.PageIndex;
+                pageSize = request.PageSize;
+            }
+            else
+            {
+                pageIndex = IntArgument(call, "pageIndex");
+                pageSize = IntArgument(call, "pageSize");
+            }
+
+            object response = Activator.CreateInstance(responseType);
+            object page = Types.Shape(typeof(List<>).MakeGenericType(element), element, Page(items, pageIndex, pageSize));
+            FieldInfo dataSource = responseType.GetField("DataSource");
+            if (dataSource != null)
+                dataSource.SetValue(response, page);
+            else
+                responseType.GetProperty("DataSource").SetValue(response, page, null);
+            responseType.GetProperty("TotalRows").SetValue(response, items.Count, null);
+            return response;
+        }
+
+        /// <summary>
+        /// The items whose properties equal the request's own fields that are set.
+        /// </summary>
+        private static List<object> Filter(List<object> items, Type element, FindRequest request)
+        {
+            foreach (PropertyInfo field in request.GetType().GetProperties())
+            {
+                if (field.DeclaringType == typeof(FindRequest) || !Types.IsScalar(field.PropertyType))
+                    continue;
+                object value = field.GetValue(request, null);
+                PropertyInfo property = Types.IsDefault(value) ? null : Types.PropertyFor(element, field.Name);
+                if (property != null)
+                    items = items.Where(item => Types.Same(property.GetValue(item, null), value)).ToList();
+            }
+            return items;
+        }
+
+        private static IEnumerable<T> Page<T>(IEnumerable<T> items, int pageIndex, int pageSize)
+        {
+            if (pageSize <= 0)
+                return items;
+            return items.Skip(Math.Max(pageIndex - 1, 0) * pageSize).Take(pageSize);
+        }
+
+        private static int IntArgument(Call call, string name)
+        {
+            for (int i = 0; i < call.Args.Length; i++)
+            {
+                if (string.Equals(call.Parameters[i].Name, name, StringComparison.OrdinalIgnoreCase) && call.Args[i] is int)
+                    return (int)call.Args[i];
+            }
+            return 0;
+        }
+
+        private object Pack(Call call, Type type, object stored)
+        {
+            PropertyInfo mainProperty = Types.MainProperty(type);
+            object main = null;
+            if (mainProperty != null)
+            {
+                if (stored != null && mainProperty.PropertyType.IsInstanceOfType(stored))
+                {
+                    main = stored;
+                }
+                else
+                {
+                    // Without its main DTO a pack is only answered for a new one (ID 0): it then
+                    // carries just the lists the form binds.
+                    Selection selection = Select(mainProperty.PropertyType, call);
+                    main = selection.Matched ? selection.Items.FirstOrDefault() : null;
+                    if (main == null && !selection.NewItem)
+                        return null;
+                }
+            }
+
+            object pack = (main != null ? _Store.FindPack(type, Types.Id(main)) : null) ?? Activator.CreateInstance(type);
+            if (mainProperty != null)
+                mainProperty.SetValue(pack, main, null);
+            foreach (PropertyInfo property in type.GetProperties().Where(p => p.CanWrite && p != mainProperty))
+            {
+                Type element = Types.ElementType(property.PropertyType);
+                if (element != null && Types.IsDto(element))
+                {
+                    SetIfFits(pack, property, Types.Shape(property.PropertyType, element, Related(element, mainProperty, main)));
+                }
+                else if (element != null && property.GetValue(pack, null) == null)
+                {
+                    SetIfFits(pack, property, Types.Shape(property.PropertyType, element,
+                        element == typeof(string) ? (IEnumerable)_Store.List(property.Name) : new object[0]));
+                }
+                else if (element == null && main != null && Types.IsDto(property.PropertyType) &&
+                    !Types.IsPack(property.PropertyType) && property.GetValue(pack, null) == null)
+                {
+                    PropertyInfo key = Types.ForeignKey(property.PropertyType, main.GetType());
+                    if (key != null)
+                        property.SetValue(pack, _Store.All(property.PropertyType)
+                            .FirstOrDefault(item => (int)key.GetValue(item, null) == Types.Id(main)), null);
+                }
+            }
+            return pack;
+        }
+
+        /// <summary>
+        /// The stored items of a pack list: those that refer to the main DTO when the item type
+        /// has its ID, otherwise all.
+        /// </summary>
+        private List<object> Related(Type element, PropertyInfo mainProperty, object main)
+        {
+            List<object> items = _Store.All(element);
+            PropertyInfo key = mainProperty == null ? null : Types.ForeignKey(element, mainProperty.PropertyType);
+            if (key == null)
+                return items;
+            if (main == null)
+                return new List<object>();
+            int id = Types.Id(main);
+            return items.Where(item => (int)key.GetValue(item, null) == id).ToList();
+        }
+
+        private static void SetIfFits(object target, PropertyInfo property, object value)
+        {
+            if (property.PropertyType.IsInstanceOfType(value))
+                property.SetValue(target, value, null);
+        }
+
+        #endregion
+
+        #region 报表
+
+        /// <summary>
+        /// The report or the found items as a table, paged like a find; an out parameter gets
+        /// the number of rows before paging.
+        /// </summary>
+        private DataTable Table(Call call, bool paged)
+        {
+            FindRequest request = call.Args.OfType<FindRequest>().FirstOrDefault();
+            DataTable table = request == null ? new DataTable(call.Name) : TableOf(request, call.Name);
+            int total = table.Rows.Count;
+            if (paged && request != null && request.PageSize > 0)
+            {
+                DataTable page = table.Clone();
+                foreach (DataRow row in Page(table.Rows.Cast<DataRow>(), request.PageIndex, request.PageSize))
+                    page.ImportRow(row);
+                table = page;
+            }
+            for (int i = 0; i < call.Args.Length; i++)
+            {
+                Type type = call.Parameters[i].ParameterType;
+                if (type.IsByRef && Types.IsScalar(type.GetElementType()) && type.GetElementType() != typeof(string))
+                    call.Args[i] = Types.Convert(total, type.GetElementType());
+            }
+            return table;
+        }
+
+        private DataTable TableOf(FindRequest request, string name)
+        {
+            PropertyInfo reportID = request.GetType().GetProperty("ReportID");
+            if (reportID != null)
+                return ReportTable((int)reportID.GetValue(request, null));
+            Type element = ItemType(request.GetType());
+            if (element == null)
+                return new DataTable(name);
+
+            List<PropertyInfo> properties = element.GetProperties().Where(p => Types.IsScalar(p.PropertyType)).ToList();
+            DataTable table = new DataTable(element.Name);
+            foreach (PropertyInfo property in properties)
+                table.Columns.Add(property.Name, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
+            foreach (object item in Filter(_Store.All(element), element, request))
+                table.Rows.Add(properties.Select(p => p.GetValue(item, null) ?? DBNull.Value).ToArray());
+            return table;
+        }
+
+        /// <summary>
+        /// The report's table: named after the report, one column per enabled ReportColumnInfo
+        /// in SerialNo order (titled by DisplayNames), one row per stored item of the DTO type
+        /// that SqlFrom names, read by the column's Names.
+        /// </summary>
+        private DataTable ReportTable(int reportID)
+        {
+            ReportInfo report = _Store.All(typeof(ReportInfo)).Cast<ReportInfo>().FirstOrDefault(r => r.ID == reportID);
+            DataTable table = new DataTable(report == null || string.IsNullOrEmpty(report.Names) ? "Report" : report.Names);
+            if (report == null)
+                return table;
+
+            Type source = Types.ByName(report.SqlFrom) ?? Types.ByName(report.SqlFrom + "Info");
+            List<ReportColumnInfo> columns = _Store.All(typeof(ReportColumnInfo)).Cast<ReportColumnInfo>()
+                .Where(c => c.ReportID == reportID && !c.Disabled).OrderBy(c => c.SerialNo).ToList();
+            List<PropertyInfo> properties = columns
+                .Select(c => source == null || c.Names == null ? null : Types.PropertyFor(source, c.Names)).ToList();
+            for (int i = 0; i < columns.Count; i++)
+            {
+                PropertyInfo property = properties[i];
+                table.Columns.Add(columns[i].DisplayNames ?? columns[i].Names,
+                    property != null && Types.IsScalar(property.PropertyType)
+                        ? Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType
+                        : typeof(string));
+            }
+            if (source == null)
+                return table;
+            foreach (object item in _Store.All(source))
+            {
+                DataRow row = table.NewRow();
+                for (int i = 0; i < columns.Count; i++)
+                {
+                    object value = properties[i] == null ? null : properties[i].GetValue(item, null);
+                    if (value != null && !Types.IsScalar(value.GetType()))
+                        value = value.ToString();
+                    row[i] = value ?? DBNull.Value;
+                }
+                table.Rows.Add(row);
+            }
+            return table;
+        }
+
+        /// <summary>
+        /// The item type a find request selects: T of the DataResponse&lt;T&gt; that an operation
+        /// taking it answers, else XInfo for XFindRequest.
+        /// </summary>
+        private Type ItemType(Type requestType)
+        {
+            Type element;
+            if (_ItemTypes.TryGetValue(requestType, out element))
+                return element;
+            element = ServiceTypeBuilder.Contracts.SelectMany(c => c.GetMethods())
+                .Where(m => m.ReturnType.IsGenericType && m.ReturnType.GetGenericTypeDefinition() == typeof(DataResponse<>) &&
+                    m.GetParameters().Any(p => p.ParameterType == requestType))
+                .Select(m => m.ReturnType.GetGenericArguments()[0])
+                .FirstOrDefault();
+            if (element == null)
+            {
+                string name = requestType.Name.Replace("FindRequest", "").Replace("Request", "");
+                element = Types.ByName(name + "Info");
+            }
+            _ItemTypes[requestType] = element;
+            return element;
+        }
+
+        /// <summary>
+        /// Builds the export of the report or the found items as an Excel file, compresses it
+        /// the way CompressByteFormatter reads it back, and pushes it in chunks through the
+        /// callback under the file name the client gave; a failure is pushed as "{error}" and
+        /// the message.
+        /// </summary>
+        private void Download(Call call, Type callbackContract)
+        {
+            object callback = typeof(OperationContext).GetMethod("GetCallbackChannel")
+                .MakeGenericMethod(callbackContract).Invoke(OperationContext.Current, null);
+            MethodInfo downFile = callbackContract.GetMethods().First(m =>
+                m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(FileDownData));
+            string fileName = call.Args.OfType<string>().FirstOrDefault();
+            string[][] names = call.Args.OfType<string[]>().ToArray();
+            FindRequest request = call.Args.OfType<FindRequest>().First();
+
+            byte[] data = null;
+            string error = null;
+            string excelFile = Path.GetTempFileName();
+            string zipFile = Path.GetTempFileName();
+            try
+            {
+                lock (_Lock)
+                {
+                    if (request.GetType().GetProperty("ReportID") != null)
+                    {
+                        DataTable table = TableOf(request, call.Name);
+                        ExcelExecutor.Export(table, null, table.TableName, names[0], names[1], excelFile);
+                    }
+                    else
+                    {
+                        Type element = ItemType(request.GetType());
+                        ExcelExecutor.Export(Filter(_Store.All(element), element, request), element, element.Name,
+                            names[0], names[1], excelFile);
+                    }
+                }
+                new CompressByteFormatter().Compression(excelFile, zipFile);
+                data = File.ReadAllBytes(zipFile);
+            }
+            catch (Exception exception)
+            {
+                error = (exception.InnerException ?? exception).Message;
+            }
+            finally
+            {
+                File.Delete(excelFile);
+                File.Delete(zipFile);
+            }
+
+            if (error != null)
+            {
+                downFile.Invoke(callback, new object[] { new FileDownData { FileName = "{error}" + error } });
+                return;
+            }
+            for (int offset = 0; offset < data.Length; offset += ChunkSize)
+            {
+                int length = Math.Min(ChunkSize, data.Length - offset);
+                byte[] chunk = new byte[length];
+                Buffer.BlockCopy(data, offset, chunk, 0, length);
+                downFile.Invoke(callback, new object[]
+                {
+                    new FileDownData
+                    {
+                        FileName = fileName,
+                        FileLength = data.Length,
+                        CurrentOffset = offset,
+                        CurrentData = chunk,
+                        CurrentLen = length
+                    }
+                });
+            }
+        }
+
+        #endregion
+
+        private byte[] AsBytes(Call call)
+        {
+            string name = call.Name.Substring(0, call.Name.Length - "AsBytes".Length);
+            MethodInfo source = call.Contract.GetMethods()
+                .FirstOrDefault(m => m.Name == name && m.GetParameters().Length == call.Parameters.Length);
+            if (source == null)
+                return null;
+            object result = Answer(new Call(call.Contract, name, call.Parameters, call.Args, source.ReturnType));
+            // A DataResponse cannot be serialized; its list is what it carries.
+            if (result != null && !result.GetType().IsSerializable && result.GetType().GetField("DataSource") != null)
+                result = result.GetType().GetField("DataSource").GetValue(result);
+            return result == null ? null : ByteFormatterFactory.CreateByteFormatter().ToBytes(result);
+        }
+
+        /// <summary>
+        /// The stored employee of that user name whose password is the one EmployeeEditForm
+        /// stores for what the client sends (EncryptionMode.Simple), else null. A disabled employee
+        /// comes back with IsDisable set.
+        /// </summary>
+        private EmployeeInfo Login(string userName, string password)
+        {
+            EmployeeInfo employee = _Store.All(typeof(EmployeeInfo)).Cast<EmployeeInfo>()
+                .FirstOrDefault(e => string.Equals(e.Names, userName, StringComparison.OrdinalIgnoreCase));
+            if (employee == null ||
+                employee.Password != EncryptionFactory.CreateEncryption(EncryptionMode.Simple).Encrypt(password ?? ""))
+                return null;
+            return employee;
+        }
+
+        private class Call
+        {
+            public Call(Type contract, string name, ParameterInfo[] parameters, object[] args, Type result)
+            {
+                Contract = contract;
+                Name = name;
+                Parameters = parameters;
+                Args = args;
+                Result = result;
+            }
+
+            public Type Contract;
+            public string Name;
+            public ParameterInfo[] Parameters;
+            public object[] Args;
+            public Type Result;
+        }
+
+        private class Selection
+        {
+            public List<object> Items;
+            public bool Matched;
+            public bool NewItem;
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using Infrastructure.Config;
+using Infrastructure.Encryption;
+using StructureMap;
+using TALTARIA.Common.Config;
+using TALTARIA.Common.Context;
+using TALTARIA.Common.Permissions;
+using TALTARIA.Common.Permissions.Support;
+using TALTARIA.IServices;
+using TALTARIA.IServices.DTO;
+using TALTARIA.ServerStub;
+using TALTARIA.ServiceProxy.SystemManage;
+using Xunit;
+
+namespace TALTARIA.Tests
+{
+    /// <summary>
+    /// The real proxies against the server stand-in, started in-process on a free port with its
+    /// seed data (administrator "admin", password "admin").
+    /// </summary>
+    public class ServerStubTests : IDisposable
+    {
+        private static readonly string IniFile = Path.Combine(Path.GetTempPath(), "TALTARIA.ServerStubTests." + Guid.NewGuid() + ".ini");
+
+        private readonly ServerHost _Host;
+
+        public class StubRegistry : StructureMap.Configuration.DSL.Registry
+        {
+            public StubRegistry()
+            {
+                ForRequestedType<ISettings>().TheDefault.Is.OfConcreteType<IniSettings>().SetProperty(m => m.IniFilePath = IniFile);
+                ForRequestedType<IAccessController>().TheDefault.Is.OfConcreteType<AccessController>();
+            }
+        }
+
+        public ServerStubTests()
+        {
+            ObjectFactory.Initialize(x => x.AddRegistry<StubRegistry>());
+            _Host = ServerHost.Start(FreePort());
+            ClientConfig.Instance().RemoteAddress = _Host.RemoteAddress;
+            SessionProvider.CurrentSession().LoginEmployee = new EmployeeServiceProxy().ValidateEmployeeNew("admin", "admin", "pc", "");
+        }
+
+        public void Dispose()
+        {
+            _Host.Dispose();
+            File.Delete(IniFile);
+        }
+
+        /// <summary>
+        /// A port whose next one is free too (net.tcp listens there).
+        /// </summary>
+        private static int FreePort()
+        {
+            while (true)
+            {
+                TcpListener first = new TcpListener(IPAddress.Loopback, 0);
+                first.Start();
+                int port = ((IPEndPoint)first.LocalEndpoint).Port;
+                TcpListener next = new TcpListener(IPAddress.Loopback, port + 1);
+                try
+                {
+                    next.Start();
+                    next.Stop();
+                    return port;
+                }
+                catch (SocketException)
+                {
+                }
+                finally
+                {
+                    first.Stop();
+                }
+            }
+        }
+
+        [Fact]
+        public void CreatedEmployees_AreFoundPagedAndGot()
+        {
+            EmployeeServiceProxy proxy = new EmployeeServiceProxy();
+            proxy.CreateEmployee(new EmployeeInfo { Names = "zhang", NodeID = 2 });
+            proxy.CreateEmployee(new EmployeeInfo { Names = "li", NodeID = 2 });
+            proxy.CreateEmployee(new EmployeeInfo { Names = "wang", NodeID = 3 });
+
+            DataResponse<EmployeeInfo> page2 = proxy.FindEmployee(new EmployeeFindRequest { NodeID = 2, PageIndex = 2, PageSize = 1 });
+            Assert.Equal(2, page2.TotalRows);
+            EmployeeInfo li = page2.DataSource.Single();
+            Assert.Equal("li", li.Names);
+
+            EmployeePackInfo pack = proxy.GetEmployeePackInfo(li.ID);
+            Assert.Equal("li", pack.EmployeeInfo.Names);
+            Assert.Equal("总部", pack.NodeInfos.Single().Names);
+            Assert.Equal("系统管理员", pack.RoleInfos.Single().Names);
+        }
+
+        [Fact]
+        public void DeletedEmployee_IsNoLongerFound()
+        {
+            EmployeeServiceProxy proxy = new EmployeeServiceProxy();
+            proxy.CreateEmployee(new EmployeeInfo { Names = "zhao" });
+            int id = proxy.FindEmployee(new EmployeeFindRequest { Names = "zhao" }).DataSource.Single().ID;
+
+            proxy.DeleteEmployee(id);
+
+            Assert.Equal(0, proxy.FindEmployee(new EmployeeFindRequest { Names = "zhao" }).TotalRows);
+        }
+
+        [Fact]
+        public void Login_ChecksThePasswordAndReportsADisabledEmployee()
+        {
+            Assert.Equal("admin", SessionProvider.CurrentSession().LoginEmployee.Names);
+            EmployeeServiceProxy proxy = new EmployeeServiceProxy();
+            Assert.Null(proxy.ValidateEmployeeNew("admin", "wrong", "pc", ""));
+
+            string password = EncryptionFactory.CreateEncryption(EncryptionMode.Simple).Encrypt("secret");
+            proxy.CreateEmployee(new EmployeeInfo { Names = "sun", Password = password, IsDisable = true });
+
+            Assert.True(proxy.ValidateEmployeeNew("sun", "secret", "pc", "").IsDisable);
+        }
+    }
+}
