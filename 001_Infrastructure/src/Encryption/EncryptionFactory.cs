@@ -4,7 +4,9 @@ namespace Infrastructure.Encryption
     {
         MD5=0,
         MD5_16=1,
-        DES=2
+        DES=2,
+        Simple=3,
+        AESEncryption=4
     }
 
     public class EncryptionFactory
@@ -19,6 +21,12 @@ namespace Infrastructure.Encryption
                     return new MD5_16_Encryption();
                 case EncryptionMode.DES:
                     return new DESEncryption();
+                // How passwords are stored: 32 hex characters, which EmployeeEditForm's
+                // "shorter than 32 means plain" rule relies on.
+                case EncryptionMode.Simple:
+                    return new MD5Encryption();
+                case EncryptionMode.AESEncryption:
+                    return new AESEncryption();
                 default:
                     return null;
             }
