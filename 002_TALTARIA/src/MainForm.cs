@@ -1,16 +1,16 @@
 using BSE.Windows.Forms;
-using K9.Common;
+using TALTARIA.Common;
 using TALTARIA.Dialogs;
 using TALTARIA.UI.Forms;
 using TALTARIA.UI.Navigation;
 using TALTARIA.Utils;
 using System;
 using System.Windows.Forms;
-using K9.Common.Context;
-using K9.Common.Config;
-using K9.Helpers;
+using TALTARIA.Common.Context;
+using TALTARIA.Common.Config;
+using TALTARIA.Helpers;
 using TALTARIA.ServiceProxy.SystemManage;
-using K9.Common.File;
+using TALTARIA.Common.File;
 using Updater.Core;
 
 namespace TALTARIA

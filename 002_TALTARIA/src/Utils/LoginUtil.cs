@@ -1,4 +1,4 @@
-using K9.Common.Config;
+using TALTARIA.Common.Config;
 using Infrastructure.Encryption;
 
 namespace TALTARIA.Utils

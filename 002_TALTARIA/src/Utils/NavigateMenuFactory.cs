@@ -1,6 +1,6 @@
-using K9.Common.Context;
+using TALTARIA.Common.Context;
 using TALTARIA.UI.Navigation;
-using K9.Common.Permissions;
+using TALTARIA.Common.Permissions;
 
 namespace TALTARIA.Utils
 {

@@ -45,7 +45,7 @@ namespace TALTARIA.Utils
                     simpleAccept.Text = "离线受理";
                     // The Tag string identifies what the node opens; the Text is only the visible
                     // caption.
-                    simpleAccept.Tag = "K9.Business.OfflineAcceptForm";
+                    simpleAccept.Tag = "TALTARIA.Business.OfflineAcceptForm";
                     set.Nodes.Add(simpleAccept);
 
                     set.ExpandAll();

@@ -1,12 +1,12 @@
 using System.ServiceModel;
 using Infrastructure.Scheduling;
 using Infrastructure.Serialization;
-using K9.Common.Context;
+using TALTARIA.Common.Context;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.ServiceProxy.SystemManage;
 using TALTARIA.SystemManage.LoginManage.XmlHandler;
-using K9.Common.Config;
+using TALTARIA.Common.Config;
 
 namespace TALTARIA.SystemManage.LoginManage
 {

@@ -2,12 +2,12 @@ using System;
 using System.ServiceModel;
 using Infrastructure.Scheduling;
 using Infrastructure.Serialization;
-using K9.Common.Context;
+using TALTARIA.Common.Context;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.ServiceProxy.SystemManage;
 using TALTARIA.SystemManage.LoginManage.XmlHandler;
-using K9.Common.Config;
+using TALTARIA.Common.Config;
 
 namespace TALTARIA.SystemManage.LoginManage
 {
@@ -18,6 +18,8 @@ namespace TALTARIA.SystemManage.LoginManage
         public void Execute()
         {
             DateTime lastLoginTime = ClientConfig.Instance().LastLoginTime;
+            if (CheckTime(lastLoginTime))
+                LoadOffineData();
         }
 
         private void LoadOffineData()

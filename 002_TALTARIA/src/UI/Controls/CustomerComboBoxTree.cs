@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using TALTARIA.UI.Tree;
-using TALTARIA.UI.Tree.DefaultTreeSetting;
-using Infrastructure.Config.Attributes;
 
 namespace TALTARIA.UI.Controls
 {

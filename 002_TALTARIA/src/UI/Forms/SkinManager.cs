@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 using BSE.Windows.Forms;
 
-using K9.Common.Config;
+using TALTARIA.Common.Config;
 
 namespace TALTARIA.UI.Forms
 {

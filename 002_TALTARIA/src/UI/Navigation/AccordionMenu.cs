@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Infrastructure.Menus;
 
 using BSE.Windows.Forms;
-using K9.Common.Permissions;
+using TALTARIA.Common.Permissions;
 
 namespace TALTARIA.UI.Navigation
 {

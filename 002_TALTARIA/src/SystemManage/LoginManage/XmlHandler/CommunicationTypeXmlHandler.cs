@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml;
 using Infrastructure.Utils;
-using K9.Common.Config;
-using K9.Common.Utils;
+using TALTARIA.Common.Config;
+using TALTARIA.Common.Utils;
 using TALTARIA.IServices.DTO;
 using System.Linq;
 

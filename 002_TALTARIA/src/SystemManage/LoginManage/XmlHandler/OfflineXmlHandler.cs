@@ -44,6 +44,7 @@ namespace TALTARIA.SystemManage.LoginManage.XmlHandler
             _employeeXmlHandler.Save(dto.EmployeeInfos);
             _nodeDealerXmlHandler.Save(dto.NodeDealerInfos);
             _nodeBrandXmlHandler.Save(dto.NodeBrandInfos);
+            _productFamilyXmlHandler.Save(dto.ProductFamilyInfos);
             _productTypeXmlHandler.Save(dto.ProductTypeInfos);
             _productXmlHandler.Save(dto.ProductInfos);
             _communicationTypeXmlHandler.Save(dto.Communications);

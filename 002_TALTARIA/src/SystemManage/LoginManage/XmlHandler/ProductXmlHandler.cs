@@ -5,7 +5,7 @@ using TALTARIA.IServices.DTO;
 using System.Xml;
 using System.IO;
 using TALTARIA.IServices;
-using K9.Common.Config;
+using TALTARIA.Common.Config;
 
 namespace TALTARIA.SystemManage.LoginManage.XmlHandler
 {

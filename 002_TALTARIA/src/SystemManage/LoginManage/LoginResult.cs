@@ -1,0 +1,10 @@
+namespace TALTARIA.SystemManage.LoginManage
+{
+    public enum LoginResult
+    {
+        Valid,
+        Invalid,
+        IsDisable,
+        Error
+    }
+}

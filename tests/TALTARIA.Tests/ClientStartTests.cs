@@ -1,0 +1,166 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using BSE.Windows.Forms;
+using Infrastructure.Config;
+using Infrastructure.Encryption;
+using Infrastructure.Menus;
+using StructureMap;
+using TALTARIA.Common.Config;
+using TALTARIA.Common.Context;
+using TALTARIA.Common.Permissions;
+using TALTARIA.Common.Permissions.Support;
+using TALTARIA.Helpers;
+using TALTARIA.IServices.DTO;
+using TALTARIA.ServerStub;
+using TALTARIA.ServiceProxy.SystemManage;
+using TALTARIA.SystemManage.LoginManage;
+using TALTARIA.UI.Navigation;
+using Xunit;
+
+namespace TALTARIA.Tests
+{
+    /// <summary>
+    /// The client's start: the login through LoginContext against the server stand-in (started
+    /// in-process on a free port), the menu and its screens.
+    /// </summary>
+    public class ClientStartTests : IDisposable
+    {
+        private static readonly string IniFile = Path.Combine(Path.GetTempPath(), "TALTARIA.ClientStartTests." + Guid.NewGuid() + ".ini");
+
+        /// <summary>
+        /// Menu screens whose forms are not in the build yet (their issues are open); this list
+        /// only shrinks.
+        /// </summary>
+        private static readonly string[] NotBuiltYet =
+        {
+            "TALTARIA.Business.AcceptEditForm", "TALTARIA.Business.AppleAcceptEditForm",
+            "TALTARIA.Business.AppleIosQueryForm", "TALTARIA.Business.AdvanceReceiptsEditForm",
+            "TALTARIA.Business.WorkSerialNoAssignEditForm", "TALTARIA.Business.FileUploadForm",
+            "TALTARIA.Business.KBBTestBillForm", "TALTARIA.Business.APRSendDataForm",
+            "TALTARIA.Business.GSXRestAPI_EscalationForm", "TALTARIA.Business.RequoteEscalationForm",
+            "TALTARIA.Business.SaleAccountForm", "TALTARIA.Business.ServiceInsureCardForm",
+            "TALTARIA.BaseData.NodeEditForm", "TALTARIA.BaseData.NodeBrandEditForm",
+            "TALTARIA.BaseData.NodeAccepterForm", "TALTARIA.BaseData.RefundDepotEditForm",
+            "TALTARIA.BaseData.StockTypeEditForm", "TALTARIA.BaseData.InsureCardTypeEditForm",
+            "TALTARIA.BaseData.BrandDeviceEditForm", "TALTARIA.BaseData.CheckDeviceEditForm",
+            "TALTARIA.BaseData.CheckItemEditForm", "TALTARIA.Reports.CustomReportForm",
+            "TALTARIA.Reports.BrandCustomReportForm", "TALTARIA.Reports.NokiaAcceptForm",
+            "TALTARIA.SystemManage.EmployeeEditForm", "TALTARIA.SystemManage.RolePermissionForm"
+        };
+
+        public class ClientRegistry : StructureMap.Configuration.DSL.Registry
+        {
+            public ClientRegistry()
+            {
+                ForRequestedType<ISettings>().TheDefault.Is.OfConcreteType<IniSettings>().SetProperty(m => m.IniFilePath = IniFile);
+                ForRequestedType<IAccessController>().TheDefault.Is.OfConcreteType<AccessController>();
+            }
+        }
+
+        public ClientStartTests()
+        {
+            ObjectFactory.Initialize(x => x.AddRegistry<ClientRegistry>());
+        }
+
+        public void Dispose()
+        {
+            File.Delete(IniFile);
+        }
+
+        private static LoginContext Login(string userName, string password)
+        {
+            LoginContext context = new LoginContext(new OnlineState());
+            context.Login(userName, password);
+            return context;
+        }
+
+        private static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        [Fact]
+        public void Login_ValidInvalidDisabled_ThenOfflineFromTheFetchedData()
+        {
+            OfflineAcceptHelper.RemoveAllXmlData();
+            string seed = Path.Combine(Path.GetDirectoryName(typeof(ServerHost).Assembly.Location), "seed.json");
+            string address = "http://127.0.0.1:" + FreePort() + "/";
+            using (ServerHost host = ServerHost.Start(address, address, "net.tcp://127.0.0.1:" + FreePort() + "/", seed))
+            {
+                ClientConfig.Instance().RemoteAddress = address;
+
+                Assert.Equal(LoginResult.Valid, Login("admin", "admin").Result);
+                Assert.Equal(SessionState.Online, SessionProvider.CurrentSession().SessionState);
+                Assert.Equal("总部", SessionProvider.CurrentSession().LoginNodeInfo.Names);
+                Assert.Equal(LoginResult.Invalid, Login("admin", "wrong").Result);
+
+                new EmployeeServiceProxy().CreateEmployee(new EmployeeInfo { Names = "sun", IsDisable = true,
+                    Password = EncryptionFactory.CreateEncryption(EncryptionMode.Simple).Encrypt("secret") });
+                LoginContext disabled = Login("sun", "secret");
+                Assert.Equal(LoginResult.IsDisable, disabled.Result);
+                Assert.Equal("该用户已被禁用!", disabled.Message);
+
+                // What the login's job fetches for working offline.
+                new OnlineJob().Execute();
+            }
+
+            // Nothing listens any more: the login falls back to the offline data.
+            Assert.Equal(LoginResult.Invalid, Login("admin", "wrong").Result);
+            Assert.Equal(LoginResult.Valid, Login("admin", "admin").Result);
+            Assert.Equal(SessionState.Offline, SessionProvider.CurrentSession().SessionState);
+            Assert.Equal("系统管理员", SessionProvider.CurrentSession().LoginEmployee.RoleDisplayName);
+        }
+
+        [Fact]
+        public void Menu_ShowsOnlyWhatTheRoleLists()
+        {
+            Session session = SessionProvider.CurrentSession();
+            session.SessionState = SessionState.Online;
+            session.LoginEmployee = new EmployeeInfo { RoleID = 1 };
+            session.RolePermissionPackInfo = new RolePermissionPackInfo
+            {
+                ModuleOperationInfos = new[]
+                {
+                    new ModuleOperationInfo { ID = 1, ModuleNames = "Operation", OperationNames = "List" },
+                    new ModuleOperationInfo { ID = 2, ModuleNames = "Employee", OperationNames = "List" },
+                    new ModuleOperationInfo { ID = 3, ModuleNames = "Employee", OperationNames = "Add" }
+                },
+                SelectedModuleOperationIDs = new[] { 1, 3 }
+            };
+
+            XPanderPanelList menu = new AccordionMenu(AccessControllerFactory.CreateAccessController())
+                .LoadMenuFromResourceFile(typeof(MainForm).Assembly, "K9.mainMenu.xml");
+
+            XPanderPanel panel = menu.XPanderPanels.Cast<XPanderPanel>().Single();
+            Assert.Equal("系统管理", panel.Text);
+            TreeNode item = ((TreeView)panel.Controls[0]).Nodes.Cast<TreeNode>().Single();
+            Assert.Equal("TALTARIA.SystemManage.OperationEditForm", item.Tag);
+        }
+
+        [Fact]
+        public void MenuUrls_AreFormsOfTheClient()
+        {
+            MenuData menu = new MenuSupport().GetMenuInfo(typeof(MainForm).Assembly.GetManifestResourceStream("K9.mainMenu.xml"));
+            string[] urls = menu.GetMenuLists().SelectMany(l => l.GetMenuItems()).Select(i => i.Url).ToArray();
+
+            foreach (string url in urls)
+            {
+                Type type = typeof(MainForm).Assembly.GetType(url);
+                if (NotBuiltYet.Contains(url))
+                {
+                    Assert.True(type == null, url + " is built now: take it off NotBuiltYet");
+                    continue;
+                }
+                Assert.True(type != null && type.IsSubclassOf(typeof(Form)) && type.GetConstructor(Type.EmptyTypes) != null, url);
+            }
+        }
+    }
+}
