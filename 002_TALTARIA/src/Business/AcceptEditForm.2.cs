@@ -1,18 +1,10 @@
-using Infragistics.Win.UltraWinDataSource;
-using Infragistics.Win.UltraWinGrid;
 
-using K9.Common;
-using K9.Common.Context;
-using K9.ReportService;
+using TALTARIA.Common;
+using TALTARIA.Common.Context;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.ServiceProxy.BaseData;
-using TALTARIA.ServiceProxy.CRM;
-using TALTARIA.ServiceProxy.ReportService;
 using TALTARIA.ServiceProxy.SystemManage;
 using TALTARIA.IServices.DTO;
-using TALTARIA.ServiceProxy.XmlModel;
-using Kingdee.BOS.WebApi.Client;
-using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Collections;
@@ -21,7 +13,6 @@ using System.Windows.Forms;
 using System.ServiceModel;
 using System.Drawing.Printing;
 using TALTARIA.Dialogs;
-using TALTARIA.Business.Printing;
 
 namespace TALTARIA.Business
 {

@@ -11,22 +11,10 @@ using TALTARIA.Common.Context;
 using TALTARIA.Common.File;
 using TALTARIA.Utils;
 using TALTARIA.Dialogs;
-using TALTARIA.Repair.Code;
-using TALTARIA.Repair.SN;
-using TALTARIA.Repair.WAP;
-using TALTARIA.Repair.INVT;
-using TALTARIA.Repair.Bank;
-using TALTARIA.Repair.Address;
-using TALTARIA.Repair.Symptom;
-using TALTARIA.Repair.Common;
-using TALTARIA.Repair.BSI;
 using System.IO;
-using TALTARIA.Common.Context.Constants;
-using TALTARIA.Common.WebApp;
 using TALTARIA.ServiceProxy.Stocks;
 using TALTARIA.Stocks;
 using TALTARIA.Common;
-using TALTARIA.Common.Log;
 using TALTARIA.Helpers;
 
 namespace TALTARIA.Business

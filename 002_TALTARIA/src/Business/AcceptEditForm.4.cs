@@ -11,13 +11,12 @@ using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.ServiceProxy.SystemManage;
 using TALTARIA.Utils;
-using K9.Common;
-using K9.Common.Context;
-using K9.Common.Utils;
-using K9.Common.Config;
+using TALTARIA.Common;
+using TALTARIA.Common.Context;
+using TALTARIA.Common.Utils;
+using TALTARIA.Common.Config;
 
 using TALTARIA.Dialogs;
-using K9.Controls;
 using System.Collections;
 using Microsoft.VisualBasic.PowerPacks;
 
@@ -683,7 +682,7 @@ namespace TALTARIA.Business
                 // employee's node.
                 if (PreView)
                 {
-                    int CurrentID = IDS.ElementAt(id);
+                    int CurrentID = IDS.IndexOf(id);
                     if (CurrentID == 0)
                     {
                         MessageBox.Show("当前已经是第一条！");

@@ -9,6 +9,7 @@ using TALTARIA.Common;
 using TALTARIA.Utils;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
+using Context = TALTARIA.Common.Context;
 
 namespace TALTARIA.Business {
     public partial class AcceptEditForm : Form {

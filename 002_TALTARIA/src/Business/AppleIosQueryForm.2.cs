@@ -4,8 +4,8 @@ namespace TALTARIA.Business
     using System.Collections.Generic;
     using System.Linq;
     using System.Windows.Forms;
-    using K9.Common;
-    using K9.Common.Context;
+    using TALTARIA.Common;
+    using TALTARIA.Common.Context;
     using TALTARIA.Dialogs;
     using TALTARIA.IServices.DTO.AppleGSX;
     using TALTARIA.ServiceProxy.Business;
@@ -197,7 +197,7 @@ namespace TALTARIA.Business
 
         private void btnCreateAccept_Click(object sender, EventArgs e)
         {
-            AcceptEditForm frm = new AcceptEditForm();
+            AppleAcceptEditForm frm = new AppleAcceptEditForm();
             // An id of 0 with BeCreateByGSX set opens the intake form as a new record, prefilled
             // from the fields on this screen.
             frm.id = 0;
