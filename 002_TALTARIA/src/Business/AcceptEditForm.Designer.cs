@@ -373,7 +373,6 @@ namespace TALTARIA.Business
             this.Controls.Add(toolStrip1);
             this.Name = "AcceptEditForm";
             this.Text = "维修受理";
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.Load += AcceptEditForm_Load;
             this.ResumeLayout(false);
             this.PerformLayout();
