@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using K9.Common;
-using K9.Common.Context;
+using TALTARIA.Common.Context;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.BaseData;
 using TALTARIA.ServiceProxy.Business;
@@ -587,7 +586,7 @@ namespace TALTARIA.Business
 
         private void btnGSXTEST_Click(object sender, EventArgs e)
         {
-            Process.Start("https://diagnostics.apple.com/static/projects/aide/pages/main/index.html");
+            System.Diagnostics.Process.Start("https://diagnostics.apple.com/static/projects/aide/pages/main/index.html");
         }
 
         private void btnPrint2_Click(object sender, EventArgs e)

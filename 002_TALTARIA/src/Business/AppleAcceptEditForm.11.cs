@@ -5,29 +5,15 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using TALTARIA.Common;
-using TALTARIA.Controls;
-using MySql.Data.MySqlClient;
-using TALTARIA.DataAccess.Models;
-using TALTARIA.BLL;
-using TALTARIA.Model;
 using TALTARIA.IServices.DTO;
-using Infrastructure.Mvc.Models;
-using TALTARIA.DataAccess.Concrete_MySql;
-using TALTARIA.ServiceProxy.SysDataContract;
-using TALTARIA.ServiceProxy.Localhost_SCRMWebSite;
-using Newtonsoft.Json;
 using TALTARIA.Common.Context;
-using Alibaba.Security.KMS.Client;
 using BSE.Windows.Forms;
 using TALTARIA.IServices;
-using AxICaptureVideoLib;
 using TALTARIA.Common.Utils;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.IServices.DTO.AppleGSX;
 
 using TALTARIA.IServices.DTO.GSXRestAPI;
-using TALTARIA.ServiceProxy.Business;
 
 namespace TALTARIA.Business
 {

@@ -1,29 +1,12 @@
-using TALTARIA.Business.Class;
-using K9.Common;
-using K9.Common.Context;
-using K9.Config;
-using K9.Const;
+using TALTARIA.Common.Context;
 using TALTARIA.Dialogs;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO.AppleGSX;
-using TALTARIA.IServices.DTO.AppleGSX.Request;
-using TALTARIA.IServices.DTO.AppleGSX.Response;
-using TALTARIA.IServices.DTO.AppleGSX.Response.BaseData;
 using TALTARIA.IServices.DTO.GSXRestAPI;
-using TALTARIA.IServices.DTO.SystemManager;
-using TALTARIA.ServiceProxy.AppleGSX;
 using TALTARIA.ServiceProxy.BaseData;
 using TALTARIA.ServiceProxy.Business;
-using TALTARIA.ServiceProxy.RefreshDataSev;
-using TALTARIA.ServiceProxy.System;
 using TALTARIA.ServiceProxy.SystemManage;
-using K9.WebServiceAccess.ELEUpload;
-using K9.WebServiceAccess.HZSalesInventory;
-using K9.WebServiceAccess.SmartTerminal;
-using BrareFenWinForm;
 using Microsoft.VisualBasic.PowerPacks;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using NPOI.HSSF.UserModel;
 using NPOI.XSSF.UserModel;
 using System;
@@ -33,7 +16,6 @@ using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using WebSocket4Net;
 
 namespace TALTARIA.Business
 {

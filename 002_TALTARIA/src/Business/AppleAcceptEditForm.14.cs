@@ -1,20 +1,16 @@
-using K9.Common.Context;
+using TALTARIA.Common.Context;
 using TALTARIA.Dialogs;
-using K9.Helpers;
+using TALTARIA.Helpers;
 using TALTARIA.IServices.DTO;
 using TALTARIA.IServices.DTO.AppleGSX;
 using TALTARIA.IServices.DTO.GSXRestAPI;
-using TALTARIA.IServices.Helpers;
 using TALTARIA.Print;
 using TALTARIA.ServiceProxy.Business;
-using TALTARIA.ServiceProxy.ClientManager;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.ComponentModel;
-using K9.Common.ElBridge;
-using Newtonsoft.Json;
 
 namespace TALTARIA.Business
 {

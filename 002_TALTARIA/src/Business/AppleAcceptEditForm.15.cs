@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
-using TALTARIA.WinformsUI;
 using TALTARIA.ServiceProxy.Business;
 using System.ServiceModel;
 using TALTARIA.Common.Context;
 using TALTARIA.Dialogs;
-using Newtonsoft.Json;
 using System.ComponentModel;
-using TALTARIA.Common.Log;
 
 namespace TALTARIA.Business
 {

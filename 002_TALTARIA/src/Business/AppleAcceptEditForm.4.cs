@@ -9,15 +9,10 @@ using TALTARIA.Common.Utils;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.ServiceProxy.SystemManage;
 using TALTARIA.IServices.DTO;
-using TALTARIA.Common.Attributes;
-using TALTARIA.ServiceProxy.Services;
 using System.Text.RegularExpressions;
 using TALTARIA.Utils;
 using TALTARIA.Dialogs;
 using System.Diagnostics;
-using TALTARIA.Common;
-using TALTARIA.Business.Tools.NewIMEI;
-using TALTARIA.IServices.DTO.NewIMEI;
 using TALTARIA.IServices.DTO.GSXRestAPI;
 
 
@@ -593,7 +588,7 @@ namespace TALTARIA.Business
             
             AcceptPackInfo newInfo = null;
 
-            AcceptPackInfo info = GetTakeInfo();
+            AcceptInfo info = GetTakeInfo();
 
             AcceptServiceProxy proxy = new AcceptServiceProxy();
             // call service

@@ -6,18 +6,14 @@ using System.Windows.Forms;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.Utils;
-using K9.Common;
-using K9.Common.Context;
-using K9.Common.Permissions;
+using TALTARIA.Common.Context;
+using TALTARIA.Common.Permissions;
 using TALTARIA.Stocks;
 using BSE.Windows.Forms;
 using TALTARIA.Dialogs;
-using K9.PServices;
-using K9.Common.File;
+using TALTARIA.Common.File;
 using System.IO;
 using System.Runtime.Serialization.Json;
-using Core.Helpers;
-using AX_CaptureVideoToolsLib;
 using System.ServiceModel;
 
 namespace TALTARIA.Business

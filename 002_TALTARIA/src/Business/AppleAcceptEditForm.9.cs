@@ -6,7 +6,7 @@ namespace TALTARIA.Business
     using System.ComponentModel;
     using System.ServiceModel;
     using System.Windows.Forms;
-    using K9.Common.Context;
+    using TALTARIA.Common.Context;
     using TALTARIA.Dialogs;
     using TALTARIA.IServices.DTO;
     using TALTARIA.IServices.DTO.GSXRestAPI;

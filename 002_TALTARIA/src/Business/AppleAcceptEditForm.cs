@@ -1,4 +1,3 @@
-using TALTARIA.Common;
 using TALTARIA.Common.Context;
 using TALTARIA.Common.Utils;
 using TALTARIA.IServices;
@@ -6,18 +5,13 @@ using TALTARIA.IServices.DTO;
 using TALTARIA.IServices.DTO.AppleGSX;
 using TALTARIA.Utils;
 using TALTARIA.ServiceProxy.Business;
-using TALTARIA.ServiceProxy.ProductService;
-using TALTARIA.ServiceProxy.Query;
 using Updater.Core;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using WebSocket4Net;
-using Microsoft.VisualBasic.PowerPacks.Printing;
 using TALTARIA.IServices.DTO.GSXRestAPI;
-using Newtonsoft.Json.Linq;
 
 namespace TALTARIA.Business
 {

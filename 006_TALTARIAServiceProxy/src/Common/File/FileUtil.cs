@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Linq;
+
 namespace TALTARIA.Common.File
 {
     /// <summary>
@@ -13,6 +16,16 @@ namespace TALTARIA.Common.File
         public static void DeleteFile(string filePath)
         {
             System.IO.File.Delete(filePath);
+        }
+
+        /// <summary>
+        /// The comma-separated entries of the lines that start with the key, e.g. the line
+        /// "CopyAccept:customer,customerMobile" read with key "CopyAccept:".
+        /// </summary>
+        public static IList<string> ReadText(string filePath, string key)
+        {
+            return System.IO.File.ReadAllLines(filePath).Where(l => l.StartsWith(key))
+                .SelectMany(l => l.Substring(key.Length).Split(',')).Select(s => s.Trim()).Where(s => s.Length > 0).ToList();
         }
     }
 }
