@@ -45,9 +45,7 @@ namespace TALTARIA.Tests
             "TALTARIA.Business.SaleAccountForm", "TALTARIA.Business.ServiceInsureCardForm",
             "TALTARIA.BaseData.NodeEditForm", "TALTARIA.BaseData.NodeBrandEditForm",
             "TALTARIA.BaseData.NodeAccepterForm", "TALTARIA.BaseData.RefundDepotEditForm",
-            "TALTARIA.BaseData.StockTypeEditForm", "TALTARIA.BaseData.InsureCardTypeEditForm",
-            "TALTARIA.BaseData.BrandDeviceEditForm", "TALTARIA.BaseData.CheckDeviceEditForm",
-            "TALTARIA.BaseData.CheckItemEditForm", "TALTARIA.Reports.CustomReportForm",
+            "TALTARIA.Reports.CustomReportForm",
             "TALTARIA.Reports.BrandCustomReportForm", "TALTARIA.Reports.NokiaAcceptForm",
             "TALTARIA.SystemManage.EmployeeEditForm", "TALTARIA.SystemManage.RolePermissionForm"
         };

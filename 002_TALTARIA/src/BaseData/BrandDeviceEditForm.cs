@@ -161,11 +161,11 @@ namespace TALTARIA.BaseData
             var result = MessageBox.Show("确实要删除该记录吗?", "删除确认", MessageBoxButtons.OKCancel);
             // Only an explicit OK proceeds. Cancel or closing the box leaves everything unchanged.
             if (result != DialogResult.OK) return;
-            var client = new BrandServiceProxy();
+            var client = new BrandDeviceServiceProxy();
             try
             {
                 client.Open();
-                client.DeleteBrand(id);
+                client.DeleteBrandDevice(id);
                 client.Close();
             }
             catch (System.ServiceModel.CommunicationException ex)
@@ -289,7 +289,8 @@ namespace TALTARIA.BaseData
             // toolStrip1
             toolStrip1.BackColor = Color.FromArgb(231, 242, 247);
             toolStrip1.GripStyle = ToolStripGripStyle.Hidden;
-            toolStrip1.Items.AddRange(new ToolStripItem[] { btnNew, toolStripSeparator1, btnSave, toolStripSeparator2, btnClose });
+            toolStrip1.Items.AddRange(new ToolStripItem[] { btnNew, toolStripSeparator1, btnSave, toolStripSeparator2,
+                new ToolStripButton("删除", Properties.Resources.delete, btnDelete_Click), btnClose });
             toolStrip1.Location = new Point(0, 0);
             toolStrip1.Name = "toolStrip1";
             toolStrip1.RenderMode = ToolStripRenderMode.System;

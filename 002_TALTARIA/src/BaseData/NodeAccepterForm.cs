@@ -6,15 +6,16 @@ using TALTARIA.UI.Pager;
 using TALTARIA.ServiceProxy.BaseData;
 using TALTARIA.IServices.DTO;
 using TALTARIA.IServices;
-using K9.Common.Config;
-using K9.Common.Utils;
+using TALTARIA.Common.Config;
+using TALTARIA.Common.File;
+using TALTARIA.Common.Utils;
 using TALTARIA.Excel;
 using System.Data;
 using TALTARIA.Dialogs;
-using K9.Common.Context;
+using TALTARIA.Common.Context;
 using System.ComponentModel;
 using System.Drawing;
-using K9.Properties;
+using TALTARIA.Properties;
 
 namespace TALTARIA.BaseData
 {

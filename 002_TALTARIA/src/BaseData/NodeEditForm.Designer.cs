@@ -118,6 +118,7 @@ namespace TALTARIA.BaseData
             this.toolStripSeparator1,
             this.btnSave,
             this.toolStripSeparator2,
+            new System.Windows.Forms.ToolStripButton("删除", Properties.Resources.delete, this.btnDelete_Click),
             this.btnClose});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";

@@ -6,7 +6,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using TALTARIA.ServiceProxy.Order;
 using TALTARIA.Common.Context;
 using TALTARIA.Dialogs;
 

@@ -1,5 +1,5 @@
 using BSE.Windows.Forms;
-using K9.Common.Context;
+using TALTARIA.Common.Context;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.BaseData;
 using TALTARIA.UI.Forms;
@@ -348,6 +348,7 @@ namespace TALTARIA.BaseData
             this.toolStripSeparator1,
             this.btnSave,
             this.toolStripSeparator2,
+            new System.Windows.Forms.ToolStripButton("删除", Properties.Resources.delete, this.btnDelete_Click),
             this.btnClose});
       this.toolStrip1.Location = new System.Drawing.Point(0, 0);
       this.toolStrip1.Name = "toolStrip1";

@@ -248,7 +248,7 @@ namespace TALTARIA.Business
                 String[] headerText = listHeadText.ToArray();
                 String[] headerName = listName.ToArray();
 
-                String file = TALTARIA.Common.Utils.FileUtil.CreateExcel2003FileName(ClientConfig.Instance().TempFolder, this.Text);
+                String file = TALTARIA.Common.File.FileUtil.CreateExcel2003FileName(ClientConfig.Instance().TempFolder, this.Text);
                 String titleName = "APR寄出设备";
 
                 try

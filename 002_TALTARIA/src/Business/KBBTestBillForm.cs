@@ -311,7 +311,7 @@ namespace TALTARIA.Business
             worker.DoWork += (sender1, e1) =>
             {
                 string billName = this.Text;
-                string fileName = TALTARIA.Common.Utils.FileUtil.CreateExcel2003FileName(ClientConfig.Instance().TempFolder, billName);
+                string fileName = TALTARIA.Common.File.FileUtil.CreateExcel2003FileName(ClientConfig.Instance().TempFolder, billName);
                 //标题
                 string[] titles = {"检测机构", "维修机构","单号", "G单号", "是否申诉", "申诉原因","申诉时间",
                                     "是否退运","退运单号","退运时间","GSX是否扣罚","GSX扣罚金额","GSX结果录入时间","备注",

@@ -513,7 +513,7 @@ namespace TALTARIA.Business
 	                                    if (currentDownLen == currentDownFile.FileLength)
 	                                    {
                                             //当数据传输结束时
-	                                        string fileName = TALTARIA.Common.Utils.FileUtil.GetNextFileName(ClientConfig.Instance().TempFolder, "保单");
+	                                        string fileName = TALTARIA.Common.File.FileUtil.GetNextFileName(ClientConfig.Instance().TempFolder, "保单");
 
                                             //解压文件
 	                                        Infrastructure.Serialization.CompressByteFormatter comptBF = new Infrastructure.Serialization.CompressByteFormatter();

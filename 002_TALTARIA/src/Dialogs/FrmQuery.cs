@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using Infrastructure.Querying;
 using TALTARIA.IServices.DTO;
 using TALTARIA.Common.Context;
-using TALTARIA.Common.Helper;
 using System.Data.SqlClient;
 using Updater.Core;
 using TALTARIA.IServices;
 using TALTARIA.ServiceProxy;
-using Infrastructure.Serialize;
 
 namespace TALTARIA.Dialogs
 {

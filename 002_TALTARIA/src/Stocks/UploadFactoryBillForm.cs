@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.Business;
 using System.ServiceModel;
-using K9.Common.Context;
+using TALTARIA.Common.Context;
 
 namespace TALTARIA.Stocks
 {
