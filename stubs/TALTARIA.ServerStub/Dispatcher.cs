@@ -5,12 +5,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using Infrastructure.Encryption;
 using Infrastructure.Excel;
+using Infrastructure.Querying;
 using Infrastructure.Serialization;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
@@ -23,20 +25,24 @@ namespace TALTARIA.ServerStub
     ///   and the items of its lists that refer to it) and is what the answer is shaped from: the
     ///   DTO itself, its ID, or a pack whose main property holds it. Operations named Get, Find,
     ///   Check, Validate or Is only shape from it;
-    /// - Delete*/Remove* remove the items whose IDs they are given; Update* with only scalar
+    /// - Delete*/Remove* remove the items whose IDs they are given; Clone*(id, ids) keeps the
+    ///   contract's pack of the first ID for each of the others too; Update* with only scalar
     ///   arguments sets the other arguments on the items its ...ID arguments select; Add*/Create*
     ///   with only scalar arguments and a DTO result store a new item made from them;
     /// - other scalar arguments that are set select the stored items whose properties of the
-    ///   same name equal them ("id", and "acceptID" on AcceptInfo, mean ID; an ID of 0 selects
-    ///   nothing and asks for a new item);
+    ///   same name equal them ("id", and "acceptID" on AcceptInfo, mean ID, an XID without
+    ///   such a property XInfoID; an ID of 0 selects nothing and asks for a new item);
     /// - a FindRequest selects the items of the DataResponse's type whose properties equal its set
-    ///   fields, paged by PageIndex (1 is the first page) and PageSize, TotalRows set;
+    ///   fields and pass its QueryConditions (the query builder's operations, compared by the
+    ///   property's type), sorted by its OrderConditions, paged by PageIndex (1 is the first
+    ///   page) and PageSize, TotalRows the count before paging;
     /// - a pack gets its main DTO by the arguments (no pack when it is not found, unless a new
     ///   one is asked for), its DTO lists from the store (only the items that refer to the main
     ///   DTO, where the item type has such an ID), its string lists from the seeded lists of the
     ///   same name;
     /// - a DataTable is the report named by ReportID (ReportInfo.SqlFrom names the DTO type whose
-    ///   items are the rows, ReportColumnInfo the columns), or the found items;
+    ///   items are the rows, ReportColumnInfo the columns), or the found items, its rows
+    ///   selected, sorted and paged as a find's;
     /// - ...AsBytes is the answer of the operation without that ending through the ByteFormatter,
     ///   and byte[] arguments of ...Bytes operations are read back through it;
     /// - operations of a duplex contract that take a FindRequest push the export file (Excel,
@@ -128,6 +134,11 @@ namespace TALTARIA.ServerStub
             if (call.Name.StartsWith("Delete") || call.Name.StartsWith("Remove"))
             {
                 Remove(call);
+                return Result(call, call.Result, null);
+            }
+            if (call.Name.StartsWith("Clone"))
+            {
+                Clone(call);
                 return Result(call, call.Result, null);
             }
 
@@ -228,6 +239,32 @@ namespace TALTARIA.ServerStub
                         _Store.Remove(type, id);
                 else if (arg != null && Types.IsDto(arg.GetType()))
                     _Store.Remove(arg.GetType(), Types.Id(arg));
+            }
+        }
+
+        /// <summary>
+        /// Clone with an ID and a list of IDs: the pack that the contract answers, as kept for
+        /// that ID (none kept: an empty one), is kept for each listed ID too, with its main DTO.
+        /// </summary>
+        private void Clone(Call call)
+        {
+            Type type = call.Contract.GetMethods().Select(m => m.ReturnType).FirstOrDefault(Types.IsPack);
+            PropertyInfo mainProperty = type == null ? null : Types.MainProperty(type);
+            IEnumerable<int> targets = call.Args.OfType<IEnumerable<int>>().FirstOrDefault();
+            if (mainProperty == null || targets == null)
+                return;
+            object source = _Store.FindPack(type, call.Args.OfType<int>().FirstOrDefault());
+            foreach (int target in targets)
+            {
+                object main = _Store.All(mainProperty.PropertyType).FirstOrDefault(item => Types.Id(item) == target);
+                if (main == null)
+                    continue;
+                object pack = Activator.CreateInstance(type);
+                if (source != null)
+                    foreach (PropertyInfo property in type.GetProperties().Where(p => p.CanWrite))
+                        property.SetValue(pack, property.GetValue(source, null), null);
+                mainProperty.SetValue(pack, main, null);
+                _Store.StorePack(pack, target);
             }
         }
 
@@ -400,7 +437,8 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// The items whose properties equal the request's own fields that are set.
+        /// The items whose properties equal the request's own fields that are set, then those
+        /// that its query conditions keep, in the order of its order conditions.
         /// </summary>
         private static List<object> Filter(List<object> items, Type element, FindRequest request)
         {
@@ -413,7 +451,110 @@ namespace TALTARIA.ServerStub
                 if (property != null)
                     items = items.Where(item => Types.Same(property.GetValue(item, null), value)).ToList();
             }
-            return items;
+            return Query(items, request, name => Types.PropertyFor(element, name));
+        }
+
+        /// <summary>
+        /// The items that each of the request's QueryConditions keeps, sorted by its
+        /// OrderConditions (stable, so items that compare equal keep their order). A condition or
+        /// an order on a name that no property answers is left out.
+        /// </summary>
+        private static List<object> Query(List<object> items, FindRequest request, Func<string, PropertyInfo> propertyFor)
+        {
+            foreach (QueryCondition condition in request.QueryConditions ?? new QueryCondition[0])
+            {
+                PropertyInfo property = condition == null || condition.PropertyName == null ? null : propertyFor(condition.PropertyName);
+                if (property != null && Types.IsScalar(property.PropertyType))
+                    items = items.Where(item => Matches(property.GetValue(item, null), condition)).ToList();
+            }
+            IOrderedEnumerable<object> ordered = null;
+            foreach (OrderByClause order in request.OrderConditions ?? new OrderByClause[0])
+            {
+                PropertyInfo property = order == null || order.PropertyName == null ? null : propertyFor(order.PropertyName);
+                if (property == null || !Types.IsScalar(property.PropertyType))
+                    continue;
+                Func<object, object> key = item => property.GetValue(item, null);
+                if (ordered == null)
+                    ordered = order.Desc ? items.OrderByDescending(key, ValueComparer.Instance) : items.OrderBy(key, ValueComparer.Instance);
+                else
+                    ordered = order.Desc ? ordered.ThenByDescending(key, ValueComparer.Instance) : ordered.ThenBy(key, ValueComparer.Instance);
+            }
+            return ordered == null ? items : ordered.ToList();
+        }
+
+        /// <summary>
+        /// Whether a value passes a condition of the query builder (FrmQuery): "=", "!=", "&gt;",
+        /// "&lt;", "&gt;=", "&lt;=" compare by the value's type, "%"/"!%" look for the text in
+        /// it, "in"/"notin" for the value among the comma-separated texts, "IsNull"/"IsNotNull"
+        /// test for no value (or an empty text). A missing value passes no other condition.
+        /// </summary>
+        private static bool Matches(object value, QueryCondition condition)
+        {
+            bool isNull = value == null || value as string == "";
+            if (condition.Operation == "IsNull" || condition.Operation == "IsNotNull")
+                return isNull == (condition.Operation == "IsNull");
+            if (value == null || condition.Value == null)
+                return false;
+            string wanted = System.Convert.ToString(condition.Value, CultureInfo.InvariantCulture);
+            switch (condition.Operation)
+            {
+                case "%":
+                case "!%":
+                    bool contains = System.Convert.ToString(value, CultureInfo.InvariantCulture)
+                        .IndexOf(wanted, StringComparison.OrdinalIgnoreCase) >= 0;
+                    return contains == (condition.Operation == "%");
+                case "in":
+                case "notin":
+                    bool any = wanted.Split(',').Any(part => Compare(value, part.Trim()) == 0);
+                    return any == (condition.Operation == "in");
+            }
+            int? order = Compare(value, condition.Value);
+            switch (order.HasValue ? condition.Operation : null)
+            {
+                case "=": return order == 0;
+                case "!=": return order != 0;
+                case ">": return order > 0;
+                case "<": return order < 0;
+                case ">=": return order >= 0;
+                case "<=": return order <= 0;
+                default: return false;
+            }
+        }
+
+        /// <summary>
+        /// The value compared with the wanted one converted to its type (texts ignoring case);
+        /// null when that conversion fails.
+        /// </summary>
+        private static int? Compare(object value, object wanted)
+        {
+            object converted;
+            try
+            {
+                converted = Types.Convert(wanted, value.GetType());
+            }
+            catch (Exception exception) when (exception is FormatException || exception is InvalidCastException ||
+                exception is OverflowException || exception is ArgumentException)
+            {
+                return null;
+            }
+            return value is string
+                ? string.Compare((string)value, (string)converted, StringComparison.OrdinalIgnoreCase)
+                : ((IComparable)value).CompareTo(converted);
+        }
+
+        /// <summary>
+        /// Orders values of a column: no value first, then by their own comparison.
+        /// </summary>
+        private class ValueComparer : IComparer<object>
+        {
+            public static readonly ValueComparer Instance = new ValueComparer();
+
+            public int Compare(object a, object b)
+            {
+                if (a == null || b == null)
+                    return a == null ? (b == null ? 0 : -1) : 1;
+                return a is string ? string.Compare((string)a, (string)b, StringComparison.OrdinalIgnoreCase) : Comparer.Default.Compare(a, b);
+            }
         }
 
         private static IEnumerable<T> Page<T>(IEnumerable<T> items, int pageIndex, int pageSize)
@@ -536,7 +677,7 @@ namespace TALTARIA.ServerStub
         {
             PropertyInfo reportID = request.GetType().GetProperty("ReportID");
             if (reportID != null)
-                return ReportTable((int)reportID.GetValue(request, null));
+                return ReportTable((int)reportID.GetValue(request, null), request);
             Type element = ItemType(request.GetType());
             if (element == null)
                 return new DataTable(name);
@@ -553,9 +694,10 @@ namespace TALTARIA.ServerStub
         /// <summary>
         /// The report's table: named after the report, one column per enabled ReportColumnInfo
         /// in SerialNo order (titled by DisplayNames), one row per stored item of the DTO type
-        /// that SqlFrom names, read by the column's Names.
+        /// that SqlFrom names that the request's conditions keep (a condition names a column by
+        /// its Names or DisplayNames, or a property of that type), read by the column's Names.
         /// </summary>
-        private DataTable ReportTable(int reportID)
+        private DataTable ReportTable(int reportID, FindRequest request)
         {
             ReportInfo report = _Store.All(typeof(ReportInfo)).Cast<ReportInfo>().FirstOrDefault(r => r.ID == reportID);
             DataTable table = new DataTable(report == null || string.IsNullOrEmpty(report.Names) ? "Report" : report.Names);
@@ -577,7 +719,9 @@ namespace TALTARIA.ServerStub
             }
             if (source == null)
                 return table;
-            foreach (object item in _Store.All(source))
+            foreach (object item in Query(_Store.All(source), request, name =>
+                properties.Where((p, i) => columns[i].Names == name || columns[i].DisplayNames == name)
+                    .FirstOrDefault(p => p != null) ?? Types.PropertyFor(source, name)))
             {
                 DataRow row = table.NewRow();
                 for (int i = 0; i < columns.Count; i++)

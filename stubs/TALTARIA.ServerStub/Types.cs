@@ -113,12 +113,15 @@ namespace TALTARIA.ServerStub
 
         /// <summary>
         /// The property that an argument or request field of that name means: the same name in
-        /// any case, or ID for "id" and for "acceptID" on AcceptInfo.
+        /// any case, XInfoID for XID (CheckDeviceInfoID for "checkdeviceID"), or ID for "id" and
+        /// for "acceptID" on AcceptInfo.
         /// </summary>
         public static PropertyInfo PropertyFor(Type type, string name)
         {
-            PropertyInfo property = type.GetProperty(name,
-                BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            const BindingFlags Flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
+            PropertyInfo property = type.GetProperty(name, Flags);
+            if (property == null && name.Length > 2 && name.EndsWith("id", StringComparison.OrdinalIgnoreCase))
+                property = type.GetProperty(name.Substring(0, name.Length - 2) + "InfoID", Flags);
             if (property == null && name.EndsWith("id", StringComparison.OrdinalIgnoreCase) &&
                 (name.Length == 2 || string.Equals(name.Substring(0, name.Length - 2), BaseName(type), StringComparison.OrdinalIgnoreCase)))
             {

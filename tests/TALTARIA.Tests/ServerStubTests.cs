@@ -1,10 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Infrastructure.Config;
 using Infrastructure.Encryption;
+using Infrastructure.Querying;
 using StructureMap;
 using TALTARIA.Common.Config;
 using TALTARIA.Common.Context;
@@ -94,7 +96,7 @@ namespace TALTARIA.Tests
             EmployeePackInfo pack = proxy.GetEmployeePackInfo(li.ID);
             Assert.Equal("li", pack.EmployeeInfo.Names);
             Assert.Equal("总部", pack.NodeInfos.Single().Names);
-            Assert.Equal("系统管理员", pack.RoleInfos.Single().Names);
+            Assert.Contains(pack.RoleInfos, r => r.Names == "系统管理员");
         }
 
         [Fact]
@@ -107,6 +109,48 @@ namespace TALTARIA.Tests
             proxy.DeleteEmployee(id);
 
             Assert.Equal(0, proxy.FindEmployee(new EmployeeFindRequest { Names = "zhao" }).TotalRows);
+        }
+
+        [Fact]
+        public void FindRequest_AppliesQueryConditionsByTypeThenOrderThenPaging()
+        {
+            EmployeeServiceProxy proxy = new EmployeeServiceProxy();
+            for (int i = 1; i <= 5; i++)
+                proxy.CreateEmployee(new EmployeeInfo { Names = "q" + i, AccessLevel = i, IsDisable = i == 2, DimissionDate = new DateTime(2020, i, 1) });
+
+            DataResponse<EmployeeInfo> page = proxy.FindEmployee(new EmployeeFindRequest
+            {
+                PageIndex = 2,
+                PageSize = 1,
+                QueryConditions = new List<QueryCondition>
+                {
+                    new QueryCondition { PropertyName = "Names", PropertyType = "System.String", Operation = "%", Value = "Q" },
+                    new QueryCondition { PropertyName = "IsDisable", PropertyType = "System.Boolean", Operation = "=", Value = false },
+                    new QueryCondition { PropertyName = "AccessLevel", PropertyType = "System.Int32", Operation = "notin", Value = "3" },
+                    new QueryCondition { PropertyName = "DimissionDate", PropertyType = "System.DateTime", Operation = "<", Value = new DateTime(2020, 5, 1) },
+                },
+                OrderConditions = new List<OrderByClause> { new OrderByClause { PropertyName = "AccessLevel", Desc = true } },
+            });
+
+            Assert.Equal(2, page.TotalRows);
+            Assert.Equal("q1", page.DataSource.Single().Names);
+        }
+
+        [Fact]
+        public void RolePermissions_SavedAreReadBackAndCloned()
+        {
+            RolePermissionServiceProxy proxy = new RolePermissionServiceProxy();
+            RolePermissionPackInfo all = proxy.GetRolePermissionPackInfo(0);
+            Assert.Empty(all.SelectedModuleOperationIDs);
+            RoleInfo role = all.RoleInfos.Single(r => r.ID != 1);
+
+            proxy.UpdateRolePermission(new RolePermissionPackInfo { RoleInfo = role, SelectedModuleOperationIDs = new List<int> { 3, 5 } });
+            RolePermissionPackInfo saved = proxy.GetRolePermissionPackInfo(role.ID);
+            Assert.Equal(new[] { 3, 5 }, saved.SelectedModuleOperationIDs);
+            Assert.Equal(all.ModuleOperationInfos.Count(), saved.ModuleOperationInfos.Count());
+
+            proxy.CloneRolePermission(1, new List<int> { role.ID });
+            Assert.Equal(proxy.GetRolePermissionPackInfo(1).SelectedModuleOperationIDs, proxy.GetRolePermissionPackInfo(role.ID).SelectedModuleOperationIDs);
         }
 
         [Fact]
