@@ -43,11 +43,8 @@ namespace TALTARIA.Tests
             "TALTARIA.Business.KBBTestBillForm", "TALTARIA.Business.APRSendDataForm",
             "TALTARIA.Business.GSXRestAPI_EscalationForm", "TALTARIA.Business.RequoteEscalationForm",
             "TALTARIA.Business.SaleAccountForm", "TALTARIA.Business.ServiceInsureCardForm",
-            "TALTARIA.BaseData.NodeEditForm", "TALTARIA.BaseData.NodeBrandEditForm",
-            "TALTARIA.BaseData.NodeAccepterForm", "TALTARIA.BaseData.RefundDepotEditForm",
             "TALTARIA.Reports.CustomReportForm",
             "TALTARIA.Reports.BrandCustomReportForm", "TALTARIA.Reports.NokiaAcceptForm",
-            "TALTARIA.SystemManage.EmployeeEditForm", "TALTARIA.SystemManage.RolePermissionForm"
         };
 
         public class ClientRegistry : StructureMap.Configuration.DSL.Registry
