@@ -13,6 +13,7 @@ using BSE.Windows.Forms;
 using TALTARIA.Common.Utils;
 using TALTARIA.UI.Pager;
 using TALTARIA.Common.Config;
+using TALTARIA.Common.File;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.Reports;
