@@ -45,8 +45,6 @@ namespace TALTARIA.Tests
             "TALTARIA.Business.SaleAccountForm", "TALTARIA.Business.ServiceInsureCardForm",
             "TALTARIA.BaseData.NodeEditForm", "TALTARIA.BaseData.NodeBrandEditForm",
             "TALTARIA.BaseData.NodeAccepterForm", "TALTARIA.BaseData.RefundDepotEditForm",
-            "TALTARIA.Reports.CustomReportForm",
-            "TALTARIA.Reports.BrandCustomReportForm", "TALTARIA.Reports.NokiaAcceptForm",
             "TALTARIA.SystemManage.EmployeeEditForm", "TALTARIA.SystemManage.RolePermissionForm"
         };
 

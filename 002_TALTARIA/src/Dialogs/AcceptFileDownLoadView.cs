@@ -1,5 +1,4 @@
-using K9.Basic;
-using K9.Properties;
+using TALTARIA.Properties;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.IServices.DTO;
 
@@ -8,7 +7,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using K9.Common.Config;
+using TALTARIA.Common.Config;
 
 namespace TALTARIA.Dialogs
 {

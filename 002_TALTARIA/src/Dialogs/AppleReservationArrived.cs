@@ -1,10 +1,7 @@
-using K9.Common.Context;
-using K9.Common.Utils;
-using TALTARIA.IServices.AppleGSX;
-using TALTARIA.IServices.DAO;
+using TALTARIA.Common.Context;
+using TALTARIA.Common.Utils;
 using TALTARIA.IServices.DTO.AppleGSX;
 using TALTARIA.ServiceProxy.Business;
-using K9.WindowsService;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,5 +1,4 @@
-using K9.Basic;
-using K9.Properties;
+using TALTARIA.Properties;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.IServices.DTO;
 

@@ -1,6 +1,5 @@
 namespace TALTARIA.Dialogs
 {
-    using K9.Basic;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
