@@ -361,6 +361,7 @@ namespace TALTARIA.Reports
             if (!this.btnColumnSet.Enabled) this.btnColumnSet.Enabled = true;
             if (!this.btnSearch.Enabled) this.btnSearch.Enabled = true;
             if (!this.btnExport.Enabled) this.btnExport.Enabled = true;
+            toolStrip1.Items["btnRefresh"].Enabled = true;
             if (!this.rdoByLevel.Enabled) this.rdoByLevel.Enabled = true;
             if (!this.rdoByGroup.Enabled) this.rdoByGroup.Enabled = true;
 

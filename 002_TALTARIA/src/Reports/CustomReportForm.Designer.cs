@@ -191,7 +191,8 @@ namespace TALTARIA.Reports
             this.btnSearch,
             this.toolStripSeparator2,
             this.btnExport,
-            this.toolStripSeparator1});
+            this.toolStripSeparator1,
+            new System.Windows.Forms.ToolStripButton("刷新", TALTARIA.Properties.Resources.refresh, this.btnRefresh_Click) { Name = "btnRefresh", Enabled = false }});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(775, 25);

@@ -261,6 +261,7 @@ namespace TALTARIA.Reports
             if (!btnColumnSet.Enabled) btnColumnSet.Enabled = true;
             if (!btnSearch.Enabled) btnSearch.Enabled = true;
             if (!btnExport.Enabled) btnExport.Enabled = true;
+            toolStrip1.Items["btnRefresh"].Enabled = true;
             if (!rdoByLevel.Enabled) rdoByLevel.Enabled = true;
             if (!rdoByGroup.Enabled) rdoByGroup.Enabled = true;
         }
