@@ -71,7 +71,7 @@ namespace TALTARIA.Dialogs
         private static Type ReportColumnType(string dataType)
         {
             string name = (dataType ?? "").ToLowerInvariant();
-            if (name.Contains("date") || name.Contains("time"))
+            if (name.Contains("date") || name.Contains("time") || name.Contains("日期"))
                 return typeof(DateTime);
             if (name.Contains("bit") || name.Contains("bool"))
                 return typeof(bool);
