@@ -43,8 +43,6 @@ namespace TALTARIA.Tests
             "TALTARIA.Business.KBBTestBillForm", "TALTARIA.Business.APRSendDataForm",
             "TALTARIA.Business.GSXRestAPI_EscalationForm", "TALTARIA.Business.RequoteEscalationForm",
             "TALTARIA.Business.SaleAccountForm", "TALTARIA.Business.ServiceInsureCardForm",
-            "TALTARIA.Reports.CustomReportForm",
-            "TALTARIA.Reports.BrandCustomReportForm", "TALTARIA.Reports.NokiaAcceptForm",
         };
 
         public class ClientRegistry : StructureMap.Configuration.DSL.Registry
