@@ -15,8 +15,6 @@ using TALTARIA.Excel;
 using System.Data.SqlClient;
 using TALTARIA.Common.Config;
 using System.Collections;
-using Excel;
-using Common.WinForm;
 using TALTARIA.Common.File;
 using System.IO;
 using TALTARIA.Common.Context;
@@ -404,6 +402,7 @@ namespace TALTARIA.Business
         /// </summary>
         private void CreateAppleAccept()
         {
+#if APPLE_ACCEPT // TEMPORARY: the Apple intake order joins the build with its own issue; until then receive opens nothing
             AppleAcceptEditForm proc = new AppleAcceptEditForm();
             proc.id = 0;
             proc.BeCreateByAprSendData = true;
@@ -417,6 +416,7 @@ namespace TALTARIA.Business
             proc._PIPLCaseID = Convert.ToString(dataGridView1.CurrentRow.Cells["PiplNo"].Value);
 
             proc.ShowDialog();
+#endif
         }
 
         private void btnReceiveToAccept_Click(object sender, EventArgs e)

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using TALTARIA.ServiceProxy.Business;
 using System.ServiceModel;
 using TALTARIA.IServices.DTO;
-using K9.Common.Context;
+using TALTARIA.Common.Context;
 
 namespace TALTARIA.Business
 {
@@ -32,6 +32,7 @@ namespace TALTARIA.Business
 		private System.Windows.Forms.Label lblFillTime;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
 		private System.Windows.Forms.ToolStripButton btnRefund;
+		private System.Windows.Forms.ToolStripButton btnPrint = new System.Windows.Forms.ToolStripButton { Text = "打印", Image = global::TALTARIA.Properties.Resources.report };
 		private System.Windows.Forms.TextBox SerialNo;
 		private System.Windows.Forms.Label RefundTime;
 		private System.Windows.Forms.Label label2;
@@ -452,6 +453,7 @@ namespace TALTARIA.Business
 			this.btnDelete,
 			this.toolStripSeparator2,
 			this.btnRefund,
+			this.btnPrint,
 			this.btnClose,
 			this.toolStripSeparator3});
 			this.toolStrip1.Location = new System.Drawing.Point(0, 0);
@@ -496,6 +498,7 @@ namespace TALTARIA.Business
 			this.btnRefund.Size = new System.Drawing.Size(52, 22);
 			this.btnRefund.Text = "退款";
 			this.btnRefund.Click += new System.EventHandler(this.btnRefund_Click);
+			this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
 			// 
 			// toolStripSeparator3
 			// 

@@ -2,25 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using BSE.Windows.Forms;
-using TALTARIA.Common;
-using TALTARIA.Common.Configuration;
 using TALTARIA.Common.Context;
 using TALTARIA.Excel;
-using TALTARIA.ServiceProxy;
 using TALTARIA.Utils;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
-using TALTARIA.IServices.DTO.Basedata;
 using TALTARIA.IServices.DTO.Business;
 using TALTARIA.Dialogs;
 using System.ServiceModel;
 using System.ComponentModel;
-using TALTARIA.ServiceProxy.System;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.Common.Config;
 using TALTARIA.Common.Utils;
-using TALTARIA.SysLibrary.Enums;
-using TALTARIA.WindowsServiceInterfaces;
 
 namespace TALTARIA.Business
 {

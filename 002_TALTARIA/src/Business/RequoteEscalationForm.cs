@@ -5,11 +5,10 @@ using System.Linq;
 using System.Windows.Forms;
 using TALTARIA.Common.Context;
 using TALTARIA.Common.Config;
-using TALTARIA.Common.DataAdapter;
 using TALTARIA.Common.Utils;
+using TALTARIA.Common.File;
 using BSE.Windows.Forms;
 using StructureMap;
-using TALTARIA.Common.GlobalConst;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.IServices.DTO.AppleGSX;
 

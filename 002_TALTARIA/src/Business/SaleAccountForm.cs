@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using TALTARIA.Common.Config;
 using TALTARIA.Common.Utils;
+using TALTARIA.Common.File;
 using TALTARIA.Excel;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.Common.Context;

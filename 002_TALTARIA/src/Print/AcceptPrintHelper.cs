@@ -25,7 +25,7 @@ namespace TALTARIA.Print
         /// shown and no parameter is set. After an exception the field keeps whatever value it had
         /// before.
         /// </summary>
-        private void FillToReportParameters(IGridppReport gridReport)
+        internal void FillToReportParameters(IGridppReport gridReport)
         {
             var acceptProxy = new AcceptQueryServiceProxy();
             try
@@ -94,7 +94,7 @@ namespace TALTARIA.Print
         /// <summary>
         /// 打印的时候，检验的数据
         /// </summary>
-        private void FillToReportParameters(IGridppReport gridReport, AcceptPrintInfo acceptPrintInfo)
+        internal void FillToReportParameters(IGridppReport gridReport, AcceptPrintInfo acceptPrintInfo)
         {
             // Same mapping as the overload above, but it uses the data passed in and makes no
             // service call.

@@ -18,7 +18,7 @@ namespace TALTARIA.Print
         /// Loads the receipt for AdvanceReceiptsID. If the call throws or returns null, a message
         /// is shown and the template is left unchanged.
         /// </summary>
-        private void FillToReportParameters(IGridppReport gridReport)
+        internal void FillToReportParameters(IGridppReport gridReport)
         {
             var advanceReceiptsProxy = new AdvanceReceiptsServiceProxy();
             try

@@ -19,7 +19,7 @@ namespace TALTARIA.Print
         /// Loads the detail for CheckBillDetailID. On an exception or a null result, a message is
         /// shown and no parameter is set.
         /// </summary>
-        private void FillToReportParameters(IGridppReport gridReport)
+        internal void FillToReportParameters(IGridppReport gridReport)
         {
             var checkBillDetailPrintProxy = new CheckBillDetailServiceProxy();
             try
