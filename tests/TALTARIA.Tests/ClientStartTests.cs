@@ -38,11 +38,7 @@ namespace TALTARIA.Tests
         private static readonly string[] NotBuiltYet =
         {
             "TALTARIA.Business.AcceptEditForm", "TALTARIA.Business.AppleAcceptEditForm",
-            "TALTARIA.Business.AppleIosQueryForm", "TALTARIA.Business.AdvanceReceiptsEditForm",
-            "TALTARIA.Business.WorkSerialNoAssignEditForm", "TALTARIA.Business.FileUploadForm",
-            "TALTARIA.Business.KBBTestBillForm", "TALTARIA.Business.APRSendDataForm",
-            "TALTARIA.Business.GSXRestAPI_EscalationForm", "TALTARIA.Business.RequoteEscalationForm",
-            "TALTARIA.Business.SaleAccountForm", "TALTARIA.Business.ServiceInsureCardForm",
+            "TALTARIA.Business.AppleIosQueryForm",
             "TALTARIA.BaseData.NodeEditForm", "TALTARIA.BaseData.NodeBrandEditForm",
             "TALTARIA.BaseData.NodeAccepterForm", "TALTARIA.BaseData.RefundDepotEditForm",
             "TALTARIA.SystemManage.EmployeeEditForm", "TALTARIA.SystemManage.RolePermissionForm"
