@@ -37,7 +37,7 @@ namespace TALTARIA.Tests
         /// </summary>
         private static readonly string[] NotBuiltYet =
         {
-            "TALTARIA.Business.AcceptEditForm", "TALTARIA.Business.AppleAcceptEditForm",
+            "TALTARIA.Business.AcceptEditForm",
             "TALTARIA.Business.AppleIosQueryForm",
         };
 

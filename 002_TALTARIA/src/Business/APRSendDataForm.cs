@@ -402,7 +402,6 @@ namespace TALTARIA.Business
         /// </summary>
         private void CreateAppleAccept()
         {
-#if APPLE_ACCEPT // TEMPORARY: the Apple intake order joins the build with its own issue; until then receive opens nothing
             AppleAcceptEditForm proc = new AppleAcceptEditForm();
             proc.id = 0;
             proc.BeCreateByAprSendData = true;
@@ -416,7 +415,6 @@ namespace TALTARIA.Business
             proc._PIPLCaseID = Convert.ToString(dataGridView1.CurrentRow.Cells["PiplNo"].Value);
 
             proc.ShowDialog();
-#endif
         }
 
         private void btnReceiveToAccept_Click(object sender, EventArgs e)

@@ -17,6 +17,12 @@ namespace TALTARIA.Utils
             "海南省:海口市,三亚市|四川省:成都市,绵阳市|贵州省:贵阳市,遵义市|云南省:昆明市,大理市|西藏自治区:拉萨市|陕西省:西安市,宝鸡市|" +
             "甘肃省:兰州市|青海省:西宁市|宁夏回族自治区:银川市|新疆维吾尔自治区:乌鲁木齐市|香港特别行政区:香港|澳门特别行政区:澳门|台湾省:台北市";
 
+        /// <summary>
+        /// The provinces' region codes (ISO 3166-2:CN, which GSX takes as the state code), in
+        /// the order of the list above.
+        /// </summary>
+        private const string ChinaCodes = "BJ,TJ,SH,CQ,HE,SX,NM,LN,JL,HL,JS,ZJ,AH,FJ,JX,SD,HA,HB,HN,GD,GX,HI,SC,GZ,YN,XZ,SN,GS,QH,NX,XJ,HK,MO,TW";
+
         public Country(int id, string name)
         {
             ID = id;
@@ -30,7 +36,7 @@ namespace TALTARIA.Utils
         public List<Province> GetAllProvince()
         {
             return ID != 1 ? new List<Province>() : China.Split('|').Select(p => p.Split(':'))
-                .Select(p => new Province(p[0], p[1].Split(','))).ToList();
+                .Select((p, i) => new Province(p[0], p[1].Split(','), ChinaCodes.Split(',')[i])).ToList();
         }
     }
 
@@ -38,13 +44,16 @@ namespace TALTARIA.Utils
     {
         private readonly string[] _Cities;
 
-        public Province(string name, string[] cities)
+        public Province(string name, string[] cities, string code = "")
         {
             Name = name;
+            Code = code;
             _Cities = cities;
         }
 
         public string Name { get; private set; }
+
+        public string Code { get; private set; }
 
         public List<City> GetCities()
         {
