@@ -23,6 +23,13 @@ namespace TALTARIA.Utils
         /// </summary>
         private const string ChinaCodes = "BJ,TJ,SH,CQ,HE,SX,NM,LN,JL,HL,JS,ZJ,AH,FJ,JX,SD,HA,HB,HN,GD,GX,HI,SC,GZ,YN,XZ,SN,GS,QH,NX,XJ,HK,MO,TW";
 
+        /// <summary>
+        /// Built once, so that a province taken from one list is found in another (the order
+        /// selects its province in a bound drop-down by the item).
+        /// </summary>
+        private static readonly List<Province> _ChinaProvinces = China.Split('|').Select(p => p.Split(':'))
+            .Select((p, i) => new Province(p[0], p[1].Split(','), ChinaCodes.Split(',')[i])).ToList();
+
         public Country(int id, string name)
         {
             ID = id;
@@ -35,8 +42,7 @@ namespace TALTARIA.Utils
 
         public List<Province> GetAllProvince()
         {
-            return ID != 1 ? new List<Province>() : China.Split('|').Select(p => p.Split(':'))
-                .Select((p, i) => new Province(p[0], p[1].Split(','), ChinaCodes.Split(',')[i])).ToList();
+            return ID != 1 ? new List<Province>() : new List<Province>(_ChinaProvinces);
         }
     }
 
