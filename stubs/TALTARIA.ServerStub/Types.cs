@@ -38,11 +38,12 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// A data class of TALTARIA.IServices, other than a find request or a response.
+        /// A data class of TALTARIA.IServices, other than a find request or a response (an array
+        /// of them, whose assembly is theirs, is none).
         /// </summary>
         public static bool IsDto(Type type)
         {
-            return type.IsClass && type.Assembly == _Contracts && !type.IsGenericType &&
+            return type.IsClass && !type.IsArray && type.Assembly == _Contracts && !type.IsGenericType &&
                 !typeof(FindRequest).IsAssignableFrom(type);
         }
 
