@@ -56,7 +56,7 @@ namespace TALTARIA.Tests
         /// <summary>
         /// A port whose next one is free too (net.tcp listens there).
         /// </summary>
-        private static int FreePort()
+        internal static int FreePort()
         {
             while (true)
             {

@@ -23,8 +23,11 @@ namespace TALTARIA.Dialogs
         /// </summary>
         public static FrmQuery CreateQueryForm(string formKey, DataGridView grid)
         {
-            PropertyDescriptorCollection properties = grid.DataSource == null ? null
-                : ListBindingHelper.GetListItemProperties(grid.DataSource, grid.DataMember, null);
+            object source = grid.DataSource is IListSource ? ((IListSource)grid.DataSource).GetList() : grid.DataSource;
+            PropertyDescriptorCollection properties = source is ITypedList ? ((ITypedList)source).GetItemProperties(null)
+                : source == null ? null : TypeDescriptor.GetProperties(source.GetType().GetInterfaces()
+                    .Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))
+                    .Select(i => i.GetGenericArguments()[0]).FirstOrDefault() ?? typeof(object));
             List<QueryDataField> fields = new List<QueryDataField>();
             foreach (DataGridViewColumn column in grid.Columns)
             {
