@@ -38,11 +38,12 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// A data class of TALTARIA.IServices, other than a find request or a response.
+        /// A data class of TALTARIA.IServices, other than a find request or a response (an array
+        /// of DTOs has their assembly but is a collection of them).
         /// </summary>
         public static bool IsDto(Type type)
         {
-            return type.IsClass && type.Assembly == _Contracts && !type.IsGenericType &&
+            return type.IsClass && type.Assembly == _Contracts && !type.IsGenericType && !type.IsArray &&
                 !typeof(FindRequest).IsAssignableFrom(type);
         }
 
