@@ -104,8 +104,8 @@ namespace TALTARIA.Tests
         {
             new NodeAccepterServiceProxy().CreateNodeAccepterList(new[]
             {
-                new NodeAccepterInfo { AspNodeNames = "总部", Names = "东门店", ContactPerson = "王", ApproveState = "待提交" },
-                new NodeAccepterInfo { AspNodeNames = "总部", Names = "西门店", ContactPerson = "赵", ApproveState = "待提交" }
+                new NodeAccepterInfo { AspNodeNames = "总部", Names = "东门店", ContactPerson = "王", ApproveState = "待提交", PaymentTime = new DateTime(2026, 1, 5), RenewTime = new DateTime(2027, 1, 5) },
+                new NodeAccepterInfo { AspNodeNames = "总部", Names = "西门店", ContactPerson = "赵", ApproveState = "待提交", PaymentTime = new DateTime(2026, 2, 5), RenewTime = new DateTime(2027, 2, 5) }
             });
             QueryFormHelper.ClearQueryCondition(typeof(NodeAccepterForm).FullName);
             NodeAccepterForm form = Open<NodeAccepterForm>();
@@ -117,6 +117,7 @@ namespace TALTARIA.Tests
             Modal(() => Click(form, "btnSearch"), DialogResult.OK, dialog =>
             {
                 DataGridView conditions = Get<DataGridView>(dialog, "dataGridView1");
+                conditions.CurrentCell = conditions.Rows[9].Cells[0];
                 conditions.Rows[0].Cells[0].Value = names.HeaderText;
                 conditions.Rows[0].Cells[1].Value = "等于（精确匹配）";
                 conditions.Rows[0].Cells[2].Value = "东门店";
@@ -127,19 +128,27 @@ namespace TALTARIA.Tests
             Click(form, "btnRefresh");
             Assert.Equal(2, Rows(grid).Count);
 
+            // The sheet is written on a worker thread, which then opens it (Process.Start, refused
+            // under Mono with a message box of its own).
             string folder = ClientConfig.Instance().TempFolder;
             DateTime start = DateTime.Now.AddSeconds(-1);
-            Modal(() => Click(form, "btnExport"));
             string exported = null;
-            for (int i = 0; i < 100 && exported == null; i++)
+            Modal(() =>
             {
-                Thread.Sleep(100);
-                exported = Directory.GetFiles(folder, "*.xls").FirstOrDefault(f => File.GetLastWriteTime(f) >= start && new FileInfo(f).Length > 0);
-            }
+                Click(form, "btnExport");
+                for (int i = 0; i < 50; i++)
+                {
+                    Thread.Sleep(100);
+                    Application.DoEvents();
+                    exported = exported ?? Directory.GetFiles(folder, "*.xls").FirstOrDefault(f => File.GetLastWriteTime(f) >= start && new FileInfo(f).Length > 0);
+                    if (exported != null && i > 20)
+                        break;
+                }
+            });
             Assert.NotNull(exported);
 
             grid.CurrentCell = grid.Rows[0].Cells[1];
-            Modal(() => Click(form, "btnDelete"));
+            Assert.Equal(new[] { "确实要删除该记录吗?" }, Modal(() => Click(form, "btnDelete")));
             Assert.Equal(1, Rows(grid).Count);
 
             Modal(() => Click(form, "btnImport"), DialogResult.OK, dialog => ((ExcelImportView)dialog).FileName = exported);

@@ -134,17 +134,30 @@ namespace TALTARIA.Tests
         protected static List<string> Modal(Action action, DialogResult answer = DialogResult.OK, Action<Form> onDialog = null)
         {
             List<string> messages = new List<string>();
+            // A window is answered at the tick after the one that first sees it, once it has
+            // loaded.
             HashSet<Form> seen = new HashSet<Form>();
+            HashSet<Form> answered = new HashSet<Form>();
+            Exception failure = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !seen.Add(f) && answered.Add(f)).ToList())
                 {
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     if (text != null)
                         messages.Add((string)text.GetValue(form));
                     else if (onDialog != null)
-                        onDialog(form);
+                    {
+                        try
+                        {
+                            onDialog(form);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = failure ?? ex;
+                        }
+                    }
                     if (form.Visible)
                         form.DialogResult = answer;
                 }
@@ -159,6 +172,8 @@ namespace TALTARIA.Tests
                 timer.Stop();
                 timer.Dispose();
             }
+            if (failure != null)
+                throw new InvalidOperationException("The dialog could not be answered", failure);
             return messages;
         }
     }

@@ -274,7 +274,7 @@ namespace TALTARIA.Dialogs
             for (int i = 0; i < 10; i++)
             {
                 dataGridView1.Rows.Add("", "", "");
-                dataGridView2.Rows.Add("", "", "");
+                dataGridView2.Rows.Add("", "");
             }
             //
             FieldComboBox.Width = dataGridView1.Columns["FieldName"].Width;
