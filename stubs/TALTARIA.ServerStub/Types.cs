@@ -38,11 +38,12 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// A data class of TALTARIA.IServices, other than a find request or a response.
+        /// A data class of TALTARIA.IServices, other than a find request or a response (an array
+        /// of DTOs has their assembly but is a collection of them).
         /// </summary>
         public static bool IsDto(Type type)
         {
-            return type.IsClass && type.Assembly == _Contracts && !type.IsGenericType &&
+            return type.IsClass && type.Assembly == _Contracts && !type.IsGenericType && !type.IsArray &&
                 !typeof(FindRequest).IsAssignableFrom(type);
         }
 
@@ -113,12 +114,15 @@ namespace TALTARIA.ServerStub
 
         /// <summary>
         /// The property that an argument or request field of that name means: the same name in
-        /// any case, or ID for "id" and for "acceptID" on AcceptInfo.
+        /// any case, XInfoID for XID (CheckDeviceInfoID for "checkdeviceID"), or ID for "id" and
+        /// for "acceptID" on AcceptInfo.
         /// </summary>
         public static PropertyInfo PropertyFor(Type type, string name)
         {
-            PropertyInfo property = type.GetProperty(name,
-                BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            const BindingFlags Flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase;
+            PropertyInfo property = type.GetProperty(name, Flags);
+            if (property == null && name.Length > 2 && name.EndsWith("id", StringComparison.OrdinalIgnoreCase))
+                property = type.GetProperty(name.Substring(0, name.Length - 2) + "InfoID", Flags);
             if (property == null && name.EndsWith("id", StringComparison.OrdinalIgnoreCase) &&
                 (name.Length == 2 || string.Equals(name.Substring(0, name.Length - 2), BaseName(type), StringComparison.OrdinalIgnoreCase)))
             {

@@ -37,19 +37,8 @@ namespace TALTARIA.Tests
         /// </summary>
         private static readonly string[] NotBuiltYet =
         {
-            "TALTARIA.Business.AcceptEditForm", "TALTARIA.Business.AppleAcceptEditForm",
-            "TALTARIA.Business.AppleIosQueryForm", "TALTARIA.Business.AdvanceReceiptsEditForm",
-            "TALTARIA.Business.WorkSerialNoAssignEditForm", "TALTARIA.Business.FileUploadForm",
-            "TALTARIA.Business.KBBTestBillForm", "TALTARIA.Business.APRSendDataForm",
-            "TALTARIA.Business.GSXRestAPI_EscalationForm", "TALTARIA.Business.RequoteEscalationForm",
-            "TALTARIA.Business.SaleAccountForm", "TALTARIA.Business.ServiceInsureCardForm",
-            "TALTARIA.BaseData.NodeEditForm", "TALTARIA.BaseData.NodeBrandEditForm",
-            "TALTARIA.BaseData.NodeAccepterForm", "TALTARIA.BaseData.RefundDepotEditForm",
-            "TALTARIA.BaseData.StockTypeEditForm", "TALTARIA.BaseData.InsureCardTypeEditForm",
-            "TALTARIA.BaseData.BrandDeviceEditForm", "TALTARIA.BaseData.CheckDeviceEditForm",
-            "TALTARIA.BaseData.CheckItemEditForm", "TALTARIA.Reports.CustomReportForm",
-            "TALTARIA.Reports.BrandCustomReportForm", "TALTARIA.Reports.NokiaAcceptForm",
-            "TALTARIA.SystemManage.EmployeeEditForm", "TALTARIA.SystemManage.RolePermissionForm"
+            "TALTARIA.Business.AcceptEditForm",
+            "TALTARIA.Business.AppleIosQueryForm",
         };
 
         public class ClientRegistry : StructureMap.Configuration.DSL.Registry

@@ -15,8 +15,6 @@ using TALTARIA.Excel;
 using System.Data.SqlClient;
 using TALTARIA.Common.Config;
 using System.Collections;
-using Excel;
-using Common.WinForm;
 using TALTARIA.Common.File;
 using System.IO;
 using TALTARIA.Common.Context;
@@ -248,7 +246,7 @@ namespace TALTARIA.Business
                 String[] headerText = listHeadText.ToArray();
                 String[] headerName = listName.ToArray();
 
-                String file = TALTARIA.Common.Utils.FileUtil.CreateExcel2003FileName(ClientConfig.Instance().TempFolder, this.Text);
+                String file = TALTARIA.Common.File.FileUtil.CreateExcel2003FileName(ClientConfig.Instance().TempFolder, this.Text);
                 String titleName = "APR寄出设备";
 
                 try

@@ -4,17 +4,16 @@ using System.Data;
 using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
-using K9.Common;
-using K9.Common.Config;
-using K9.Common.Context;
-using K9.Common.File;
+using TALTARIA.Common.Config;
+using TALTARIA.Common.Context;
+using TALTARIA.Common.File;
 using TALTARIA.Dialogs;
 using TALTARIA.Excel;
-using K9.Helpers;
+using TALTARIA.Helpers;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
 using TALTARIA.IServices.Reports;
-using K9.Properties;
+using TALTARIA.Properties;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.UI.Pager;
 using TALTARIA.Utils;
@@ -513,7 +512,7 @@ namespace TALTARIA.Business
 	                                    if (currentDownLen == currentDownFile.FileLength)
 	                                    {
                                             //当数据传输结束时
-	                                        string fileName = TALTARIA.Common.Utils.FileUtil.GetNextFileName(ClientConfig.Instance().TempFolder, "保单");
+	                                        string fileName = TALTARIA.Common.File.FileUtil.GetNextFileName(ClientConfig.Instance().TempFolder, "保单");
 
                                             //解压文件
 	                                        Infrastructure.Serialization.CompressByteFormatter comptBF = new Infrastructure.Serialization.CompressByteFormatter();

@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using Infrastructure.Querying;
 using TALTARIA.IServices.DTO;
 using TALTARIA.Common.Context;
-using TALTARIA.Common.Helper;
 using System.Data.SqlClient;
 using Updater.Core;
 using TALTARIA.IServices;
 using TALTARIA.ServiceProxy;
-using Infrastructure.Serialize;
 
 namespace TALTARIA.Dialogs
 {
@@ -276,7 +274,7 @@ namespace TALTARIA.Dialogs
             for (int i = 0; i < 10; i++)
             {
                 dataGridView1.Rows.Add("", "", "");
-                dataGridView2.Rows.Add("", "", "");
+                dataGridView2.Rows.Add("", "");
             }
             //
             FieldComboBox.Width = dataGridView1.Columns["FieldName"].Width;

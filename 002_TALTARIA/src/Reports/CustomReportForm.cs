@@ -13,6 +13,7 @@ using BSE.Windows.Forms;
 using TALTARIA.Common.Utils;
 using TALTARIA.UI.Pager;
 using TALTARIA.Common.Config;
+using TALTARIA.Common.File;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.Reports;
@@ -260,6 +261,7 @@ namespace TALTARIA.Reports
             if (!btnColumnSet.Enabled) btnColumnSet.Enabled = true;
             if (!btnSearch.Enabled) btnSearch.Enabled = true;
             if (!btnExport.Enabled) btnExport.Enabled = true;
+            toolStrip1.Items["btnRefresh"].Enabled = true;
             if (!rdoByLevel.Enabled) rdoByLevel.Enabled = true;
             if (!rdoByGroup.Enabled) rdoByGroup.Enabled = true;
         }
