@@ -37,8 +37,6 @@ namespace TALTARIA.Tests
         /// </summary>
         private static readonly string[] NotBuiltYet =
         {
-            "TALTARIA.Business.AcceptEditForm",
-            "TALTARIA.Business.AppleIosQueryForm",
         };
 
         public class ClientRegistry : StructureMap.Configuration.DSL.Registry
