@@ -47,6 +47,10 @@ namespace TALTARIA.ServerStub
     ///   and byte[] arguments of ...Bytes operations are read back through it;
     /// - operations of a duplex contract that take a FindRequest push the export file (Excel,
     ///   compressed) in FileDownData chunks through the callback;
+    /// - an AcceptInfo sent for a stored order keeps the stored values of the fields it leaves
+    ///   unset (each step of the intake order sends only its own) and shows its product's type,
+    ///   brand, family, code and name; AcceptService's steps move the
+    ///   order through 005's Accept (AcceptSteps);
     /// - ValidateEmployeeNew is the login.
     /// </summary>
     public class Dispatcher
@@ -143,6 +147,13 @@ namespace TALTARIA.ServerStub
             }
 
             object stored = StoreArguments(call, !QueryPrefixes.Any(p => call.Name.StartsWith(p)));
+            if (AcceptSteps.Handles(call.Contract, call.Name))
+            {
+                AcceptInfo order = (AcceptInfo)(stored ?? Select(typeof(AcceptInfo), call).Items.FirstOrDefault());
+                if (order != null)
+                    AcceptSteps.Run(call.Name, order, call.Args);
+                return Result(call, call.Result, order);
+            }
             if (stored == null && call.Name.StartsWith("Update"))
                 Update(call);
             else if (stored == null && (call.Name.StartsWith("Add") || call.Name.StartsWith("Create")) &&
@@ -193,7 +204,7 @@ namespace TALTARIA.ServerStub
             if (!Types.IsPack(type))
             {
                 if (keep)
-                    _Store.Upsert(item);
+                    Upsert(item);
                 return item;
             }
 
@@ -201,7 +212,7 @@ namespace TALTARIA.ServerStub
             object main = mainProperty == null ? null : mainProperty.GetValue(item, null);
             if (main == null || !keep)
                 return main;
-            _Store.Upsert(main);
+            Upsert(main);
             int id = Types.Id(main);
             foreach (PropertyInfo list in type.GetProperties())
             {
@@ -221,6 +232,18 @@ namespace TALTARIA.ServerStub
             }
             _Store.StorePack(item, id);
             return main;
+        }
+
+        private void Upsert(object item)
+        {
+            AcceptInfo order = item as AcceptInfo;
+            AcceptInfo stored = order == null || order.ID == 0 ? null :
+                _Store.All(typeof(AcceptInfo)).Cast<AcceptInfo>().FirstOrDefault(a => a.ID == order.ID);
+            if (stored != null)
+                AcceptSteps.Complete(order, stored);
+            if (order != null)
+                AcceptSteps.Join(order, _Store.All(typeof(ProductInfo)).Cast<ProductInfo>().FirstOrDefault(p => p.ID == order.ProductID));
+            _Store.Upsert(item);
         }
 
         private void Remove(Call call)

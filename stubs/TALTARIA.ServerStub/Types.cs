@@ -48,11 +48,12 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// A DTO that packs a main DTO with the lists a form binds, e.g. AcceptPackInfo.
+        /// A DTO that packs a main DTO with the lists a form binds, e.g. AcceptPackInfo; a GSX
+        /// lookup's response too (its lists: the codes the server keeps).
         /// </summary>
         public static bool IsPack(Type type)
         {
-            return IsDto(type) && type.Name.Contains("Pack");
+            return IsDto(type) && (type.Name.Contains("Pack") || type.Name.EndsWith("LookupResponseInfo"));
         }
 
         public static bool IsScalar(Type type)

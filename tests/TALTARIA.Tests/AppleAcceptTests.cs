@@ -1,127 +1,126 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
-using StructureMap;
 using TALTARIA.Business;
-using TALTARIA.Common.Config;
 using TALTARIA.IServices.DTO;
-using TALTARIA.ServerStub;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.ServiceProxy.Stocks;
 using TALTARIA.Stocks;
-using TALTARIA.SystemManage.LoginManage;
 using TALTARIA.Utils;
 using Xunit;
 
 namespace TALTARIA.Tests
 {
     /// <summary>
-    /// The Apple intake order and its stock dialogs against the stand-in (in-process, free
-    /// ports), logged in as admin; message boxes are answered and their texts kept.
+    /// The Apple intake order (opened as the menu opens it) and its dialogs against the stand-in.
     /// </summary>
-    public class AppleAcceptTests : IDisposable
+    public class AppleAcceptTests : ClientTestBase
     {
-        private readonly ServerHost _Host;
-
-        public AppleAcceptTests()
+        /// <summary>
+        /// Presses the dialog's button of that text.
+        /// </summary>
+        private static void Press(Form dialog, string text)
         {
-            ObjectFactory.Initialize(x => x.AddRegistry<ClientStartTests.ClientRegistry>());
-            string seed = Path.Combine(Path.GetDirectoryName(typeof(ServerHost).Assembly.Location), "seed.json");
-            string address = "http://127.0.0.1:" + FreePort() + "/";
-            _Host = ServerHost.Start(address, address, "net.tcp://127.0.0.1:" + FreePort() + "/", seed);
-            ClientConfig.Instance().RemoteAddress = ClientConfig.Instance().AppleGSXRemoteAddress = address;
-            new LoginContext(new OnlineState()).Login("admin", "admin");
+            All(dialog).OfType<Button>().First(b => b.Text == text).PerformClick();
         }
 
-        public void Dispose()
+        private static IEnumerable<Control> All(Control parent)
         {
-            _Host.Dispose();
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        private static int FreePort()
+        private static void Pick(ComboBox box, string text)
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
+            box.SelectedIndex = box.FindStringExact(text);
         }
 
-        private static T Get<T>(object form, string name)
+        private static void Invoke(Form form, string handler)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
         /// <summary>
-        /// Clicks the button of that field name, or else (the dialogs' buttons) of that text.
+        /// A new order as a user enters it: the product picked from the recent products, the
+        /// fields that the form requires filled.
         /// </summary>
-        private static void Click(Form form, string name)
+        private AppleAcceptEditForm NewOrder(string customer)
         {
-            FieldInfo field = form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
-            (field != null ? (Button)field.GetValue(form) : form.Controls.OfType<Button>().Single(b => b.Text == name)).PerformClick();
-        }
-
-        /// <summary>
-        /// Runs the action, closing each modal window it opens (handed to onDialog first); gives
-        /// the message boxes' texts.
-        /// </summary>
-        private static List<string> Modal(Action action, Action<Form> onDialog = null)
-        {
-            List<string> messages = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            AppleAcceptEditForm form = Open<AppleAcceptEditForm>();
+            Click(form, "btnNew");
+            Modal(() => Click(form, "btnGetTopNProduct"), onDialog: d => Press(d, "选择"));
+            Pick(Get<ComboBox>(form, "AcceptType"), "保修");
+            Pick(Get<ComboBox>(form, "LoanBeUse"), "否");
+            Pick(Get<ComboBox>(form, "CustomerChannel"), "门店");
+            Pick(Get<ComboBox>(form, "CustomerType"), "终端用户");
+            Get<ComboBox>(form, "Engineer").SelectedIndex = 0;
+            Get<CheckBox>(form, "IsValidate").Checked = true;
+            foreach (string[] field in new[]
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
-                {
-                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    if (text != null) messages.Add((string)text.GetValue(form));
-                    else if (onDialog != null) onDialog(form);
-                    if (form.Visible) form.DialogResult = DialogResult.OK;
-                }
-            };
-            timer.Start();
-            try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return messages;
+                new[] { "UnitArrivedTime", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") }, new[] { "IMEI", "356789012345678" },
+                new[] { "MSN", "C39XX0001" }, new[] { "InvoiceTotal", "5999" }, new[] { "Customer", customer },
+                new[] { "CustomerMobile", "13800000001" }, new[] { "FaceDescription", "外观良好" }, new[] { "FaultDescription", "无显示" },
+                new[] { "ReproductionSteps", "开机" }, new[] { "Solutions", "更换屏幕" },
+            })
+                Get<TextBox>(form, field[0]).Text = field[1];
+            return form;
         }
 
-        private static AppleAcceptEditForm OpenOrder()
+        [Fact]
+        public void NewOrder_CreatedDetectedProcessedTakenBack_TheProgressLineFollows()
         {
-            AppleAcceptEditForm form = new AppleAcceptEditForm();
-            Assert.Empty(Modal(() => { form.Show(); Application.DoEvents(); }));
-            return form;
+            AppleAcceptEditForm form = NewOrder("张三");
+            Assert.Equal("iPhone 13", Get<ComboBox>(form, "ProductNames").Text);
+            Assert.Equal(new[] { "提交成功！" }, Modal(() => Click(form, "btnSubmit")));
+            Assert.Equal("待检测", Get<TextBox>(form, "Progress").Text);
+
+            Pick(Get<ComboBox>(form, "DetectState"), "保修维修");
+            Get<TextBox>(form, "DetectResult").Text = "屏幕损坏";
+            Get<TextBox>(form, "PreProcessMode").Text = "更换屏幕";
+            Get<CheckBox>(form, "IsConfirm1").Checked = true;
+            Modal(() => Invoke(form, "mnuDetailAdd1_Click"), onDialog: d =>
+            {
+                ((ComboBox)All(d).First(c => c is ComboBox && ((ComboBox)c).Items.Contains("B-Continuous"))).SelectedIndex = 1;
+                Press(d, "添加");
+            });
+            Assert.Equal(new[] { "提交成功!" }, Modal(() => Click(form, "btnSubmit")).Take(1));
+            Assert.Equal("待处理", Get<TextBox>(form, "Progress").Text);
+
+            Pick(Get<ComboBox>(form, "ProcessMode"), "返厂维修");
+            Get<TextBox>(form, "ProcessContent").Text = "更换屏幕";
+            Modal(() => Invoke(form, "mnuDetailAdd_Click"), onDialog: d => Press(d, "选择"));
+            Assert.Contains("提交成功!", Modal(() => Click(form, "btnSubmit")));
+            Assert.Equal("待取机", Get<TextBox>(form, "Progress").Text);
+
+            Pick(Get<ComboBox>(form, "ProcessResult"), "已修复");
+            Get<TextBox>(form, "FactorySystemNo").Text = "G123456789";
+            Assert.Contains("提交成功!", Modal(() => Click(form, "btnSubmit")));
+            Assert.Equal("已完成", Get<TextBox>(form, "Progress").Text);
+            Assert.Equal(Get<Microsoft.VisualBasic.PowerPacks.OvalShape>(form, "ProgressOvalShape9").SelectionColor,
+                Get<Microsoft.VisualBasic.PowerPacks.OvalShape>(form, "ProgressOvalShape9").BorderColor);
         }
 
         [Fact]
         public void NewOrder_RequiredFieldLeftEmpty_ShowsTheFormsMessage()
         {
-            using (AppleAcceptEditForm form = OpenOrder())
-            {
-                Click(form, "btnNew");
-                Assert.Equal("待受理", Get<TextBox>(form, "Progress").Text);
-                Assert.Equal(new[] { "保修类型不能为空!" }, Modal(() => Click(form, "btnSubmit")));
-            }
+            AppleAcceptEditForm form = NewOrder("李四");
+            Get<TextBox>(form, "FaultDescription").Text = "";
+            Assert.Equal(new[] { "问题描述故障不能为空!" }, Modal(() => Click(form, "btnSubmit")));
+            Assert.Equal("待受理", Get<TextBox>(form, "Progress").Text);
         }
 
         [Fact]
         public void NewOrder_DefaultsToTheNodesRegion_AndAProvinceGivesItsRegionCode()
         {
-            using (AppleAcceptEditForm form = OpenOrder())
-            {
-                ComboBox province = Get<ComboBox>(form, "cbProvince");
-                Assert.Equal("广东省", province.Text);
-                Assert.Equal("深圳市", Get<ComboBox>(form, "cbCity").Text);
-                Assert.Equal("GD", Get<TextBox>(form, "regionCode").Text);
-                province.SelectedItem = new Country(1, "中国").GetAllProvince().Single(p => p.Name == "北京市");
-                form.GetType().GetMethod("cbProvince_SelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { province, EventArgs.Empty });
-                Assert.Equal("BJ", Get<TextBox>(form, "regionCode").Text);
-            }
+            AppleAcceptEditForm form = Open<AppleAcceptEditForm>();
+            ComboBox province = Get<ComboBox>(form, "cbProvince");
+            Assert.Equal("广东省", province.Text);
+            Assert.Equal("深圳市", Get<ComboBox>(form, "cbCity").Text);
+            Assert.Equal("GD", Get<TextBox>(form, "regionCode").Text);
+            province.SelectedItem = new Country(1, "中国").GetAllProvince().Single(p => p.Name == "北京市");
+            Invoke(form, "cbProvince_SelectionChangeCommitted");
+            Assert.Equal("BJ", Get<TextBox>(form, "regionCode").Text);
         }
 
         [Fact]
@@ -129,26 +128,22 @@ namespace TALTARIA.Tests
         {
             AcceptInfo accept = new AcceptInfo { NodeID = 1, SerialNo = "AP0001", CurrentStateProgress = "待处理", MSN = "C39XX0001" };
             accept.ID = new AcceptServiceProxy().Create(accept).AcceptInfo.ID;
-            MaterialRequestEditForm dialog = new MaterialRequestEditForm { CurrentAcceptNo = "AP0001" };
-            Assert.Empty(Modal(() => { dialog.Show(); Application.DoEvents(); }));
+            MaterialRequestEditForm dialog = Open<MaterialRequestEditForm>(d => d.CurrentAcceptNo = "AP0001");
             Get<List<MaterialInfo>>(dialog, "lines").Add(new MaterialInfo { AcceptSerialNo = "AP0001", NodeID = 1, DepotID = 1, ProductID = 7, ProductNames = "屏幕", ReserveNum = 1, IMEI = "S1" });
 
-            Assert.Equal(new[] { "没有待发料的配件，请先领料！" }, Modal(() => Click(dialog, "发料")));
-            Assert.Equal(new[] { "领料申请成功！" }, Modal(() => Click(dialog, "领料")));
+            Assert.Equal(new[] { "没有待发料的配件，请先领料！" }, Modal(() => Press(dialog, "发料")));
+            Assert.Equal(new[] { "领料申请成功！" }, Modal(() => Press(dialog, "领料")));
             MaterialRequestInfo request = new MaterialRequestServiceProxy().FindMaterialRequest(new MaterialRequestFindRequest()).DataSource.Single();
             Assert.Equal("屏幕", new MaterialRequestServiceProxy().GetMaterialRequestPackInfo(request.ID).MaterialRequestDetailInfos.Single().ProductNames);
-            Assert.Equal(new[] { "发料成功！" }, Modal(() => Click(dialog, "发料")));
-            dialog.Dispose();
+            Assert.Equal(new[] { "发料成功！" }, Modal(() => Press(dialog, "发料")));
 
-            dialog = new MaterialRequestEditForm { CurrentAcceptNo = "AP0001" };
-            Assert.Empty(Modal(() => { dialog.Show(); Application.DoEvents(); }));
+            dialog = Open<MaterialRequestEditForm>(d => d.CurrentAcceptNo = "AP0001");
             MaterialInfo issued = Get<List<MaterialInfo>>(dialog, "lines").Single();
             Assert.True(issued.IsSendOut);
             Assert.Equal(1, issued.TakeNum);
             Get<DataGridView>(dialog, "grid").CurrentCell = Get<DataGridView>(dialog, "grid").Rows[0].Cells[0];
-            Modal(() => Click(dialog, "更新IMEI"), d => ((TextBox)d.Controls.Find("txtNewIMEI", true)[0]).Text = "S2");
+            Modal(() => Press(dialog, "更新IMEI"), onDialog: d => ((TextBox)d.Controls.Find("txtNewIMEI", true)[0]).Text = "S2");
             Assert.Equal("S2", Get<List<MaterialInfo>>(dialog, "lines").Single().IMEI);
-            dialog.Dispose();
         }
     }
 }

@@ -1,0 +1,89 @@
+// Part of the application-server stand-in: the intake order's steps, moved through the server's
+// own domain model (005's Accept and its Accept*State classes) on the order the stand-in keeps.
+using System;
+using System.Linq;
+using System.Reflection;
+using TALTARIA.IServices.Business;
+using TALTARIA.IServices.DTO;
+using TALTARIA.Models.BaseData;
+using TALTARIA.Models.Business;
+using TALTARIA.Models.State;
+
+namespace TALTARIA.ServerStub
+{
+    /// <summary>
+    /// AcceptService's Create, Detect, Process, Take, Rollback and Cancel run 005's Accept step of
+    /// that name on the stored order (its state parsed from the order's progress, as the server
+    /// loads it), which then takes the new progress and process mode, and the step's time. Stock
+    /// bookings are left out: the stand-in keeps no depot of units, so the unit counts as in the
+    /// accept depot and the model's stock handler is the empty one. A new order is held by its
+    /// accepter at its own node; Receive makes the receiver the holder.
+    /// </summary>
+    public static class AcceptSteps
+    {
+        private static readonly string[] Steps = { "Create", "Detect", "Process", "Take", "Rollback", "Cancel" };
+
+        public static bool Handles(Type contract, string name)
+        {
+            return contract == typeof(IAcceptService) && (Steps.Contains(name) || name == "Receive");
+        }
+
+        /// <summary>
+        /// A step sends only its own fields: those it leaves unset keep the stored order's values.
+        /// </summary>
+        public static void Complete(AcceptInfo sent, AcceptInfo stored)
+        {
+            foreach (PropertyInfo property in typeof(AcceptInfo).GetProperties().Where(p => p.CanRead && p.CanWrite))
+                if (Types.IsDefault(property.GetValue(sent, null)))
+                    property.SetValue(sent, property.GetValue(stored, null), null);
+        }
+
+        public static void Join(AcceptInfo order, ProductInfo product)
+        {
+            if (product == null)
+                return;
+            order.ProductType = product.Type;
+            order.ProductBrand = product.Brand;
+            order.ProductFamily = product.Family;
+            order.ProductCode = product.Code;
+            order.ProductNames = product.Names;
+        }
+
+        public static void Run(string name, AcceptInfo order, object[] args)
+        {
+            if (name == "Receive")
+            {
+                order.Holder = args.OfType<string>().FirstOrDefault();
+                return;
+            }
+            Accept accept = new Accept();
+            foreach (PropertyInfo property in typeof(Accept).GetProperties().Where(p => p.CanWrite))
+            {
+                PropertyInfo source = typeof(AcceptInfo).GetProperty(property.Name);
+                if (source != null && source.PropertyType == property.PropertyType)
+                    property.SetValue(accept, source.GetValue(order, null), null);
+            }
+            accept.ExistsInAcceptDepot = true;
+            accept.DetectState = new DetectState();
+            accept.CurrentState = new AcceptState { Progress = order.CurrentStateProgress ?? "待受理" };
+            try
+            {
+                typeof(Accept).GetMethod(name, Type.EmptyTypes).Invoke(accept, null);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+            order.CurrentStateProgress = accept.CurrentState.Progress;
+            order.ProcessMode = accept.ProcessMode;
+            PropertyInfo time = typeof(AcceptInfo).GetProperty(name == "Create" ? "AcceptTime" : name + "Time");
+            if (time != null)
+                time.SetValue(order, DateTime.Now, null);
+            if (name == "Create")
+            {
+                order.Holder = order.Accepter;
+                order.OutSendNodeID = order.NodeID;
+            }
+        }
+    }
+}
