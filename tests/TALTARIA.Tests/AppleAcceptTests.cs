@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.VisualBasic.PowerPacks;
 using TALTARIA.Business;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.Business;
@@ -97,8 +98,10 @@ namespace TALTARIA.Tests
             Get<TextBox>(form, "FactorySystemNo").Text = "G123456789";
             Assert.Contains("提交成功!", Modal(() => Click(form, "btnSubmit")));
             Assert.Equal("已完成", Get<TextBox>(form, "Progress").Text);
-            Assert.Equal(Get<Microsoft.VisualBasic.PowerPacks.OvalShape>(form, "ProgressOvalShape9").SelectionColor,
-                Get<Microsoft.VisualBasic.PowerPacks.OvalShape>(form, "ProgressOvalShape9").BorderColor);
+            // 受理, 待检测, 检测, 处理, 取机 in a row, all reached (the stages it skips hidden).
+            List<OvalShape> line = Enumerable.Range(1, 9).Select(i => Get<OvalShape>(form, "ProgressOvalShape" + i)).Where(o => o.Visible).ToList();
+            Assert.Equal(5, line.Select(o => o.Location.X).Distinct().Count());
+            Assert.All(line, o => Assert.Equal(o.SelectionColor, o.BorderColor));
         }
 
         [Fact]

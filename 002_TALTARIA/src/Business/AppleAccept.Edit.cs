@@ -50,7 +50,9 @@ namespace TALTARIA.Business
                 lineShape2.BorderColor = lineShape2.SelectionColor;
                 ProgressOvalShape3.BorderColor = ProgressOvalShape3.SelectionColor;
             }
-            else
+            // The collapse moves shapes from where they are, so it runs once per form (the line is
+            // drawn again after every step).
+            else if (ProgressOvalShape3.Visible)
             {
                 ProgressOvalShape3.Visible = false;
                 ProgressOvalShape4.Visible = false;

@@ -74,6 +74,8 @@ namespace TALTARIA.Dialogs
         /// </summary>
         protected void Buttons(params object[] textAndHandler)
         {
+            // Sized first: the buttons keep their distance to the bottom edge.
+            ClientSize = new Size(ClientSize.Width, _Y + 36);
             int x = ClientSize.Width - 8;
             for (int i = textAndHandler.Length - 2; i >= 0; i -= 2)
             {
@@ -88,7 +90,6 @@ namespace TALTARIA.Dialogs
                 if (button.DialogResult == DialogResult.Cancel) CancelButton = button;
                 Controls.Add(button);
             }
-            ClientSize = new Size(ClientSize.Width, _Y + 36);
         }
 
         /// <summary>
