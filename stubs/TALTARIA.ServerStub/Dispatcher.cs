@@ -143,6 +143,8 @@ namespace TALTARIA.ServerStub
             }
 
             object stored = StoreArguments(call, !QueryPrefixes.Any(p => call.Name.StartsWith(p)));
+            if (call.Name.StartsWith("Upload"))
+                RecordUpload(call);
             if (stored == null && call.Name.StartsWith("Update"))
                 Update(call);
             else if (stored == null && (call.Name.StartsWith("Add") || call.Name.StartsWith("Create")) &&
@@ -302,6 +304,34 @@ namespace TALTARIA.ServerStub
             foreach (object item in items)
                 foreach (KeyValuePair<PropertyInfo, object> value in values)
                     SetConverted(item, value.Key, value.Value);
+        }
+
+        /// <summary>
+        /// Upload*: the names of the files sent go to File1..File6 of the contract's item that the
+        /// other arguments select (for a number not stored yet, a new item made from them).
+        /// </summary>
+        private void RecordUpload(Call call)
+        {
+            Type type = Types.Entity(call.Contract);
+            List<string> names = call.Args.SelectMany(a => a is IEnumerable && !(a is string) && !(a is byte[]) ? ((IEnumerable)a).Cast<object>() : new[] { a })
+                .Where(a => a != null && a.GetType().GetProperty("FileName") != null)
+                .Select(a => (string)a.GetType().GetProperty("FileName").GetValue(a, null)).ToList();
+            if (type == null || type.GetProperty("File1") == null || names.Count == 0)
+                return;
+            object document = Select(type, call).Items.FirstOrDefault();
+            if (document == null)
+            {
+                document = Activator.CreateInstance(type);
+                for (int i = 0; i < call.Args.Length; i++)
+                {
+                    PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(type, call.Parameters[i].Name) : null;
+                    if (property != null && property.CanWrite)
+                        SetConverted(document, property, call.Args[i]);
+                }
+            }
+            for (int i = 0; i < names.Count && i < 6; i++)
+                type.GetProperty("File" + (i + 1)).SetValue(document, names[i], null);
+            _Store.Upsert(document);
         }
 
         private object CreateFromArguments(Call call)

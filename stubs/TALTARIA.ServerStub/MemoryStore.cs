@@ -50,6 +50,10 @@ namespace TALTARIA.ServerStub
             {
                 value = items.Select(i => (int)id.GetValue(i, null)).DefaultIfEmpty(0).Max() + 1;
                 id.SetValue(item, value, null);
+                // A new document without a number gets one: the day and its ID.
+                PropertyInfo serialNo = type.GetProperty("SerialNo");
+                if (serialNo != null && serialNo.PropertyType == typeof(string) && serialNo.CanWrite && string.IsNullOrEmpty((string)serialNo.GetValue(item, null)))
+                    serialNo.SetValue(item, DateTime.Today.ToString("yyyyMMdd") + value.ToString("D4"), null);
             }
             int index = items.FindIndex(i => (int)id.GetValue(i, null) == value);
             if (index >= 0)

@@ -127,6 +127,9 @@ namespace TALTARIA.ServerStub
             {
                 property = IdProperty(type);
             }
+            // A document's number ("acceptNo", "serialNo") is its SerialNo.
+            if (property == null && name.EndsWith("No"))
+                property = type.GetProperty("SerialNo");
             return property != null && property.GetIndexParameters().Length == 0 ? property : null;
         }
 

@@ -16,7 +16,7 @@ namespace TALTARIA.Business
     {
         private readonly Label SerialNo = new Label { AutoSize = true };
         private readonly Label Progress = new Label { AutoSize = true };
-        private readonly ComboBox PayMode = new ComboBox { Width = 150 };
+        private readonly ComboBox PayMode = new ComboBox { Width = 150, DropDownStyle = ComboBoxStyle.DropDownList };
         private readonly TextBox ReceivablePrice = new TextBox { Width = 150 };
         private readonly TextBox FinalPrice = new TextBox { Width = 150 };
         private readonly TextBox Cash = new TextBox { Width = 150 };
