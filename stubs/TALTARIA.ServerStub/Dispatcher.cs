@@ -307,16 +307,16 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// Upload*: the names of the files sent go to File1..File6 of the contract's item that the
-        /// other arguments select (for a number not stored yet, a new item made from them).
+        /// Upload*: the files sent belong to the contract's item that the other arguments select
+        /// (for a number not stored yet, a new item made from them): its File1..File6 get their
+        /// names, and they get its SerialNo.
         /// </summary>
         private void RecordUpload(Call call)
         {
             Type type = Types.Entity(call.Contract);
-            List<string> names = call.Args.SelectMany(a => a is IEnumerable && !(a is string) && !(a is byte[]) ? ((IEnumerable)a).Cast<object>() : new[] { a })
-                .Where(a => a != null && a.GetType().GetProperty("FileName") != null)
-                .Select(a => (string)a.GetType().GetProperty("FileName").GetValue(a, null)).ToList();
-            if (type == null || type.GetProperty("File1") == null || names.Count == 0)
+            List<object> files = call.Args.SelectMany(a => a is IEnumerable && !(a is string) && !(a is byte[]) ? ((IEnumerable)a).Cast<object>() : new[] { a })
+                .Where(a => a != null && a.GetType().GetProperty("FileName") != null).ToList();
+            if (type == null || type.GetProperty("File1") == null || files.Count == 0)
                 return;
             object document = Select(type, call).Items.FirstOrDefault();
             if (document == null)
@@ -329,9 +329,16 @@ namespace TALTARIA.ServerStub
                         SetConverted(document, property, call.Args[i]);
                 }
             }
-            for (int i = 0; i < names.Count && i < 6; i++)
-                type.GetProperty("File" + (i + 1)).SetValue(document, names[i], null);
             _Store.Upsert(document);
+            PropertyInfo serialNo = type.GetProperty("SerialNo");
+            for (int i = 0; i < files.Count; i++)
+            {
+                if (i < 6)
+                    type.GetProperty("File" + (i + 1)).SetValue(document, files[i].GetType().GetProperty("FileName").GetValue(files[i], null), null);
+                PropertyInfo fileSerialNo = files[i].GetType().GetProperty("SerialNo");
+                if (serialNo != null && fileSerialNo != null)
+                    fileSerialNo.SetValue(files[i], serialNo.GetValue(document, null), null);
+            }
         }
 
         private object CreateFromArguments(Call call)
