@@ -407,9 +407,24 @@ namespace TALTARIA.ServerStub
                 if (stored != null && type.IsInstanceOfType(stored))
                     return stored;
                 Selection selection = Select(type, call);
+                // A DTO that extends a stored one (AcceptPrintInfo of AcceptInfo) is that item
+                // with the extra properties unset.
+                if (selection.Items.Count == 0 && Types.IsDto(type.BaseType))
+                {
+                    selection = Select(type.BaseType, call);
+                    selection.Items = selection.Items.Select(item => Extend(item, type)).ToList();
+                }
                 return selection.Matched ? selection.Items.FirstOrDefault() : null;
             }
             return null;
+        }
+
+        private static object Extend(object item, Type type)
+        {
+            object extended = Activator.CreateInstance(type);
+            foreach (PropertyInfo property in item.GetType().GetProperties().Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0))
+                property.SetValue(extended, property.GetValue(item, null), null);
+            return extended;
         }
 
         /// <summary>

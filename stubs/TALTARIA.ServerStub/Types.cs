@@ -42,7 +42,7 @@ namespace TALTARIA.ServerStub
         /// </summary>
         public static bool IsDto(Type type)
         {
-            return type.IsClass && type.Assembly == _Contracts && !type.IsGenericType &&
+            return type.IsClass && !type.IsArray && type.Assembly == _Contracts && !type.IsGenericType &&
                 !typeof(FindRequest).IsAssignableFrom(type);
         }
 

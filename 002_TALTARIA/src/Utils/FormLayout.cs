@@ -20,7 +20,7 @@ namespace TALTARIA.Utils
                 control.Left = 115;
                 control.Top = top;
                 container.Controls.Add(control);
-                top += control is TextBox && ((TextBox)control).Multiline ? control.Height + 8 : 30;
+                top += control.Height > 24 ? control.Height + 8 : 30;
             }
             return top;
         }
