@@ -29,7 +29,7 @@ namespace TALTARIA.Business
         private readonly CheckBox AppealResult = new CheckBox { Text = "申诉成功" };
         private readonly TextBox GSXDeductionTotal = new TextBox { Width = 100 };
         private readonly DataGridView dgvDetail = new DataGridView { Left = 12, Width = 560, Height = 110, AllowUserToAddRows = false, AutoGenerateColumns = false };
-        private readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Left = 12, Width = 560, Height = 32 };
+        private readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Left = 12, Width = 572, Height = 32 };
         private KBBTestBillPackInfo pack;
 
         public int id { get; set; }
