@@ -147,6 +147,8 @@ namespace TALTARIA.ServerStub
             }
 
             object stored = StoreArguments(call, !QueryPrefixes.Any(p => call.Name.StartsWith(p)));
+            if (call.Name.StartsWith("Upload"))
+                RecordUpload(call);
             if (AcceptSteps.Handles(call.Contract, call.Name))
             {
                 AcceptInfo order = (AcceptInfo)(stored ?? Select(typeof(AcceptInfo), call).Items.FirstOrDefault());
@@ -327,6 +329,41 @@ namespace TALTARIA.ServerStub
                     SetConverted(item, value.Key, value.Value);
         }
 
+        /// <summary>
+        /// Upload*: the files sent belong to the contract's item that the other arguments select
+        /// (for a number not stored yet, a new item made from them): its File1..File6 get their
+        /// names, and they get its SerialNo.
+        /// </summary>
+        private void RecordUpload(Call call)
+        {
+            Type type = Types.Entity(call.Contract);
+            List<object> files = call.Args.SelectMany(a => a is IEnumerable && !(a is string) && !(a is byte[]) ? ((IEnumerable)a).Cast<object>() : new[] { a })
+                .Where(a => a != null && a.GetType().GetProperty("FileName") != null).ToList();
+            if (type == null || type.GetProperty("File1") == null || files.Count == 0)
+                return;
+            object document = Select(type, call).Items.FirstOrDefault();
+            if (document == null)
+            {
+                document = Activator.CreateInstance(type);
+                for (int i = 0; i < call.Args.Length; i++)
+                {
+                    PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(type, call.Parameters[i].Name) : null;
+                    if (property != null && property.CanWrite)
+                        SetConverted(document, property, call.Args[i]);
+                }
+            }
+            _Store.Upsert(document);
+            PropertyInfo serialNo = type.GetProperty("SerialNo");
+            for (int i = 0; i < files.Count; i++)
+            {
+                if (i < 6)
+                    type.GetProperty("File" + (i + 1)).SetValue(document, files[i].GetType().GetProperty("FileName").GetValue(files[i], null), null);
+                PropertyInfo fileSerialNo = files[i].GetType().GetProperty("SerialNo");
+                if (serialNo != null && fileSerialNo != null)
+                    fileSerialNo.SetValue(files[i], serialNo.GetValue(document, null), null);
+            }
+        }
+
         private object CreateFromArguments(Call call)
         {
             object item = Activator.CreateInstance(call.Result);
@@ -393,9 +430,24 @@ namespace TALTARIA.ServerStub
                 if (stored != null && type.IsInstanceOfType(stored))
                     return stored;
                 Selection selection = Select(type, call);
+                // A DTO that extends a stored one (AcceptPrintInfo of AcceptInfo) is that item
+                // with the extra properties unset.
+                if (selection.Items.Count == 0 && Types.IsDto(type.BaseType))
+                {
+                    selection = Select(type.BaseType, call);
+                    selection.Items = selection.Items.Select(item => Extend(item, type)).ToList();
+                }
                 return selection.Matched ? selection.Items.FirstOrDefault() : null;
             }
             return null;
+        }
+
+        private static object Extend(object item, Type type)
+        {
+            object extended = Activator.CreateInstance(type);
+            foreach (PropertyInfo property in item.GetType().GetProperties().Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0))
+                property.SetValue(extended, property.GetValue(item, null), null);
+            return extended;
         }
 
         /// <summary>
