@@ -85,9 +85,9 @@ namespace TALTARIA.Tests
             AcceptEditForm form = NewOrder();
             Assert.Equal(new[] { "提交成功！" }, Submit(form));
             Assert.Equal("待检测", Get<TextBox>(form, "Progress").Text);
-            Assert.True(Get<int>(form, "id") > 0);
+            Assert.NotEqual("", Get<TextBox>(form, "SerialNo").Text);
 
-            FillDetect(form, "11 保修", "1203", "120");
+            FillDetect(form, "保修", "1203", "120");
             Assert.Equal(new[] { "提交成功!" }, Submit(form));
             Assert.Equal("待处理", Get<TextBox>(form, "Progress").Text);
             Assert.Equal(2, Rows(Get<DataGridView>(form, "dataGridView3")).Count);
@@ -101,6 +101,8 @@ namespace TALTARIA.Tests
 
             Assert.Equal(new[] { "提交成功!" }, Submit(form));
             Assert.Equal("已完成", Get<TextBox>(form, "Progress").Text);
+            // The progress line, drawn again after each step, keeps 取机 apart from 检测.
+            Assert.NotEqual(Get<Control>(form, "ProgressLable5").Location, Get<Control>(form, "ProgressLable9").Location);
         }
 
         [Fact]
@@ -122,13 +124,13 @@ namespace TALTARIA.Tests
         {
             AcceptEditForm form = NewOrder();
             Submit(form);
-            FillDetect(form, "11 保修", "1203");
+            FillDetect(form, "保修", "1203");
             Assert.Equal(new[] { "诺基亚品牌的故障代码必须选择两个，而且其中一个的故障代码是3位，和第一个故障代码要匹配!" }, Submit(form));
             AddFaultCodes(form, "130");
             Assert.Equal(new[] { "诺基亚品牌的故障代码前两位必须相同!" }, Submit(form));
             Get<DataGridView>(form, "dataGridView3").Rows.Clear();
             AddFaultCodes(form, "1203", "120");
-            Pick(form, "DetectState", "12 非保修");
+            Pick(form, "DetectState", "非保修");
             Assert.Equal(new[] { "预报价不能为空，且必须大于零!" }, Submit(form));
             Get<TextBox>(form, "PreQuotedPrice").Text = "100";
             Get<TextBox>(form, "Discount").Text = "100";
@@ -147,7 +149,7 @@ namespace TALTARIA.Tests
         {
             AcceptEditForm form = NewOrder();
             Submit(form);
-            FillDetect(form, "11 保修", "1203", "120");
+            FillDetect(form, "保修", "1203", "120");
             Submit(form);
             Pick(form, "ProcessEngineer3", "系统管理员");
             Pick(form, "ProcessMode", "返厂维修");

@@ -228,7 +228,7 @@ namespace TALTARIA.Business
             Progress2 = L.Field(p, ReadOnlyBox(), "Progress2", "当前进度", 2, 0);
             Accepter2 = L.Field(p, ReadOnlyBox(), "Accepter2", "受理人", 3, 0);
             DetectEngineer2 = L.Field(p, new ComboBox(), "DetectEngineer2", "检测工程师", 0, 1);
-            DetectState = L.Field(p, new ComboBox { DisplayMember = "codeAndNames", ValueMember = "ID" }, "DetectState", "检测状态", 1, 1);
+            DetectState = L.Field(p, new ComboBox { DisplayMember = "Names", ValueMember = "ID" }, "DetectState", "检测状态", 1, 1);
             DetectTime = L.Field(p, ReadOnlyBox(), "DetectTime", "检测时间", 2, 1);
             SoftwareVersion2 = L.Field(p, new TextBox(), "SoftwareVersion2", "软件版本", 3, 1);
             PreQuotedPrice = L.Field(p, new TextBox(), "PreQuotedPrice", "预报价", 0, 2);

@@ -48,7 +48,9 @@ namespace TALTARIA.Business
                 lineShape2.BorderColor = lineShape2.SelectionColor;
                 ProgressOvalShape3.BorderColor = ProgressOvalShape3.SelectionColor;
             }
-            else
+            // The collapse moves shapes from where they are, so it runs once per form (the line is
+            // drawn again after every step).
+            else if (ProgressOvalShape3.Visible)
             {
                 // When stage 3 has no Tag, the detour branch is not shown. Ovals 3, 4, 7, 8, their
                 // labels and lines 2, 3, 6, 7 are hidden.
