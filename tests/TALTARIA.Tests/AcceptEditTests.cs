@@ -65,7 +65,7 @@ namespace TALTARIA.Tests
                 grid.ClearSelection();
                 foreach (DataGridViewRow row in Rows(grid).Where(r => codes.Contains((string)r.Cells["HitchCode"].Value)))
                     row.Selected = true;
-                ((Button)dialog.Controls.Find("btnOK", true)[0]).PerformClick();
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "确定").PerformClick();
             });
         }
 
@@ -191,7 +191,7 @@ namespace TALTARIA.Tests
             Assert.True(Get<GroupBox>(form, "GB_DiagnosticEvent1").Visible);
             Assert.False(Get<GroupBox>(form, "GB_DiagnosticEvent2").Visible);
             string test = null;
-            Modal(() => Click(form, "btnViewDiagnostic1"), DialogResult.OK, d => test = (string)Rows((DataGridView)d.Controls[0]).Single().Cells["testName"].Value);
+            Modal(() => Click(form, "btnViewDiagnostic1"), DialogResult.OK, d => test = (string)Rows(d.Controls.OfType<DataGridView>().Single()).Single().Cells["testName"].Value);
             Assert.Equal("电池", test);
         }
 

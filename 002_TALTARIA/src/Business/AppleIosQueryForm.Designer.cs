@@ -145,7 +145,7 @@ namespace TALTARIA.Business
             nextTetherPolicyID = Box(groupBox2, "nextTetherPolicyID", "下次绑定策略", 0, 6);
             nextTetherPolicyDetails = Box(groupBox2, "nextTetherPolicyDetails", "下次策略说明", 1, 6, 480);
             btnFetchActivation = L.Button(groupBox2, new Button(), "btnFetchActivation", "查询激活信息", 0, 0, (s, e) => FetchIOSActivationInfo(), 120);
-            btnFetchActivation.SetBounds(btnFetchActivation.Left, 13, 120, 21);
+            btnFetchActivation.SetBounds(btnFetchActivation.Left, 10, 120, 25);
 
             // 维修记录: the first six repair orders, the first with its replacement details.
             FlowLayoutPanel flowRepair = new FlowLayoutPanel { Name = "flowRepair", Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false };

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.BaseData;
-using L = TALTARIA.Utils.PlainLayout;
 
 namespace TALTARIA.Dialogs
 {
@@ -13,18 +12,24 @@ namespace TALTARIA.Dialogs
     /// Picks fault codes of a brand (and of the product code, when one is given), found by hitch
     /// code; each chosen code is handed on through FaultCodeSelected.
     /// </summary>
-    public class FaultCodeView : Form
+    public class FaultCodeView : SimpleDialog
     {
         public int _BrandID;
         public string _ProductCode;
         public event Action<FaultCodeInfo> FaultCodeSelected;
 
-        private TextBox txtHitchCode;
-        private DataGridView gvFaultCode;
+        private readonly TextBox txtHitchCode;
+        private readonly DataGridView gvFaultCode;
 
-        public FaultCodeView()
+        public FaultCodeView() : base("选择故障代码", 600)
         {
-            InitializeComponent();
+            txtHitchCode = Field("故障代码", new TextBox { Name = "txtHitchCode" });
+            gvFaultCode = Grid(320, "HitchCode:故障代码", "FaultType:故障类型", "FaultNote:故障描述");
+            gvFaultCode.Name = "gvFaultCode";
+            gvFaultCode.MultiSelect = true;
+            gvFaultCode.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) btnOK_Click(s, e); };
+            Buttons("确定", (EventHandler)btnOK_Click, "查询", (EventHandler)btnQuery_Click, "关闭", DialogResult.Cancel);
+            Load += btnQuery_Click;
         }
 
         private void btnQuery_Click(object sender, EventArgs e)
@@ -75,23 +80,6 @@ namespace TALTARIA.Dialogs
                 if (FaultCodeSelected != null) FaultCodeSelected((FaultCodeInfo)row.DataBoundItem);
             }
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void InitializeComponent()
-        {
-            txtHitchCode = L.Field(this, new TextBox(), "txtHitchCode", "故障代码", 0, 0, 120);
-            L.Put(this, new Button(), "btnQuery", "查询", 240, 8, 75, 23).Click += btnQuery_Click;
-            L.Put(this, new Button(), "btnOK", "确定", 320, 8, 75, 23).Click += btnOK_Click;
-            gvFaultCode = L.Grid(this, new DataGridView { ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect }, "gvFaultCode", 8, 40, 584, 350,
-                L.Column("HitchCode", "故障代码", "HitchCode"), L.Column("FaultType", "故障类型", "FaultType"),
-                L.Column("FaultNote", "故障描述", "FaultNote", 300));
-            gvFaultCode.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            gvFaultCode.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) btnOK_Click(s, e); };
-            this.ClientSize = new System.Drawing.Size(600, 400);
-            this.Name = "FaultCodeView";
-            this.Text = "选择故障代码";
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Load += btnQuery_Click;
         }
     }
 }

@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using TALTARIA.Common.Context;
 using TALTARIA.ServiceProxy.Business;
-using L = TALTARIA.Utils.PlainLayout;
 
 namespace TALTARIA.Dialogs
 {
@@ -11,18 +10,25 @@ namespace TALTARIA.Dialogs
     /// Sends a part's new serial number to the GSX repair (repairConfirmationNumber): the part, its
     /// old and new serial, the reason code and whether the part was dead on arrival.
     /// </summary>
-    public class FrmUpdatePartSerialNumber : Form
+    public class FrmUpdatePartSerialNumber : SimpleDialog
     {
         public string repairConfirmationNumber;
         public string partNumber;
         public string MacAddress;
 
-        private TextBox txtRepairConfirmationNumber, txtPartNumber, txtOldSerialNumber, txtNewSerialNumber, txtReasonCode;
-        private CheckBox chkPartDOA;
+        private readonly TextBox txtRepairConfirmationNumber, txtPartNumber, txtOldSerialNumber, txtNewSerialNumber, txtReasonCode;
+        private readonly CheckBox chkPartDOA;
 
-        public FrmUpdatePartSerialNumber()
+        public FrmUpdatePartSerialNumber() : base("更新零件序列号", 320)
         {
-            InitializeComponent();
+            txtRepairConfirmationNumber = Field("维修号", new TextBox { ReadOnly = true });
+            txtPartNumber = Field("零件号", new TextBox());
+            txtOldSerialNumber = Field("旧序列号", new TextBox());
+            txtNewSerialNumber = Field("新序列号", new TextBox());
+            txtReasonCode = Field("原因代码", new TextBox());
+            chkPartDOA = Field("", new CheckBox { Text = "零件到货即损(DOA)" });
+            Buttons("更新", (EventHandler)btnOK_Click, "取消", DialogResult.Cancel);
+            Load += FrmUpdatePartSerialNumber_Load;
         }
 
         private void FrmUpdatePartSerialNumber_Load(object sender, EventArgs e)
@@ -69,24 +75,6 @@ namespace TALTARIA.Dialogs
             }
             MessageBox.Show("更新零件序列号完成");
             this.DialogResult = DialogResult.OK;
-        }
-
-        private void InitializeComponent()
-        {
-            txtRepairConfirmationNumber = L.Field(this, new TextBox { ReadOnly = true }, "txtRepairConfirmationNumber", "维修号", 0, 0);
-            txtPartNumber = L.Field(this, new TextBox(), "txtPartNumber", "零件号", 0, 1);
-            txtOldSerialNumber = L.Field(this, new TextBox(), "txtOldSerialNumber", "旧序列号", 0, 2);
-            txtNewSerialNumber = L.Field(this, new TextBox(), "txtNewSerialNumber", "新序列号", 0, 3);
-            txtReasonCode = L.Field(this, new TextBox(), "txtReasonCode", "原因代码", 0, 4);
-            chkPartDOA = L.Put(this, new CheckBox(), "chkPartDOA", "零件到货即损(DOA)", 108, L.Y(5), 180, 23);
-            L.Button(this, new Button(), "btnOK", "更新", 0, 6, btnOK_Click, 80);
-            L.Put(this, new Button { DialogResult = DialogResult.Cancel }, "btnCancel", "取消", 200, L.Y(6), 80, 23);
-            this.ClientSize = new System.Drawing.Size(300, 210);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.Name = "FrmUpdatePartSerialNumber";
-            this.Text = "更新零件序列号";
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Load += FrmUpdatePartSerialNumber_Load;
         }
     }
 }
