@@ -78,6 +78,9 @@ namespace TALTARIA
                 // behind.
                 if (form == null) return;
 
+                // Mono places a child form by its StartPosition too: it is to stay at the page's
+                // corner.
+                form.StartPosition = FormStartPosition.Manual;
                 tabpage.Controls.Add(form);
                 MainTab.TabPages.Add(tabpage);
                 form.Show();

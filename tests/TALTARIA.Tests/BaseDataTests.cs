@@ -156,6 +156,29 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void CheckItemEditForm_ListsItsDetailsGroupedByTypeAndPaged()
+        {
+            CheckItemEditForm form = Open<CheckItemEditForm>();
+            Get<TextBox>(form, "txbItemName").Text = "屏幕检测";
+            Modal(() => Click(form, "btnItemSave"));
+            Get<ComboBox>(form, "cbbOperateType").SelectedIndex = 0;
+            Get<ComboBox>(form, "cbbChannel").SelectedIndex = 1;
+            Assert.Equal(new[] { "检测类型不能为空" }, Modal(() => Click(form, "btnDetailSave")));
+            foreach (string[] detail in new[] { new[] { "外观", "划痕" }, new[] { "功能", "触控" }, new[] { "外观", "裂纹" } })
+            {
+                Get<TextBox>(form, "txbCheckType").Text = detail[0];
+                Get<TextBox>(form, "txbCheckResult").Text = detail[1];
+                Assert.Equal(new[] { "添加成功！" }, Modal(() => Click(form, "btnDetailSave")));
+            }
+
+            CheckItemEditForm reopened = Open<CheckItemEditForm>(f => f.id = Get<int>(form, "id"));
+            List<DataGridViewRow> rows = Rows(Get<DataGridView>(reopened, "dataGridView1"));
+            Assert.Equal(new[] { "外观", "外观", "功能" }, rows.Select(r => r.Cells["CheckType"].Value));
+            Assert.Equal(new[] { true, false, true }, rows.Select(r => r is UI.Controls.CollapseDataGridViewRow));
+            Assert.Equal(3, Get<PageBar>(reopened, "pageBar1").TotalRows);
+        }
+
+        [Fact]
         public void PageBar_ClampsThePageAndAsksOnlyForOtherPages()
         {
             PageBar bar = new PageBar { PageSize = 20 };
