@@ -1,18 +1,14 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using BSE.Windows.Forms;
-using Infrastructure.Config;
 using Infrastructure.Encryption;
 using Infrastructure.Menus;
 using StructureMap;
 using TALTARIA.Common.Config;
 using TALTARIA.Common.Context;
 using TALTARIA.Common.Permissions;
-using TALTARIA.Common.Permissions.Support;
 using TALTARIA.Helpers;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServerStub;
@@ -29,8 +25,6 @@ namespace TALTARIA.Tests
     /// </summary>
     public class ClientStartTests : IDisposable
     {
-        private static readonly string IniFile = Path.Combine(Path.GetTempPath(), "TALTARIA.ClientStartTests." + Guid.NewGuid() + ".ini");
-
         /// <summary>
         /// Menu screens whose forms are not in the build yet (their issues are open); this list
         /// only shrinks.
@@ -41,23 +35,21 @@ namespace TALTARIA.Tests
             "TALTARIA.Business.AppleIosQueryForm",
         };
 
-        public class ClientRegistry : StructureMap.Configuration.DSL.Registry
+        /// <summary>
+        /// The registry under its earlier name, for ReportsTests until it moves onto ClientTestBase.
+        /// </summary>
+        public class ClientRegistry : ClientTestBase.ClientTestRegistry
         {
-            public ClientRegistry()
-            {
-                ForRequestedType<ISettings>().TheDefault.Is.OfConcreteType<IniSettings>().SetProperty(m => m.IniFilePath = IniFile);
-                ForRequestedType<IAccessController>().TheDefault.Is.OfConcreteType<AccessController>();
-            }
         }
 
         public ClientStartTests()
         {
-            ObjectFactory.Initialize(x => x.AddRegistry<ClientRegistry>());
+            ObjectFactory.Initialize(x => x.AddRegistry<ClientTestBase.ClientTestRegistry>());
         }
 
         public void Dispose()
         {
-            File.Delete(IniFile);
+            File.Delete(ClientTestBase.IniFile);
         }
 
         private static LoginContext Login(string userName, string password)
@@ -67,24 +59,13 @@ namespace TALTARIA.Tests
             return context;
         }
 
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
         [Fact]
         public void Login_ValidInvalidDisabled_ThenOfflineFromTheFetchedData()
         {
             OfflineAcceptHelper.RemoveAllXmlData();
-            string seed = Path.Combine(Path.GetDirectoryName(typeof(ServerHost).Assembly.Location), "seed.json");
-            string address = "http://127.0.0.1:" + FreePort() + "/";
-            using (ServerHost host = ServerHost.Start(address, address, "net.tcp://127.0.0.1:" + FreePort() + "/", seed))
+            using (ServerHost host = ServerHost.Start(ServerStubTests.FreePort()))
             {
-                ClientConfig.Instance().RemoteAddress = address;
+                ClientConfig.Instance().RemoteAddress = host.RemoteAddress;
 
                 Assert.Equal(LoginResult.Valid, Login("admin", "admin").Result);
                 Assert.Equal(SessionState.Online, SessionProvider.CurrentSession().SessionState);

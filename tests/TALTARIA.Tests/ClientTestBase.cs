@@ -22,7 +22,7 @@ namespace TALTARIA.Tests
     /// </summary>
     public abstract class ClientTestBase : IDisposable
     {
-        private static readonly string IniFile = Path.Combine(Path.GetTempPath(), "TALTARIA.ClientTests." + Guid.NewGuid() + ".ini");
+        internal static readonly string IniFile = Path.Combine(Path.GetTempPath(), "TALTARIA.ClientTests." + Guid.NewGuid() + ".ini");
         private readonly List<Form> _Hosts = new List<Form>();
         protected readonly ServerHost Host;
 
@@ -69,6 +69,15 @@ namespace TALTARIA.Tests
             T form = (T)FormFactory.CreateForm(typeof(T).FullName);
             if (setup != null)
                 setup(form);
+            return Show(form);
+        }
+
+        /// <summary>
+        /// A form that its caller creates with arguments, shown in a host window as Open does.
+        /// </summary>
+        protected T Show<T>(T form) where T : Form
+        {
+            form.TopLevel = false;
             Form host = new Form { Width = 1200, Height = 800 };
             _Hosts.Add(host);
             host.Controls.Add(form);

@@ -1,17 +1,12 @@
-using System.IO;
+using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
-using StructureMap;
 using TALTARIA.Business;
 using TALTARIA.Common.Config;
 using TALTARIA.Common.Context;
 using TALTARIA.Helpers;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
-using TALTARIA.ServerStub;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.SystemManage.LoginManage;
 using TALTARIA.SystemManage.LoginManage.XmlHandler;
@@ -21,13 +16,13 @@ namespace TALTARIA.Tests
 {
     /// <summary>
     /// The offline intake (OfflineMenu's 离线受理) on the offline data as OnlineJob keeps it, and
-    /// OfflineJob sending the kept orders to the server stand-in.
+    /// OfflineJob sending the kept orders to the server stand-in. The session is offline, the
+    /// stand-in only receives the kept orders.
     /// </summary>
-    public class OfflineAcceptTests
+    public class OfflineAcceptTests : ClientTestBase
     {
         public OfflineAcceptTests()
         {
-            ObjectFactory.Initialize(x => x.AddRegistry<ClientStartTests.ClientRegistry>());
             OfflineAcceptHelper.RemoveAllXmlData();
             new OfflineXmlHandler().Save(new OfflinePackInfo
             {
@@ -50,82 +45,49 @@ namespace TALTARIA.Tests
             SessionProvider.CurrentSession().LoginEmployee = new EmployeeInfo { EmployeeNo = "00001", NodeID = 1, NodeNames = "总部", DisplayName = "系统管理员" };
         }
 
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         private static void Select(Form form, string name, string text)
         {
-            ComboBox comboBox = Find<ComboBox>(form, name);
+            ComboBox comboBox = Get<ComboBox>(form, name);
             comboBox.SelectedIndex = comboBox.FindStringExact(text);
         }
 
-        private static OfflineAcceptForm FilledForm(string customer, string customerType)
+        private OfflineAcceptForm FilledForm(string customer, string customerType)
         {
-            OfflineAcceptForm form = new OfflineAcceptForm();
-            form.Show();
+            OfflineAcceptForm form = Open<OfflineAcceptForm>();
             Select(form, "AcceptType", "保修");
             Select(form, "ProductBrand", "诺基亚");
             Select(form, "ProductType", "主机");
             Select(form, "ProductFamily", "Lumia");
             Select(form, "ProductNames", "Lumia 920");
-            Find<TextBox>(form, "IMEI").Text = "356938035643809";
-            Find<TextBox>(form, "MSN").Text = "SN01";
-            Find<TextBox>(form, "Customer").Text = customer;
-            Find<TextBox>(form, "CustomerMobile").Text = "13800000001";
+            Get<TextBox>(form, "IMEI").Text = "356938035643809";
+            Get<TextBox>(form, "MSN").Text = "SN01";
+            Get<TextBox>(form, "Customer").Text = customer;
+            Get<TextBox>(form, "CustomerMobile").Text = "13800000001";
             Select(form, "CustomerType", customerType);
             Select(form, "NodeDealer", "城东经销商");
-            Find<TextBox>(form, "FaceDescription").Text = "划痕";
-            Find<TextBox>(form, "FaultDescription").Text = "不开机";
+            Get<TextBox>(form, "FaceDescription").Text = "划痕";
+            Get<TextBox>(form, "FaultDescription").Text = "不开机";
             return form;
         }
 
         /// <summary>
-        /// Clicks 保存 and answers the message box it shows, if any, with its text.
+        /// Clicks 保存; gives the texts of the message boxes it shows.
         /// </summary>
-        private static string Save(Form form)
+        private static List<string> Save(Form form)
         {
-            string message = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null)
-                    return;
-                timer.Stop();
-                message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                box.Close();
-            };
-            timer.Start();
-            Find<Button>(form, "btnSave").PerformClick();
-            timer.Stop();
-            return message;
-        }
-
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
+            return Modal(() => Click(form, "btnSave"));
         }
 
         [Fact]
         public void TwoOrders_AreKeptWithTheirOwnNumbers()
         {
-            using (OfflineAcceptForm form = FilledForm("张三", "终端用户"))
-            {
-                Assert.Null(Save(form));
-                Assert.Equal("", Find<TextBox>(form, "Customer").Text);
-                Assert.Equal(-1, Find<ComboBox>(form, "ProductBrand").SelectedIndex);
-            }
-            using (OfflineAcceptForm form = FilledForm("李四", "经销商"))
-            {
-                Assert.Null(Save(form));
-                Assert.Equal(2, Find<DataGridView>(form, "dataGridView1").Rows.Count);
-            }
+            OfflineAcceptForm form = FilledForm("张三", "终端用户");
+            Assert.Empty(Save(form));
+            Assert.Equal("", Get<TextBox>(form, "Customer").Text);
+            Assert.Equal(-1, Get<ComboBox>(form, "ProductBrand").SelectedIndex);
+            form = FilledForm("李四", "经销商");
+            Assert.Empty(Save(form));
+            Assert.Equal(2, Get<DataGridView>(form, "dataGridView1").Rows.Count);
 
             AcceptInfo[] kept = new OfflineAcceptXmlHandler().FindAll().ToArray();
             Assert.Equal(new[] { "张三", "李四" }, kept.Select(m => m.Customer));
@@ -142,57 +104,48 @@ namespace TALTARIA.Tests
         [InlineData("BuyDate", "购机日期(yyyy-mm-dd)格式无效!")]
         public void Save_WithAFieldLeftWrong_ShowsItsMessageAndKeepsNothing(string field, string message)
         {
-            using (OfflineAcceptForm form = FilledForm("张三", "经销商"))
-            {
-                Control control = Find<Control>(form, field);
-                if (control is ComboBox)
-                    ((ComboBox)control).SelectedIndex = -1;
-                else
-                    control.Text = field == "BuyDate" ? "2024-13-45" : "";
+            OfflineAcceptForm form = FilledForm("张三", "经销商");
+            Control control = Get<Control>(form, field);
+            if (control is ComboBox)
+                ((ComboBox)control).SelectedIndex = -1;
+            else
+                control.Text = field == "BuyDate" ? "2024-13-45" : "";
 
-                Assert.Equal(message, Save(form));
-            }
+            Assert.Equal(new[] { message }, Save(form));
             Assert.Empty(new OfflineAcceptXmlHandler().FindAll());
         }
 
         [Fact]
         public void Lists_OfferOnlyBrandsAndProductsOpenForIntake()
         {
-            using (OfflineAcceptForm form = FilledForm("张三", "终端用户"))
-            {
-                Assert.Equal(new[] { "诺基亚" }, Find<ComboBox>(form, "ProductBrand").Items.Cast<BrandInfo>().Select(m => m.Names));
-                Assert.Equal(new[] { "Lumia 920" }, Find<ComboBox>(form, "ProductNames").Items.Cast<ProductInfo>().Select(m => m.Names));
-                Assert.Equal("N920", Find<TextBox>(form, "ProductCode").Text);
-                Assert.False(Find<ComboBox>(form, "NodeDealer").Enabled);
-            }
+            OfflineAcceptForm form = FilledForm("张三", "终端用户");
+            Assert.Equal(new[] { "诺基亚" }, Get<ComboBox>(form, "ProductBrand").Items.Cast<BrandInfo>().Select(m => m.Names));
+            Assert.Equal(new[] { "Lumia 920" }, Get<ComboBox>(form, "ProductNames").Items.Cast<ProductInfo>().Select(m => m.Names));
+            Assert.Equal("N920", Get<TextBox>(form, "ProductCode").Text);
+            Assert.False(Get<ComboBox>(form, "NodeDealer").Enabled);
         }
 
         [Fact]
         public void OfflineJob_SendsTheKeptOrdersOnceTheServerAnswers()
         {
-            using (OfflineAcceptForm form = FilledForm("张三", "终端用户"))
-                Save(form);
-            string address = "http://127.0.0.1:" + FreePort() + "/";
-            ClientConfig.Instance().RemoteAddress = address;
+            Save(FilledForm("张三", "终端用户"));
+            // Nothing listens there.
+            ClientConfig.Instance().RemoteAddress = "http://127.0.0.1:" + ServerStubTests.FreePort() + "/";
 
             new OfflineJob().SendOfflineAccepts();
             Assert.Single(new OfflineAcceptXmlHandler().FindAll());
 
-            string seed = Path.Combine(Path.GetDirectoryName(typeof(ServerHost).Assembly.Location), "seed.json");
-            using (ServerHost host = ServerHost.Start(address, address, "net.tcp://127.0.0.1:" + FreePort() + "/", seed))
-            {
-                new OfflineJob().SendOfflineAccepts();
-                Assert.Empty(new OfflineAcceptXmlHandler().FindAll());
-                DataResponse<AcceptInfo> found = new AcceptQueryServiceProxy().FindAccept(new AcceptFindRequest { Customer = "张三" });
-                Assert.Equal("Lumia 920", found.DataSource.Single().ProductNames);
-            }
+            ClientConfig.Instance().RemoteAddress = Host.RemoteAddress;
+            new OfflineJob().SendOfflineAccepts();
+            Assert.Empty(new OfflineAcceptXmlHandler().FindAll());
+            DataResponse<AcceptInfo> found = new AcceptQueryServiceProxy().FindAccept(new AcceptFindRequest { Customer = "张三" });
+            Assert.Equal("Lumia 920", found.DataSource.Single().ProductNames);
         }
 
         [Fact]
         public void SystemClear_RemovesTheKeptOrders()
         {
-            using (OfflineAcceptForm form = FilledForm("张三", "终端用户"))
-                Save(form);
+            Save(FilledForm("张三", "终端用户"));
 
             OfflineAcceptHelper.RemoveAllXmlData();
 

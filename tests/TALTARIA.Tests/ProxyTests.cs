@@ -5,8 +5,6 @@ using Infrastructure.Config;
 using StructureMap;
 using TALTARIA.Common.Config;
 using TALTARIA.Common.Context;
-using TALTARIA.Common.Permissions;
-using TALTARIA.Common.Permissions.Support;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.BaseData;
 using Xunit;
@@ -15,25 +13,14 @@ namespace TALTARIA.Tests
 {
     public class ProxyTests : IDisposable
     {
-        private static readonly string IniFile = Path.Combine(Path.GetTempPath(), "TALTARIA.Tests." + Guid.NewGuid() + ".ini");
-
-        public class TestRegistry : StructureMap.Configuration.DSL.Registry
-        {
-            public TestRegistry()
-            {
-                ForRequestedType<ISettings>().TheDefault.Is.OfConcreteType<IniSettings>().SetProperty(m => m.IniFilePath = IniFile);
-                ForRequestedType<IAccessController>().TheDefault.Is.OfConcreteType<AccessController>();
-            }
-        }
-
         public ProxyTests()
         {
-            ObjectFactory.Initialize(x => x.AddRegistry<TestRegistry>());
+            ObjectFactory.Initialize(x => x.AddRegistry<ClientTestBase.ClientTestRegistry>());
         }
 
         public void Dispose()
         {
-            File.Delete(IniFile);
+            File.Delete(ClientTestBase.IniFile);
         }
 
         [Fact]
@@ -69,7 +56,7 @@ namespace TALTARIA.Tests
             config.LastLoginTime = time;
             config.Skin = "office2007";
 
-            IniSettings file = new IniSettings { IniFilePath = IniFile };
+            IniSettings file = new IniSettings { IniFilePath = ClientTestBase.IniFile };
             Assert.Equal("张三", file.Get("Login/UserName"));
             Assert.Equal("张三", config.UserName);
             Assert.True(config.SavePassword);

@@ -1,58 +1,24 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using Infrastructure.Config;
 using Infrastructure.Encryption;
 using Infrastructure.Querying;
-using StructureMap;
-using TALTARIA.Common.Config;
 using TALTARIA.Common.Context;
-using TALTARIA.Common.Permissions;
-using TALTARIA.Common.Permissions.Support;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
-using TALTARIA.ServerStub;
 using TALTARIA.ServiceProxy.SystemManage;
 using Xunit;
 
 namespace TALTARIA.Tests
 {
     /// <summary>
-    /// The real proxies against the server stand-in, started in-process on a free port with its
-    /// seed data (administrator "admin", password "admin").
+    /// The real proxies against the server stand-in, with its seed data (administrator "admin",
+    /// password "admin").
     /// </summary>
-    public class ServerStubTests : IDisposable
+    public class ServerStubTests : ClientTestBase
     {
-        private static readonly string IniFile = Path.Combine(Path.GetTempPath(), "TALTARIA.ServerStubTests." + Guid.NewGuid() + ".ini");
-
-        private readonly ServerHost _Host;
-
-        public class StubRegistry : StructureMap.Configuration.DSL.Registry
-        {
-            public StubRegistry()
-            {
-                ForRequestedType<ISettings>().TheDefault.Is.OfConcreteType<IniSettings>().SetProperty(m => m.IniFilePath = IniFile);
-                ForRequestedType<IAccessController>().TheDefault.Is.OfConcreteType<AccessController>();
-            }
-        }
-
-        public ServerStubTests()
-        {
-            ObjectFactory.Initialize(x => x.AddRegistry<StubRegistry>());
-            _Host = ServerHost.Start(FreePort());
-            ClientConfig.Instance().RemoteAddress = _Host.RemoteAddress;
-            SessionProvider.CurrentSession().LoginEmployee = new EmployeeServiceProxy().ValidateEmployeeNew("admin", "admin", "pc", "");
-        }
-
-        public void Dispose()
-        {
-            _Host.Dispose();
-            File.Delete(IniFile);
-        }
-
         /// <summary>
         /// A port whose next one is free too (net.tcp listens there).
         /// </summary>
