@@ -86,6 +86,7 @@ namespace TALTARIA.Tests
             Assert.Equal(new[] { "提交成功！" }, Submit(form));
             Assert.Equal("待检测", Get<TextBox>(form, "Progress").Text);
             Assert.NotEqual("", Get<TextBox>(form, "SerialNo").Text);
+            Assert.Equal("", Get<ComboBox>(form, "cbProvince").Text);
 
             FillDetect(form, "保修", "1203", "120");
             Assert.Equal(new[] { "提交成功!" }, Submit(form));

@@ -156,8 +156,7 @@ namespace TALTARIA.Business
                 if (hasDealer) this.NodeDealer.SelectedValue = a.nodeDealerID; else this.NodeDealer.SelectedIndex = -1;
                 this.txtSender.Text = a.Sender;
                 // The city list comes from the province, so the province is set first.
-                if (!string.IsNullOrEmpty(a.CustomerProvince))
-                    this.cbProvince.SelectedIndex = this.cbProvince.FindString(a.CustomerProvince);
+                this.cbProvince.SelectedIndex = string.IsNullOrEmpty(a.CustomerProvince) ? -1 : this.cbProvince.FindString(a.CustomerProvince);
                 if (!string.IsNullOrEmpty(a.CustomerCity) && this.cbProvince.SelectedItem != null)
                 {
                     this.cbCity.DataSource = (this.cbProvince.SelectedItem as Province).GetCities();
