@@ -39,7 +39,7 @@ namespace TALTARIA.ServerStub
     /// - a pack gets its main DTO by the arguments (no pack when it is not found, unless a new
     ///   one is asked for), its DTO lists from the store (only the items that refer to the main
     ///   DTO, where the item type has such an ID), its string lists from the seeded lists of the
-    ///   same name;
+    ///   same name, a setting (e.g. MaxPrintTimes) from the system parameter of that name;
     /// - a DataTable is the report named by ReportID (ReportInfo.SqlFrom names the DTO type whose
     ///   items are the rows, ReportColumnInfo the columns), or the found items, its rows
     ///   selected, sorted and paged as a find's;
@@ -692,6 +692,13 @@ namespace TALTARIA.ServerStub
                     if (key != null)
                         property.SetValue(pack, _Store.All(property.PropertyType)
                             .FirstOrDefault(item => (int)key.GetValue(item, null) == Types.Id(main)), null);
+                }
+                else if (element == null && Types.IsScalar(property.PropertyType))
+                {
+                    SystemParameterInfo setting = _Store.All(typeof(SystemParameterInfo)).Cast<SystemParameterInfo>()
+                        .FirstOrDefault(p => p.KeyName == property.Name);
+                    if (setting != null)
+                        SetConverted(pack, property, setting.KeyValue);
                 }
             }
             return pack;

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
 using TALTARIA.Business;
+using TALTARIA.Common.Config;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.ServiceProxy.Stocks;
@@ -102,6 +103,81 @@ namespace TALTARIA.Tests
             List<OvalShape> line = Enumerable.Range(1, 9).Select(i => Get<OvalShape>(form, "ProgressOvalShape" + i)).Where(o => o.Visible).ToList();
             Assert.Equal(5, line.Select(o => o.Location.X).Distinct().Count());
             Assert.All(line, o => Assert.Equal(o.SelectionColor, o.BorderColor));
+        }
+
+        /// <summary>
+        /// A new order entered and submitted: it waits for detection.
+        /// </summary>
+        private AppleAcceptEditForm Created(string customer)
+        {
+            AppleAcceptEditForm form = NewOrder(customer);
+            Assert.Equal(new[] { "提交成功！" }, Modal(() => Click(form, "btnSubmit")));
+            return form;
+        }
+
+        [Fact]
+        public void SavedDetection_ComesBackWhenTheOrderIsReopened_ThroughNextAndPrevious()
+        {
+            int first = Get<int>(Created("张三"), "id"), second = Get<int>(Created("李四"), "id");
+            AppleAcceptEditForm form = Open<AppleAcceptEditForm>(f => { f.id = first; f.IDS = new List<int> { first, second }; });
+            Assert.Equal("张三", Get<TextBox>(form, "Customer").Text);
+            Pick(Get<ComboBox>(form, "DetectState"), "保修维修");
+            Get<ComboBox>(form, "DetectEngineer2").SelectedIndex = 0;
+            Get<TextBox>(form, "DetectResult").Text = "屏幕损坏";
+            Assert.Equal(new[] { "更新检测信息成功！" }, Modal(() => Click(form, "btnSave")));
+
+            Assert.Empty(Modal(() => Click(form, "btnDown")));
+            Assert.Equal("李四", Get<TextBox>(form, "Customer").Text);
+            Assert.Equal("", Get<TextBox>(form, "DetectResult").Text);
+            Assert.Equal(new[] { "当前已经是最后一条！" }, Modal(() => Click(form, "btnDown")));
+            Assert.Empty(Modal(() => Click(form, "btnUp")));
+            Assert.Equal("张三", Get<TextBox>(form, "Customer").Text);
+            Assert.Equal("屏幕损坏", Get<TextBox>(form, "DetectResult").Text);
+            Assert.Equal("保修维修", Get<ComboBox>(form, "DetectState").Text);
+            Assert.Equal("待检测", Get<TextBox>(form, "Progress").Text);
+        }
+
+        [Fact]
+        public void Print_WritesTheOrderThroughTheReportTemplate()
+        {
+            AppleAcceptEditForm form = Created("张三");
+            string file = System.IO.Path.Combine(ClientConfig.Instance().TempFolder, "Accept_" + Get<int>(form, "id") + ".png");
+            System.IO.File.Delete(file);
+            Assert.Equal(new[] { "打印成功！" }, Modal(() => Click(form, "btnPrint")));
+            Assert.True(System.IO.File.Exists(file));
+        }
+
+        [Fact]
+        public void GSXUnitLookup_ReachesTheStandIn_AndShowsItsEmptyAnswer()
+        {
+            AppleAcceptEditForm form = Created("张三");
+            Pick(Get<ComboBox>(form, "cbDeviceType"), "IPHONE");
+            Get<TextBox>(form, "DeviceMSN").Text = "F17HX1230D42";
+            Get<TabControl>(form, "tabAccept").SelectedTab = Get<TabPage>(form, "tpGSXDevice");
+            Assert.Equal(new[] { "GSX设备详细状态信息为空，请检查录入的序列号是否正确！" }, Modal(() => Click(form, "btnGSXQuery")));
+        }
+
+        [Fact]
+        public void OrderSteps_FollowTheModel_UnconfirmedGoesBack_UnpaidIsNotTakenBack()
+        {
+            AcceptServiceProxy service = new AcceptServiceProxy();
+            AcceptInfo order = service.Create(new AcceptInfo { NodeID = 1, AcceptType = "保修", Accepter = "系统管理员" }).AcceptInfo;
+            Assert.Equal("待检测", order.CurrentStateProgress);
+            Assert.Equal("系统管理员", order.Holder);
+            // Not confirmed by the customer: straight to take-back, returned unrepaired, no rollback.
+            order = service.Detect(new AcceptPackInfo { AcceptInfo = new AcceptInfo { ID = order.ID, DetectResult = "无故障" } }).AcceptInfo;
+            Assert.Equal(new[] { "待取机", "不修退回", "保修" }, new[] { order.CurrentStateProgress, order.ProcessMode, order.AcceptType });
+            Assert.Contains("不允许回滚", Assert.ThrowsAny<Exception>(() => service.Rollback(order.ID, "系统管理员")).Message);
+            Assert.Equal("已完成", service.Take(new AcceptInfo { ID = order.ID }).AcceptInfo.CurrentStateProgress);
+            Assert.Contains("当前进度下不允许处理", Assert.ThrowsAny<Exception>(() => service.Process(new AcceptPackInfo1 { AcceptInfo = new AcceptInfo { ID = order.ID } }, "")).Message);
+
+            // Confirmed with a price: processed, rolled back and processed again, not taken back unpaid.
+            order = service.Create(new AcceptInfo { NodeID = 1, AcceptType = "非保修" }).AcceptInfo;
+            service.Detect(new AcceptPackInfo { AcceptInfo = new AcceptInfo { ID = order.ID, IsConfirm = true, ReceivablePrice = 300 } });
+            Assert.Equal("待取机", service.Process(new AcceptPackInfo1 { AcceptInfo = new AcceptInfo { ID = order.ID, ProcessMode = "返厂维修" } }, "").AcceptInfo.CurrentStateProgress);
+            Assert.Equal("待处理", service.Rollback(order.ID, "").AcceptInfo.CurrentStateProgress);
+            service.Process(new AcceptPackInfo1 { AcceptInfo = new AcceptInfo { ID = order.ID } }, "");
+            Assert.Contains("未收银不允许取机", Assert.ThrowsAny<Exception>(() => service.Take(new AcceptInfo { ID = order.ID })).Message);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
 
@@ -74,8 +75,13 @@ namespace TALTARIA.Dialogs
         /// </summary>
         protected void Buttons(params object[] textAndHandler)
         {
-            // Sized first: the buttons keep their distance to the bottom edge.
+            // Sized first, the rows where they were put: the buttons keep their distance to the
+            // bottom edge, and a grid that grows with the dialog stays above them.
+            Control[] rows = Controls.Cast<Control>().ToArray();
+            AnchorStyles[] anchors = rows.Select(c => c.Anchor).ToArray();
+            foreach (Control row in rows) row.Anchor = AnchorStyles.Top | AnchorStyles.Left;
             ClientSize = new Size(ClientSize.Width, _Y + 36);
+            for (int i = 0; i < rows.Length; i++) rows[i].Anchor = anchors[i];
             int x = ClientSize.Width - 8;
             for (int i = textAndHandler.Length - 2; i >= 0; i -= 2)
             {
