@@ -47,7 +47,7 @@ namespace TALTARIA.ServerStub
     ///   and byte[] arguments of ...Bytes operations are read back through it;
     /// - operations of a duplex contract that take a FindRequest push the export file (Excel,
     ///   compressed) in FileDownData chunks through the callback;
-    /// - ValidateEmployeeNew is the login.
+    /// - ValidateEmployeeNew is the login; GetServerAddressState lists the server addresses.
     /// </summary>
     public class Dispatcher
     {
@@ -129,6 +129,8 @@ namespace TALTARIA.ServerStub
 
             if (call.Name == "ValidateEmployeeNew")
                 return Login((string)call.Args[0], (string)call.Args[1]);
+            if (call.Name == "GetServerAddressState")
+                return ServerAddressState();
             if (call.Name.EndsWith("AsBytes") && call.Result == typeof(byte[]))
                 return AsBytes(call);
             if (call.Name.StartsWith("Delete") || call.Name.StartsWith("Remove"))
@@ -861,6 +863,28 @@ namespace TALTARIA.ServerStub
                 employee.Password != EncryptionFactory.CreateEncryption(EncryptionMode.Simple).Encrypt(password ?? ""))
                 return null;
             return employee;
+        }
+
+        /// <summary>
+        /// The server addresses that NodeEditForm offers (the seeded list ServiceAddressList) and
+        /// those that stored nodes use, each with the nodes that use it as their server, report
+        /// server or Apple GSX server address.
+        /// </summary>
+        private DataTable ServerAddressState()
+        {
+            List<NodeInfo> nodes = _Store.All(typeof(NodeInfo)).Cast<NodeInfo>().ToList();
+            Func<NodeInfo, string[]> addresses = n => new[] { n.ServerAddress, n.ReportServerAddress, n.AppleGSXServerAddress };
+            DataTable table = new DataTable("ServerAddressState");
+            table.Columns.Add("服务器地址", typeof(string));
+            table.Columns.Add("机构数", typeof(int));
+            table.Columns.Add("机构", typeof(string));
+            foreach (string address in _Store.List("ServiceAddressList").Concat(nodes.SelectMany(addresses))
+                .Where(a => !string.IsNullOrEmpty(a)).Distinct())
+            {
+                List<string> users = nodes.Where(n => addresses(n).Contains(address)).Select(n => n.Names).ToList();
+                table.Rows.Add(address, users.Count, string.Join(",", users));
+            }
+            return table;
         }
 
         private class Call

@@ -14,7 +14,9 @@ using TALTARIA.Dialogs;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.BaseData;
+using TALTARIA.ServiceProxy.Business;
 using TALTARIA.ServiceProxy.SystemManage;
+using TALTARIA.Stocks;
 using TALTARIA.SystemManage;
 using TALTARIA.SystemManage.LoginManage;
 using TALTARIA.UI.Navigation;
@@ -176,6 +178,218 @@ namespace TALTARIA.Tests
             Assert.Equal(new[] { "外观", "外观", "功能" }, rows.Select(r => r.Cells["CheckType"].Value));
             Assert.Equal(new[] { true, false, true }, rows.Select(r => r is UI.Controls.CollapseDataGridViewRow));
             Assert.Equal(3, Get<PageBar>(reopened, "pageBar1").TotalRows);
+        }
+
+        private static void PickFirstNode(Form dialog)
+        {
+            dialog.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
+        }
+
+        [Fact]
+        public void NodeEditForm_ChecksTheName_SavesNodesUnderTheirFatherWithTheirServerAddress()
+        {
+            NodeEditForm form = Open<NodeEditForm>();
+            Assert.Equal(new[] { "机构名称不能为空。" }, Modal(() => Click(form, "btnSave")));
+            foreach (string name in new[] { "深圳店", "广州店" })
+            {
+                Click(form, "btnNew");
+                Get<TextBox>(form, "Names").Text = name;
+                Get<TextBox>(form, "Code").Text = name + "01";
+                Get<ComboBox>(form, "NodeType").SelectedIndex = 0;
+                Get<ComboBox>(form, "Area").SelectedIndex = 1;
+                ComboBox province = Get<ComboBox>(form, "cbProvince");
+                province.SelectedIndex = province.FindStringExact("广东省");
+                Get<TextBox>(form, "Leader").Text = "王";
+                Get<TextBox>(form, "LinkTel").Text = "0755-1234";
+                Get<ComboBox>(form, "ServiceAddress").SelectedIndex = 0;
+                Modal(() => Click(form, "btFatherNode"), DialogResult.OK, PickFirstNode);
+                Assert.Equal(new[] { "保存成功！" }, Modal(() => Click(form, "btnSave")));
+            }
+
+            List<string[]> addresses = null;
+            Modal(() => Click(form, "btnServerAddress"), DialogResult.Cancel, dialog => addresses = Rows(Get<DataGridView>(dialog, "dataGridView1"))
+                .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray()).ToList());
+            Assert.Equal(new[] { Get<ComboBox>(form, "ServiceAddress").Items[0], "2", "深圳店,广州店" }, addresses[0]);
+
+            NodeEditForm reopened = Open<NodeEditForm>(f => f.id = 3);
+            Assert.Equal("广州店", Get<TextBox>(reopened, "Names").Text);
+            Assert.Equal(1, reopened.fatherID);
+            Assert.Equal("广东省", Get<ComboBox>(reopened, "cbProvince").Text);
+            Modal(() => Click(reopened, "删除"));
+            Assert.Null(new NodeServiceProxy().GetNodePackInfo(3));
+        }
+
+        [Fact]
+        public void NodeBrandEditForm_ChecksTheNode_SavesReopensAndDeletes()
+        {
+            NodeBrandEditForm form = Open<NodeBrandEditForm>();
+            Assert.Equal(new[] { "机构不能为空!" }, Modal(() => Click(form, "btnSave")));
+            for (int i = 0; i < 2; i++)
+            {
+                Click(form, "btnNew");
+                Modal(() => Click(form, "btnNode"), DialogResult.OK, PickFirstNode);
+                Get<ComboBox>(form, "ProductBrand").SelectedIndex = i;
+                Get<TextBox>(form, "txtServerName").Text = "服务商" + i;
+                Get<TextBox>(form, "txtAccreditCode").Text = "ASP" + i;
+                Assert.Equal(new[] { "保存成功！" }, Modal(() => Click(form, "btnSave")));
+            }
+
+            NodeBrandEditForm reopened = Open<NodeBrandEditForm>(f => f.id = 2);
+            Assert.Equal("总部", Get<TextBox>(reopened, "txtNode").Text);
+            Assert.Equal("Nokia", Get<ComboBox>(reopened, "ProductBrand").Text);
+            Assert.Equal("ASP1", Get<TextBox>(reopened, "txtAccreditCode").Text);
+            Modal(() => Click(reopened, "删除"));
+            Assert.Null(new NodeBrandServiceProxy().GetNodeBrandPackInfo(2));
+            Assert.NotNull(new NodeBrandServiceProxy().GetNodeBrandPackInfo(1));
+        }
+
+        [Fact]
+        public void RefundDepotEditForm_ChecksTheNode_OffersTheNodesDepots_SavesReopensAndDeletes()
+        {
+            RefundDepotEditForm form = Open<RefundDepotEditForm>();
+            Assert.Equal(new[] { "机构不能为空。" }, Modal(() => Click(form, "btnSave")));
+            foreach (bool keepRepair in new[] { false, true })
+            {
+                Click(form, "btnNew");
+                Get<ComboBox>(form, "Node").SelectedIndex = 0;
+                Assert.Equal(new[] { "废料仓不能为空。" }, Modal(() => { Get<ComboBox>(form, "GoodDepot").SelectedIndex = 0; Click(form, "btnSave"); }));
+                Get<ComboBox>(form, "BadDepot").SelectedIndex = 0;
+                Get<CheckBox>(form, "IsKeepRepair").Checked = keepRepair;
+                Assert.Equal(new[] { "保存成功！" }, Modal(() => Click(form, "btnSave")));
+            }
+
+            RefundDepotEditForm reopened = Open<RefundDepotEditForm>(f => f.id = 2);
+            Assert.Equal(new[] { "总部", "总部仓", "总部废料仓" }, new[] { "Node", "GoodDepot", "BadDepot" }.Select(n => Get<ComboBox>(reopened, n).Text));
+            Assert.True(Get<CheckBox>(reopened, "IsKeepRepair").Checked);
+            Modal(() => Click(reopened, "删除"));
+            Assert.Null(new RefundDepotServiceProxy().GetRefundDepotPackInfo(2));
+        }
+
+        [Fact]
+        public void InsureCardTypeEditForm_ChecksTheDays_SavesReopensAndDeletes()
+        {
+            InsureCardTypeEditForm form = Open<InsureCardTypeEditForm>();
+            Assert.Equal(new[] { "保卡名称不能为空。" }, Modal(() => Click(form, "btnSave")));
+            Get<TextBox>(form, "CardName").Text = "一年保";
+            Get<TextBox>(form, "WarrantyDays").Text = "一年";
+            Assert.Equal(new[] { "保修天数必须是整数。" }, Modal(() => Click(form, "btnSave")));
+            foreach (string[] card in new[] { new[] { "一年保", "365" }, new[] { "半年保", "180" } })
+            {
+                Click(form, "btnNew");
+                Get<TextBox>(form, "CardName").Text = card[0];
+                Get<TextBox>(form, "WarrantyDays").Text = card[1];
+                Assert.Equal(new[] { "保存成功！" }, Modal(() => Click(form, "btnSave")));
+            }
+
+            InsureCardTypeEditForm reopened = Open<InsureCardTypeEditForm>(f => f.id = 2);
+            Assert.Equal("半年保", Get<TextBox>(reopened, "CardName").Text);
+            Assert.Equal("180", Get<TextBox>(reopened, "WarrantyDays").Text);
+            Modal(() => Click(reopened, "btnDelete"));
+            Assert.Null(new InsureCardTypeServiceProxy().GetInsureCardTypeInfo(2));
+            Assert.NotNull(new InsureCardTypeServiceProxy().GetInsureCardTypeInfo(1));
+        }
+
+        [Fact]
+        public void BrandDeviceEditForm_ChecksTheBrand_SavesReopens_AndDeletesTheDeviceNotTheBrand()
+        {
+            BrandDeviceEditForm form = Open<BrandDeviceEditForm>();
+            Assert.Equal(new[] { "品牌名称不能为空！" }, Modal(() => Click(form, "btnSave")));
+            foreach (string[] device in new[] { new[] { "iPhone 8", "A1863" }, new[] { "iPhone X", "A1865" } })
+            {
+                Click(form, "btnNew");
+                Get<ComboBox>(form, "ddlBrandNames").SelectedIndex = 0;
+                Get<TextBox>(form, "txtDeviceNames").Text = device[0];
+                Get<TextBox>(form, "txtFamilyNames").Text = device[1];
+                Assert.Equal(new[] { "保存成功！" }, Modal(() => Click(form, "btnSave")));
+            }
+
+            BrandDeviceEditForm reopened = Open<BrandDeviceEditForm>(f => f.id = 2);
+            Assert.Equal("Apple", Get<ComboBox>(reopened, "ddlBrandNames").Text);
+            Assert.Equal("A1865", Get<TextBox>(reopened, "txtFamilyNames").Text);
+            Modal(() => Click(reopened, "删除"));
+            Assert.Null(new BrandDeviceServiceProxy().GetBrandDevicePackInfo(2));
+            Assert.NotNull(new BrandDeviceServiceProxy().GetBrandDevicePackInfo(1));
+            Assert.Equal("Nokia", new BrandServiceProxy().GetBrandInfo(2).Names);
+        }
+
+        [Fact]
+        public void CheckDeviceEditForm_SavesTheDeviceAndItsAttributes_GroupedByType_DeletesOne()
+        {
+            CheckDeviceEditForm form = Open<CheckDeviceEditForm>();
+            Assert.Equal(new[] { "设备类型不能为空" }, Modal(() => Click(form, "btnDeviceSave")));
+            Get<TextBox>(form, "txbDeviceType").Text = "手机";
+            Get<TextBox>(form, "txbBrandName").Text = "Apple";
+            Assert.Equal(new[] { "保存成功！" }, Modal(() => Click(form, "btnDeviceSave")));
+            Get<ComboBox>(form, "cbbOperateType").SelectedIndex = 1;
+            Get<TextBox>(form, "txbAttributeType").Text = "颜色";
+            Assert.Equal(new[] { "下拉选择操作，属性内容不能为空" }, Modal(() => Click(form, "btnDeviceDetailSave")));
+            foreach (string[] attribute in new[] { new[] { "颜色", "黑" }, new[] { "容量", "64G" }, new[] { "颜色", "白" } })
+            {
+                Get<TextBox>(form, "txbAttributeType").Text = attribute[0];
+                Get<TextBox>(form, "txbAttributeContent").Text = attribute[1];
+                Assert.Equal(new[] { "添加成功！" }, Modal(() => Click(form, "btnDeviceDetailSave")));
+            }
+
+            CheckDeviceEditForm reopened = Open<CheckDeviceEditForm>(f => f.id = Get<int>(form, "id"));
+            Assert.Equal("Apple", Get<TextBox>(reopened, "txbBrandName").Text);
+            DataGridView grid = Get<DataGridView>(reopened, "dataGridView1");
+            Assert.Equal(new[] { "黑", "白", "64G" }, Rows(grid).Select(r => r.Cells["AttributeContent"].Value));
+            grid.CurrentCell = grid.Rows[1].Cells["AttributeContent"];
+            Assert.Equal(new[] { "确定删除！", "删除成功" }, Modal(() => typeof(CheckDeviceEditForm)
+                .GetMethod("dataGridView1_CellContentClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(reopened, new object[] { grid, new DataGridViewCellEventArgs(grid.Columns["btnDeleteDetail"].Index, 1) }), DialogResult.Yes));
+            Assert.Equal(new[] { "黑", "64G" }, Rows(grid).Select(r => r.Cells["AttributeContent"].Value));
+            Assert.Equal(2, Get<PageBar>(reopened, "pageBar1").TotalRows);
+        }
+
+        [Fact]
+        public void StockIMEIDynamicForm_ListsTheStockItemsIMEIHistory()
+        {
+            StockIMEIDynamicForm form = Open<StockIMEIDynamicForm>(f => f.stockID = 1);
+            Assert.Equal(new[] { "356000000000011", "356000000000029" },
+                Rows(Get<DataGridView>(form, "dataGridView1")).Select(r => r.Cells["ColumnIMEI"].Value));
+        }
+
+        [Fact]
+        public void UploadFactoryBillForm_AsksForAFile_ThenUploadsItUnderTheSerialNo()
+        {
+            UploadFactoryBillForm form = Open<UploadFactoryBillForm>(f => f.SerialNo = "RK0001");
+            Assert.Equal(new[] { "上传的文件不存在，请选择上传的文件！" }, Modal(() => Click(form, "btnUpload")));
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "factory bill");
+            Get<TextBox>(form, "txtFile1").Text = file;
+            Assert.Equal(new[] { "文件上传完毕！" }, Modal(() => Click(form, "btnUpload")));
+            File.Delete(file);
+            FileUploadData uploaded = new FileUploadServiceProxy().DownloadFile("RK0001").Single();
+            Assert.Equal(new[] { Path.GetFileName(file), "factory bill" }, new[] { uploaded.FileName, System.Text.Encoding.ASCII.GetString(uploaded.FileData) });
+        }
+
+        [Fact]
+        public void StockView_FindsTheDepotsStock_AndHandsOnTheChosenItemWithItsIMEI()
+        {
+            List<string> chosen = new List<string>();
+            StockView view = Open<StockView>(f =>
+            {
+                f.nodeID = 1;
+                f.NodeNames = "总部";
+                f.StockSelected += (stock, hasIMEI, imeis, num) => chosen.Add(stock.ProductCode + ":" + num + ":" + string.Join(",", imeis));
+            });
+            Assert.Equal(new[] { "请选择仓库！" }, Modal(() => Click(view, "btnSearch")));
+            Get<ComboBox>(view, "DepotComboBox").SelectedIndex = 0;
+            Click(view, "btnSearch");
+            DataGridView grid = Get<DataGridView>(view, "dataGridView1");
+            Assert.Equal(new[] { "IP-LCD-01", "NK-BAT-01" }, Rows(grid).Select(r => r.Cells["ProductCode"].Value));
+
+            grid.CurrentCell = grid.Rows[0].Cells["ProductCode"];
+            Modal(() => Click(view, "btnAppend"), DialogResult.OK, dialog =>
+            {
+                CheckedListBox imeis = dialog.Controls.OfType<CheckedListBox>().Single();
+                Assert.Equal(2, imeis.Items.Count);
+                imeis.SetItemChecked(1, true);
+                dialog.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
+            });
+            Assert.Equal(new[] { "IP-LCD-01:1:356000000000029" }, chosen);
+            Assert.Equal(new[] { "NK-BAT-01" }, Rows(grid).Select(r => r.Cells["ProductCode"].Value));
         }
 
         [Fact]
