@@ -36,7 +36,7 @@ namespace TALTARIA.ServerStub
     ///   fields and pass its QueryConditions (the query builder's operations, compared by the
     ///   property's type), sorted by its OrderConditions, paged by PageIndex (1 is the first
     ///   page) and PageSize, TotalRows the count before paging;
-    /// - a pack gets its main DTO by the arguments (no pack when it is not found, unless a new
+    /// - a pack (and a GSX ...LookupResponseInfo) gets its main DTO by the arguments (no pack when it is not found, unless a new
     ///   one is asked for), its DTO lists from the store (only the items that refer to the main
     ///   DTO, where the item type has such an ID), its string lists from the seeded lists of the
     ///   same name, a setting (e.g. MaxPrintTimes) from the system parameter of that name;

@@ -119,6 +119,9 @@ namespace TALTARIA.Tests
         public void SavedDetection_ComesBackWhenTheOrderIsReopened_ThroughNextAndPrevious()
         {
             int first = Get<int>(Created("张三"), "id"), second = Get<int>(Created("李四"), "id");
+            AcceptServiceProxy service = new AcceptServiceProxy();
+            service.Detect(new AcceptPackInfo { AcceptInfo = new AcceptInfo { ID = second } });
+            service.Take(new AcceptInfo { ID = second });
             AppleAcceptEditForm form = Open<AppleAcceptEditForm>(f => { f.id = first; f.IDS = new List<int> { first, second }; });
             Assert.Equal("张三", Get<TextBox>(form, "Customer").Text);
             Pick(Get<ComboBox>(form, "DetectState"), "保修维修");
@@ -127,14 +130,16 @@ namespace TALTARIA.Tests
             Assert.Equal(new[] { "更新检测信息成功！" }, Modal(() => Click(form, "btnSave")));
 
             Assert.Empty(Modal(() => Click(form, "btnDown")));
-            Assert.Equal("李四", Get<TextBox>(form, "Customer").Text);
-            Assert.Equal("", Get<TextBox>(form, "DetectResult").Text);
+            Assert.Equal(new[] { "李四", "", "已完成" }, new[] { Get<TextBox>(form, "Customer").Text, Get<TextBox>(form, "DetectResult").Text, Get<TextBox>(form, "Progress").Text });
             Assert.Equal(new[] { "当前已经是最后一条！" }, Modal(() => Click(form, "btnDown")));
             Assert.Empty(Modal(() => Click(form, "btnUp")));
             Assert.Equal("张三", Get<TextBox>(form, "Customer").Text);
             Assert.Equal("屏幕损坏", Get<TextBox>(form, "DetectResult").Text);
             Assert.Equal("保修维修", Get<ComboBox>(form, "DetectState").Text);
             Assert.Equal("待检测", Get<TextBox>(form, "Progress").Text);
+            // The line shows this order's stages, not those of the order shown before.
+            OvalShape detected = Get<OvalShape>(form, "ProgressOvalShape5");
+            Assert.NotEqual(detected.SelectionColor, detected.BorderColor);
         }
 
         [Fact]

@@ -194,10 +194,17 @@ namespace TALTARIA.Business
         /// Records which stages the order has reached by putting a time into a shape's Tag. A
         /// non-null Tag is what UpdateProgressLineState reads as "reached", so this must run before
         /// it. Only shapes 1, 2, 5, 6 and 9 are ever tagged here. A state not listed, such as
-        /// "已撤销", leaves every Tag as it was.
+        /// "已撤销", shows no stage reached.
         /// </summary>
         private void InitProgressLineState(AcceptPackInfo dto)
         {
+            // The form shows one order after another (新建, 上一单/下一单): each starts the line
+            // over, every stage not reached (the layout's silver).
+            foreach (Microsoft.VisualBasic.PowerPacks.Shape shape in shapeContainer1.Shapes)
+            {
+                shape.Tag = null;
+                shape.BorderColor = Color.Silver;
+            }
             switch (dto.AcceptInfo.CurrentStateProgress)
             {
                 case "待受理":
