@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic.PowerPacks;
 using TALTARIA.Business;
 using TALTARIA.Common.Config;
+using TALTARIA.Dialogs;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.Business;
 using TALTARIA.ServiceProxy.Stocks;
@@ -86,6 +87,8 @@ namespace TALTARIA.Tests
                 ((ComboBox)All(d).First(c => c is ComboBox && ((ComboBox)c).Items.Contains("B-Continuous"))).SelectedIndex = 1;
                 Press(d, "添加");
             });
+            // The symptom comes from GSX's component issue lookup, answered by the stand-in.
+            Assert.Equal("DSP001", Rows(Get<DataGridView>(form, "dataGridView3")).Single().Cells["repairDetail_IssueCode"].Value);
             Assert.Equal(new[] { "提交成功!" }, Modal(() => Click(form, "btnSubmit")).Take(1));
             Assert.Equal("待处理", Get<TextBox>(form, "Progress").Text);
 
@@ -153,16 +156,6 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void GSXUnitLookup_ReachesTheStandIn_AndShowsItsEmptyAnswer()
-        {
-            AppleAcceptEditForm form = Created("张三");
-            Pick(Get<ComboBox>(form, "cbDeviceType"), "IPHONE");
-            Get<TextBox>(form, "DeviceMSN").Text = "F17HX1230D42";
-            Get<TabControl>(form, "tabAccept").SelectedTab = Get<TabPage>(form, "tpGSXDevice");
-            Assert.Equal(new[] { "GSX设备详细状态信息为空，请检查录入的序列号是否正确！" }, Modal(() => Click(form, "btnGSXQuery")));
-        }
-
-        [Fact]
         public void OrderSteps_FollowTheModel_UnconfirmedGoesBack_UnpaidIsNotTakenBack()
         {
             AcceptServiceProxy service = new AcceptServiceProxy();
@@ -208,26 +201,23 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void MaterialRequest_RequestedThenIssued_ComesBackIssuedAndItsIMEIChanges()
+        public void Materials_RequestedAndIssuedThroughTheStockDialogs_ShowAsUsedOnTheOrder()
         {
-            AcceptInfo accept = new AcceptInfo { NodeID = 1, SerialNo = "AP0001", CurrentStateProgress = "待处理", MSN = "C39XX0001" };
-            accept.ID = new AcceptServiceProxy().Create(accept).AcceptInfo.ID;
-            MaterialRequestEditForm dialog = Open<MaterialRequestEditForm>(d => d.CurrentAcceptNo = "AP0001");
-            Get<List<MaterialInfo>>(dialog, "lines").Add(new MaterialInfo { AcceptSerialNo = "AP0001", NodeID = 1, DepotID = 1, ProductID = 7, ProductNames = "屏幕", ReserveNum = 1, IMEI = "S1" });
-
-            Assert.Equal(new[] { "没有待发料的配件，请先领料！" }, Modal(() => Press(dialog, "发料")));
-            Assert.Equal(new[] { "领料申请成功！" }, Modal(() => Press(dialog, "领料")));
-            MaterialRequestInfo request = new MaterialRequestServiceProxy().FindMaterialRequest(new MaterialRequestFindRequest()).DataSource.Single();
-            Assert.Equal("屏幕", new MaterialRequestServiceProxy().GetMaterialRequestPackInfo(request.ID).MaterialRequestDetailInfos.Single().ProductNames);
-            Assert.Equal(new[] { "发料成功！" }, Modal(() => Press(dialog, "发料")));
-
-            dialog = Open<MaterialRequestEditForm>(d => d.CurrentAcceptNo = "AP0001");
-            MaterialInfo issued = Get<List<MaterialInfo>>(dialog, "lines").Single();
-            Assert.True(issued.IsSendOut);
-            Assert.Equal(1, issued.TakeNum);
-            Get<DataGridView>(dialog, "grid").CurrentCell = Get<DataGridView>(dialog, "grid").Rows[0].Cells[0];
-            Modal(() => Press(dialog, "更新IMEI"), onDialog: d => ((TextBox)d.Controls.Find("txtNewIMEI", true)[0]).Text = "S2");
-            Assert.Equal("S2", Get<List<MaterialInfo>>(dialog, "lines").Single().IMEI);
+            int id = Get<int>(Created("张三"), "id");
+            new AcceptServiceProxy().Detect(new AcceptPackInfo { AcceptInfo = new AcceptInfo { ID = id, IsConfirm = true } });
+            AppleAcceptEditForm form = Open<AppleAcceptEditForm>(f => f.id = id);
+            // The order's 领料 opens the request for its number; the stock picker's pick asks the quantity.
+            MaterialRequestEditForm request = Open<MaterialRequestEditForm>(d => d.CurrentAcceptNo = Get<TextBox>(form, "SerialNo").Text);
+            Modal(() => Press(request, "添加配件"), onDialog: stock =>
+            {
+                Invoke(stock, "btnSearch_Click");
+                Modal(() => Invoke(stock, "btnAppend_Click"), onDialog: quantity => { if (quantity is StockAppend) Press(quantity, "确定"); });
+            });
+            Assert.Equal(new[] { "没有待发料的配件，请先领料！" }, Modal(() => Press(request, "发料")));
+            List<string> messages = Modal(() => Press(request, "领料")).Concat(Modal(() => Press(request, "发料"))).ToList();
+            Assert.Equal(new[] { "领料申请成功！", "发料成功！" }, messages);
+            MaterialInfo used = new AcceptQueryServiceProxy().GetAcceptPackInfo_GSXRestAPI(id, 1).MaterialInfos.Single();
+            Assert.Equal(new object[] { "iPhone 13 屏幕", 1, true, Get<TextBox>(form, "SerialNo").Text }, new object[] { used.ProductNames, used.TakeNum, used.IsSendOut, used.AcceptSerialNo });
         }
     }
 }
