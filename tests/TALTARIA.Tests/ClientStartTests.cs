@@ -26,14 +26,6 @@ namespace TALTARIA.Tests
     public class ClientStartTests : IDisposable
     {
         /// <summary>
-        /// Menu screens whose forms are not in the build yet (their issues are open); this list
-        /// only shrinks.
-        /// </summary>
-        private static readonly string[] NotBuiltYet =
-        {
-        };
-
-        /// <summary>
         /// The registry under its earlier name, for ReportsTests until it moves onto ClientTestBase.
         /// </summary>
         public class ClientRegistry : ClientTestBase.ClientTestRegistry
@@ -122,11 +114,6 @@ namespace TALTARIA.Tests
             foreach (string url in urls)
             {
                 Type type = typeof(MainForm).Assembly.GetType(url);
-                if (NotBuiltYet.Contains(url))
-                {
-                    Assert.True(type == null, url + " is built now: take it off NotBuiltYet");
-                    continue;
-                }
                 Assert.True(type != null && type.IsSubclassOf(typeof(Form)) && type.GetConstructor(Type.EmptyTypes) != null, url);
             }
         }
