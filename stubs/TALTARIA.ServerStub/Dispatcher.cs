@@ -527,6 +527,14 @@ namespace TALTARIA.ServerStub
         /// </summary>
         private static int? Compare(object value, object wanted)
         {
+            // A date against a date kept as text (as the Nokia records keep theirs) compares as dates.
+            DateTime date;
+            if (wanted is DateTime && value is string)
+            {
+                if (!DateTime.TryParse((string)value, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+                    return null;
+                value = date;
+            }
             object converted;
             try
             {

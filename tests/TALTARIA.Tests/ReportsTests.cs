@@ -2,98 +2,149 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Reflection;
 using System.ServiceModel;
 using System.Windows.Forms;
 using Infrastructure.Serialization;
-using StructureMap;
 using TALTARIA.Common.Config;
+using TALTARIA.Dialogs;
 using TALTARIA.Helpers;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
 using TALTARIA.IServices.Reports;
 using TALTARIA.Reports;
-using TALTARIA.ServerStub;
 using TALTARIA.ServiceProxy.Nokia;
-using TALTARIA.SystemManage.LoginManage;
 using Xunit;
 
 namespace TALTARIA.Tests
 {
     /// <summary>
-    /// The report screens against the stand-in (in-process, free ports), over Nokia records
-    /// stored first; the seeded report "01.诺基亚受理单" reads them.
+    /// The report screens against the stand-in, over 25 Nokia records stored first (NKi, model
+    /// N(i%3), taken on 2026-12-(i+1)); the seeded report "01.诺基亚受理单" reads them.
     /// </summary>
-    public class ReportsTests : IDisposable
+    public class ReportsTests : ClientTestBase
     {
-        private readonly ServerHost _Host;
-
         public ReportsTests()
         {
-            ObjectFactory.Initialize(x => x.AddRegistry<ClientStartTests.ClientRegistry>());
-            string seed = Path.Combine(Path.GetDirectoryName(typeof(ServerHost).Assembly.Location), "seed.json");
-            string address = "http://127.0.0.1:" + FreePort() + "/";
-            string report = "net.tcp://127.0.0.1:" + FreePort() + "/";
-            _Host = ServerHost.Start(address, address, report, seed);
-            ClientConfig.Instance().RemoteAddress = address;
-            ClientConfig.Instance().ReportRemoteAddress = report;
-            new LoginContext(new OnlineState()).Login("admin", "admin");
-            var rows = Enumerable.Range(1, 3).Select(i => new NokiaAcceptInfo { ORDERNO = "NK" + i, MODEL = "N" + i }).ToList();
-            new NokiaServiceProxy().ImportNokiaAcceptByBytes(ByteFormatterFactory.CreateByteFormatter().ToBytes(rows));
-        }
-
-        public void Dispose()
-        {
-            _Host.Dispose();
-        }
-
-        private static int FreePort()
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        [Fact]
-        public void NokiaAccept_ListsTheStoredRecords()
-        {
-            using (NokiaAcceptForm form = new NokiaAcceptForm())
+            var rows = Enumerable.Range(1, 25).Select(i => new NokiaAcceptInfo
             {
-                form.Show();
-                Field<ToolStripButton>(form, "btnQuery").PerformClick();
-                Assert.Equal(3, Field<DataGridView>(form, "dataGridView1").Rows.Count);
-            }
+                ORDERNO = "NK" + i, MODEL = "N" + i % 3, CC_CREATE_DATE = new DateTime(2026, 12, i + 1).ToString("yyyy-MM-dd")
+            }).ToList();
+            new NokiaServiceProxy().ImportNokiaAcceptByBytes(ByteFormatterFactory.CreateByteFormatter().ToBytes(rows));
+            QueryFormHelper.ClearQueryCondition(typeof(CustomReportForm).FullName + "_1");
+            QueryFormHelper.ClearQueryCondition(typeof(BrandCustomReportForm).FullName + "_01.诺基亚受理单");
+        }
+
+        /// <summary>
+        /// Fills the first condition of the query builder that the screen opens, and applies it.
+        /// </summary>
+        private static void Query(Form form, string field, string operation, string value)
+        {
+            Modal(() => Click(form, "btnSearch"), DialogResult.OK, dialog =>
+            {
+                DataGridView conditions = Get<DataGridView>(dialog, "dataGridView1");
+                conditions.CurrentCell = conditions.Rows[9].Cells[0];
+                conditions.Rows[0].Cells[0].Value = field;
+                conditions.Rows[0].Cells[1].Value = operation;
+                conditions.Rows[0].Cells[2].Value = value;
+                Get<ToolStripButton>(dialog, "toolStripButton1").PerformClick();
+            });
+        }
+
+        private static IEnumerable<object> Column(DataGridView grid, string header)
+        {
+            return Rows(grid).Select(r => r.Cells[header].Value);
         }
 
         [Fact]
-        public void CustomReport_ChosenReportPagesItsRows_AndTheLargeExportArrivesAsAFile()
+        public void NokiaAccept_ListsAndDeletesTheChosenRecord()
+        {
+            NokiaAcceptForm form = Open<NokiaAcceptForm>();
+            Click(form, "btnQuery");
+            DataGridView grid = Get<DataGridView>(form, "dataGridView1");
+            Assert.Equal(25, Rows(grid).Count);
+            grid.CurrentCell = grid.Rows[1].Cells[1];
+            Assert.Equal(new[] { "确实要删除该记录吗?" }, Modal(() => Click(form, "btnDelete")));
+            Assert.Equal(24, Rows(grid).Count);
+            Assert.DoesNotContain("NK2", new NokiaServiceProxy().FindNokiaAccept(new NokiaAcceptFindRequest { Mode = FindMode.GetAll }).DataSource.Select(n => n.ORDERNO));
+        }
+
+        [Fact]
+        public void CustomReport_PagesQueriesAndChoosesColumns()
+        {
+            CustomReportForm form = Open<CustomReportForm>(f => Get<TALTARIA.UI.Pager.PageBar>(f, "pageBar1").PageSize = 20);
+            Get<ListBox>(form, "lstReport").SelectedIndex = 0;
+            DataGridView grid = Get<DataGridView>(form, "dataGridView1");
+            Assert.Equal(20, Rows(grid).Count);
+            Click(Get<Control>(form, "pageBar1"), "_Next");
+            Assert.Equal(new object[] { "NK21", "NK22", "NK23", "NK24", "NK25" }, Column(grid, "受理单号"));
+            Click(Get<Control>(form, "pageBar1"), "_First");
+
+            Query(form, "型号", "等于（精确匹配）", "N1");
+            Assert.Equal(9, Rows(grid).Count);
+            Assert.All(Column(grid, "型号"), m => Assert.Equal("N1", m));
+
+            Modal(() => Click(form, "btnColumnSet"), DialogResult.OK, dialog =>
+            {
+                Get<CheckedListBox>(dialog, "lstColumns").SetItemChecked(1, false);
+                Get<Button>(dialog, "btnOk").PerformClick();
+            });
+            Assert.Equal(new[] { "品牌" }, grid.Columns.Cast<DataGridViewColumn>().Where(c => !c.Visible).Select(c => c.HeaderText));
+        }
+
+        /// <summary>
+        /// Waits while the large export runs (its chunks come on another thread).
+        /// </summary>
+        private static List<string> Export(Form form, Func<bool> done)
+        {
+            return Modal(() =>
+            {
+                Click(form, "btnExport");
+                DateTime until = DateTime.Now.AddSeconds(30);
+                while (!done() && DateTime.Now < until)
+                    Application.DoEvents();
+            });
+        }
+
+        [Fact]
+        public void CustomReport_TheLargeExportArrivesAsAFile()
         {
             string file = Path.Combine(ClientConfig.Instance().TempFolder, "01.诺基亚受理单.xls");
             File.Delete(file);
-            using (CustomReportForm form = new CustomReportForm())
-            {
-                form.Show();
-                Field<ListBox>(form, "lstReport").SelectedIndex = 0;
-                DataGridView grid = Field<DataGridView>(form, "dataGridView1");
-                Assert.Equal(3, grid.Rows.Count);
-                Assert.Equal("受理单号", grid.Columns[0].HeaderText);
+            CustomReportForm form = Open<CustomReportForm>();
+            Get<ListBox>(form, "lstReport").SelectedIndex = 0;
+            Export(form, () => File.Exists(file));
+            Assert.Equal("NK2", TALTARIA.Excel.ExcelExecutor.Import(new[] { "ORDERNO" }, file).Rows[1][0]);
+        }
 
-                Field<ToolStripButton>(form, "btnExport").PerformClick();
-                DateTime until = DateTime.Now.AddSeconds(30);
-                while (!File.Exists(file) && DateTime.Now < until)
-                    Application.DoEvents();
-                Assert.True(File.Exists(file));
-                Assert.Equal("NK2", TALTARIA.Excel.ExcelExecutor.Import(new[] { "ORDERNO" }, file).Rows[1][0]);
-            }
+        [Fact]
+        public void CustomReport_AFailedLargeExportShowsItsMessage()
+        {
+            // A column that the report does not have fails the export on the server.
+            CustomReportForm form = Open<CustomReportForm>();
+            Get<ListBox>(form, "lstReport").SelectedIndex = 0;
+            Get<DataGridView>(form, "dataGridView1").Columns[0].HeaderText = "没有的列";
+            ToolStripButton export = Get<ToolStripButton>(form, "btnExport");
+            List<string> messages = Export(form, () => export.Enabled);
+            Assert.True(export.Enabled);
+            Assert.Contains("没有的列", Assert.Single(messages));
+        }
+
+        [Fact]
+        public void BrandCustomReport_AQueryKeepsTheDateRange_OfAtMost90Days()
+        {
+            BrandCustomReportForm form = Open<BrandCustomReportForm>();
+            Get<ListBox>(form, "lstReport").SelectedIndex = 0;
+            DataGridView grid = Get<DataGridView>(form, "dataGridView1");
+            Assert.Equal(25, Rows(grid).Count);
+            Assert.Equal("客服受理时间", Get<ComboBox>(form, "DataTimeFields").Text);
+
+            Get<DateTimePicker>(form, "dateTimePickerStart").Value = new DateTime(2026, 12, 5);
+            Get<DateTimePicker>(form, "dateTimePickerEnd").Value = new DateTime(2026, 12, 20);
+            Query(form, "型号", "等于（精确匹配）", "N1");
+            Assert.Equal(new object[] { "NK7", "NK10", "NK13", "NK16", "NK19" }, Column(grid, "受理单号"));
+
+            Get<DateTimePicker>(form, "dateTimePickerStart").Value = new DateTime(2026, 9, 1);
+            Assert.Equal(new[] { "日期范围不能超出90天！" }, Modal(() => Click(form, "刷新")));
         }
 
         [Fact]
