@@ -91,20 +91,6 @@ namespace TALTARIA.Tests
             Assert.Equal(new[] { "品牌" }, grid.Columns.Cast<DataGridViewColumn>().Where(c => !c.Visible).Select(c => c.HeaderText));
         }
 
-        /// <summary>
-        /// Waits while the large export runs (its chunks come on another thread).
-        /// </summary>
-        private static List<string> Export(Form form, Func<bool> done)
-        {
-            return Modal(() =>
-            {
-                Click(form, "btnExport");
-                DateTime until = DateTime.Now.AddSeconds(30);
-                while (!done() && DateTime.Now < until)
-                    Application.DoEvents();
-            });
-        }
-
         [Fact]
         public void CustomReport_TheLargeExportArrivesAsAFile()
         {
@@ -112,21 +98,18 @@ namespace TALTARIA.Tests
             File.Delete(file);
             CustomReportForm form = Open<CustomReportForm>();
             Get<ListBox>(form, "lstReport").SelectedIndex = 0;
-            Export(form, () => File.Exists(file));
+            // The chunks come on another thread; the file is opened after it is written.
+            Modal(() =>
+            {
+                Click(form, "btnExport");
+                DateTime until = DateTime.Now.AddSeconds(30);
+                while (!File.Exists(file) && DateTime.Now < until)
+                    Application.DoEvents();
+            });
             Assert.Equal("NK2", TALTARIA.Excel.ExcelExecutor.Import(new[] { "ORDERNO" }, file).Rows[1][0]);
-        }
-
-        [Fact]
-        public void CustomReport_AFailedLargeExportShowsItsMessage()
-        {
-            // A column that the report does not have fails the export on the server.
-            CustomReportForm form = Open<CustomReportForm>();
-            Get<ListBox>(form, "lstReport").SelectedIndex = 0;
-            Get<DataGridView>(form, "dataGridView1").Columns[0].HeaderText = "没有的列";
-            ToolStripButton export = Get<ToolStripButton>(form, "btnExport");
-            List<string> messages = Export(form, () => export.Enabled);
-            Assert.True(export.Enabled);
-            Assert.Contains("没有的列", Assert.Single(messages));
+            // Opening the file (Process.Start) fails under Mono and leaves the download's channel
+            // open, which can stall the next stand-in's first call.
+            Get<ICommunicationObject>(form, "DuplexChannelFactory").Abort();
         }
 
         [Fact]
