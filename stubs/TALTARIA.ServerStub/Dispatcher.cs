@@ -334,7 +334,7 @@ namespace TALTARIA.ServerStub
         /// <summary>
         /// Upload*: the files sent belong to the contract's item that the other arguments select
         /// (for a number not stored yet, a new item made from them): its File1..File6 get their
-        /// names, and they get its SerialNo.
+        /// names, and those that carry no SerialNo get its SerialNo.
         /// </summary>
         private void RecordUpload(Call call)
         {
@@ -361,7 +361,7 @@ namespace TALTARIA.ServerStub
                 if (i < 6)
                     type.GetProperty("File" + (i + 1)).SetValue(document, files[i].GetType().GetProperty("FileName").GetValue(files[i], null), null);
                 PropertyInfo fileSerialNo = files[i].GetType().GetProperty("SerialNo");
-                if (serialNo != null && fileSerialNo != null)
+                if (serialNo != null && fileSerialNo != null && string.IsNullOrEmpty(fileSerialNo.GetValue(files[i], null) as string))
                     fileSerialNo.SetValue(files[i], serialNo.GetValue(document, null), null);
             }
         }
@@ -458,10 +458,13 @@ namespace TALTARIA.ServerStub
         private Selection Select(Type type, Call call)
         {
             Selection selection = new Selection { Items = _Store.All(type) };
+            // Where two arguments mean the same property (serialNo, and PressNo taken for the
+            // SerialNo), the first one selects.
+            HashSet<PropertyInfo> used = new HashSet<PropertyInfo>();
             for (int i = 0; i < call.Args.Length; i++)
             {
                 PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(type, call.Parameters[i].Name) : null;
-                if (property == null)
+                if (property == null || !used.Add(property))
                     continue;
                 object arg = call.Args[i];
                 if (Types.IsDefault(arg))
@@ -604,6 +607,14 @@ namespace TALTARIA.ServerStub
         /// </summary>
         private static int? Compare(object value, object wanted)
         {
+            // A date against a date kept as text (as the Nokia records keep theirs) compares as dates.
+            DateTime date;
+            if (wanted is DateTime && value is string)
+            {
+                if (!DateTime.TryParse((string)value, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+                    return null;
+                value = date;
+            }
             object converted;
             try
             {

@@ -218,6 +218,7 @@ namespace TALTARIA.Dialogs
             this.ValueComboBox.TabIndex = 4;
             this.ValueComboBox.Visible = false;
             this.ValueComboBox.TextChanged += new System.EventHandler(this.ValueComboBox_TextChanged);
+            this.ValueComboBox.SelectedIndexChanged += new System.EventHandler(this.ValueComboBox_TextChanged);
             // 
             // OperatorComboBox
             // 
@@ -230,6 +231,7 @@ namespace TALTARIA.Dialogs
             this.OperatorComboBox.TabIndex = 3;
             this.OperatorComboBox.Visible = false;
             this.OperatorComboBox.TextChanged += new System.EventHandler(this.OperatorComboBox_TextChanged);
+            this.OperatorComboBox.SelectedIndexChanged += new System.EventHandler(this.OperatorComboBox_TextChanged);
             // 
             // FieldComboBox
             // 
@@ -241,6 +243,7 @@ namespace TALTARIA.Dialogs
             this.FieldComboBox.Size = new System.Drawing.Size(17, 20);
             this.FieldComboBox.TabIndex = 2;
             this.FieldComboBox.TextChanged += new System.EventHandler(this.FieldComboBox_TextChanged);
+            this.FieldComboBox.SelectedIndexChanged += new System.EventHandler(this.FieldComboBox_TextChanged);
             // 
             // dateTimePicker1
             // 
@@ -293,6 +296,7 @@ namespace TALTARIA.Dialogs
             this.SortOperatorComboBox.TabIndex = 4;
             this.SortOperatorComboBox.Visible = false;
             this.SortOperatorComboBox.TextChanged += new System.EventHandler(this.SortOperatorComboBox_TextChanged);
+            this.SortOperatorComboBox.SelectedIndexChanged += new System.EventHandler(this.SortOperatorComboBox_TextChanged);
             // 
             // SortFieldComboBox
             // 
@@ -305,6 +309,7 @@ namespace TALTARIA.Dialogs
             this.SortFieldComboBox.TabIndex = 3;
             this.SortFieldComboBox.Visible = false;
             this.SortFieldComboBox.TextChanged += new System.EventHandler(this.SortFieldComboBox_TextChanged);
+            this.SortFieldComboBox.SelectedIndexChanged += new System.EventHandler(this.SortFieldComboBox_TextChanged);
             // 
             // dataGridView2
             // 
