@@ -1,41 +1,31 @@
 using System.Data;
-using NPOI.HSSF.UserModel;
-using NPOI.SS.UserModel;
-using TALTARIA.Common.Utils;
+using Infrastructure.Utils;
 
 namespace TALTARIA.Excel
 {
     /// <summary>
-    /// 导出DataTable: the header row holds the config's PropertyNames (the header texts), and each
-    /// row the table's values of the columns named by ColumnNames, paired by position.
+    /// 导出DataTable: the client's export configuration handed on to Infrastructure's
+    /// DataTableExportCommand (header texts from PropertyNames, values read by ColumnNames).
     /// </summary>
-    public class DataTableExportCommand : ExportCommand
+    public class DataTableExportCommand : ICommand
     {
-        private readonly DataTable _DataTable;
+        private readonly Infrastructure.Excel.DataTableExportCommand _Command;
 
         public DataTableExportCommand(ExportConfig config, DataTable dataSource)
         {
-            _Config = config;
-            _DataTable = dataSource;
+            _Command = new Infrastructure.Excel.DataTableExportCommand(new Infrastructure.Excel.ExportConfig
+            {
+                Title = config.Title,
+                Type = config.Type,
+                ColumnNames = config.ColumnNames,
+                PropertyNames = config.PropertyNames,
+                ExportFilePath = config.ExportFilePath
+            }, dataSource);
         }
 
-        public override void FillWorkbook(HSSFWorkbook workbook)
+        public void Execute()
         {
-            var sheet = workbook.CreateSheet(_Config.Title);
-            IRow row = sheet.CreateRow(0);
-            for (var i = 0; i < _Config.PropertyNames.Length; i++)
-            {
-                ICell cell = row.CreateCell(i);
-                cell.SetCellValue(_Config.PropertyNames[i]);
-                cell.CellStyle = workbook.CreateTitleStyle();
-            }
-            int rowIndex = 1;
-            foreach (DataRow dataRow in _DataTable.Rows)
-            {
-                IRow newRow = sheet.CreateRow(rowIndex++);
-                for (var j = 0; j < _Config.ColumnNames.Length; j++)
-                    newRow.CreateCell(j).SetCellValue(dataRow[_Config.ColumnNames[j]].ObjectToString());
-            }
+            _Command.Execute();
         }
     }
 }
