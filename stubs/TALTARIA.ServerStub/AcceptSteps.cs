@@ -1,6 +1,7 @@
 // Part of the application-server stand-in: the intake order's steps, moved through the server's
 // own domain model (005's Accept and its Accept*State classes) on the order the stand-in keeps.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using TALTARIA.IServices.Business;
@@ -17,7 +18,10 @@ namespace TALTARIA.ServerStub
     /// loads it), which then takes the new progress and process mode, and the step's time. Stock
     /// bookings are left out: the stand-in keeps no depot of units, so the unit counts as in the
     /// accept depot and the model's stock handler is the empty one. A new order is held by its
-    /// accepter at its own node; Receive makes the receiver the holder.
+    /// accepter at its own node; Receive makes the receiver the holder. Take sees the order as paid
+    /// (005's IsStatemented) once a statement of its number is kept, and the spare lent for it
+    /// (an approved out-stock of its number) as due until an approved in-stock of its number returns
+    /// it. The notebook keeps one content an order, each message appended with its writer and time.
     /// </summary>
     public static class AcceptSteps
     {
@@ -49,7 +53,28 @@ namespace TALTARIA.ServerStub
             order.ProductNames = product.Names;
         }
 
-        public static void Run(string name, AcceptInfo order, object[] args)
+        public static void Spare(bool lent, object pack, IEnumerable<AcceptInfo> orders)
+        {
+            object info = pack.GetType().GetProperty(lent ? "OutStockInfo" : "InStockInfo").GetValue(pack, null);
+            string serialNo = info == null ? null : (string)info.GetType().GetProperty("AcceptSerialNo").GetValue(info, null);
+            foreach (AcceptInfo order in orders.Where(o => !string.IsNullOrEmpty(serialNo) && o.SerialNo == serialNo))
+            {
+                order.IsLoan |= lent;
+                order.SpareIsReturn = !lent;
+            }
+        }
+
+        public static string NoteBook(Dictionary<int, string> noteBooks, object[] args)
+        {
+            string content;
+            noteBooks.TryGetValue((int)args[0], out content);
+            if (args.Length == 1)
+                return content ?? "";
+            noteBooks[(int)args[0]] = content + string.Format("{0} {1:yyyy-MM-dd HH:mm}：{2}\r\n", args[1], DateTime.Now, args[2]);
+            return null;
+        }
+
+        public static void Run(string name, AcceptInfo order, object[] args, bool statemented)
         {
             if (name == "Receive")
             {
@@ -64,6 +89,7 @@ namespace TALTARIA.ServerStub
                     property.SetValue(accept, source.GetValue(order, null), null);
             }
             accept.ExistsInAcceptDepot = true;
+            accept.IsStatemented = statemented;
             accept.DetectState = new DetectState();
             accept.CurrentState = new AcceptState { Progress = order.CurrentStateProgress ?? "待受理" };
             try

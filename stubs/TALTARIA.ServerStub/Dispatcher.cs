@@ -60,6 +60,7 @@ namespace TALTARIA.ServerStub
 
         private readonly object _Lock = new object();
         private readonly MemoryStore _Store = new MemoryStore();
+        private readonly Dictionary<int, string> _NoteBooks = new Dictionary<int, string>();
         private readonly Dictionary<Type, Type> _ItemTypes = new Dictionary<Type, Type>();
 
         public void Seed(string path)
@@ -155,9 +156,13 @@ namespace TALTARIA.ServerStub
             {
                 AcceptInfo order = (AcceptInfo)(stored ?? Select(typeof(AcceptInfo), call).Items.FirstOrDefault());
                 if (order != null)
-                    AcceptSteps.Run(call.Name, order, call.Args);
+                    AcceptSteps.Run(call.Name, order, call.Args, _Store.All(typeof(StatementInfo)).Cast<StatementInfo>().Any(s => s.RelationNo == order.SerialNo));
                 return Result(call, call.Result, order);
             }
+            if (call.Name == "ApproveOutStock" || call.Name == "ApproveInStock")
+                AcceptSteps.Spare(call.Name == "ApproveOutStock", call.Args[0], _Store.All(typeof(AcceptInfo)).Cast<AcceptInfo>());
+            if (call.Name == "AddNoteBook" || call.Name == "GetNoteBookContent")
+                return AcceptSteps.NoteBook(_NoteBooks, call.Args);
             if (stored == null && call.Name.StartsWith("Update"))
                 Update(call);
             else if (stored == null && (call.Name.StartsWith("Add") || call.Name.StartsWith("Create")) &&
@@ -216,6 +221,7 @@ namespace TALTARIA.ServerStub
             object main = mainProperty == null ? null : mainProperty.GetValue(item, null);
             if (main == null || !keep)
                 return main;
+            bool stored = Types.Id(main) != 0;
             Upsert(main);
             int id = Types.Id(main);
             foreach (PropertyInfo list in type.GetProperties())
@@ -225,6 +231,10 @@ namespace TALTARIA.ServerStub
                 IEnumerable items = key == null ? null : list.GetValue(item, null) as IEnumerable;
                 if (items == null)
                     continue;
+                // A document sent again keeps the lines sent (its lines were read and sent back).
+                if (stored && Types.IdProperty(element) != null)
+                    foreach (object line in _Store.All(element).Where(l => (int)key.GetValue(l, null) == id).ToList())
+                        _Store.Remove(element, Types.Id(line));
                 foreach (object child in items)
                 {
                     if (child == null)

@@ -219,5 +219,106 @@ namespace TALTARIA.Tests
             MaterialInfo used = new AcceptQueryServiceProxy().GetAcceptPackInfo_GSXRestAPI(id, 1).MaterialInfos.Single();
             Assert.Equal(new object[] { "iPhone 13 屏幕", 1, true, Get<TextBox>(form, "SerialNo").Text }, new object[] { used.ProductNames, used.TakeNum, used.IsSendOut, used.AcceptSerialNo });
         }
-    }
+    
+        /// <summary>
+        /// An order created and then, through the service, detected as confirmed with a price.
+        /// </summary>
+        private int Detected(decimal price)
+        {
+            int id = Get<int>(Created("张三"), "id");
+            new AcceptServiceProxy().Detect(new AcceptPackInfo { AcceptInfo = new AcceptInfo { ID = id, IsConfirm = true, ReceivablePrice = price } });
+            return id;
+        }
+
+        [Fact]
+        public void Receive_MakesTheUserTheHolder_AndOffersSubmit()
+        {
+            int id = new AcceptServiceProxy().Create(new AcceptInfo { NodeID = 1, AcceptType = "保修", Accepter = "李工", MSN = "C39XX0001" }).AcceptInfo.ID;
+            AppleAcceptEditForm form = Open<AppleAcceptEditForm>(f => f.id = id);
+            Assert.False(Get<Button>(form, "btnSubmit").Enabled);
+            Assert.Empty(Modal(() => Click(form, "btnReceive")));
+            Assert.True(Get<Button>(form, "btnSubmit").Enabled);
+            Assert.Equal(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.DisplayName,
+                new AcceptQueryServiceProxy().GetAcceptPackInfo(id, 1).AcceptInfo.Holder);
+        }
+
+        [Fact]
+        public void RollbackAndCancel_ThroughTheirButtons_MoveTheOrderBack()
+        {
+            AppleAcceptEditForm form = Open<AppleAcceptEditForm>(f => f.id = Detected(0));
+            Assert.Equal("待处理", Get<TextBox>(form, "Progress").Text);
+            Assert.False(Get<Button>(form, "btnCancel").Enabled);
+            Assert.Equal(new[] { "回滚成功!" }, Modal(() => Click(form, "btnRollback")));
+            Assert.Equal("待检测", Get<TextBox>(form, "Progress").Text);
+            Assert.Equal(new[] { "撤销成功!" }, Modal(() => Click(form, "btnCancel")));
+            Assert.Equal("已撤销", Get<TextBox>(form, "Progress").Text);
+            Assert.False(Get<Button>(form, "btnSave").Enabled);
+        }
+
+        [Fact]
+        public void Spare_LentThroughTheStockPicker_MustBeReturnedBeforeTakeBack()
+        {
+            int id = Detected(0);
+            AppleAcceptEditForm form = Open<AppleAcceptEditForm>(f => f.id = id);
+            // The order's buttons open the loan, and once lent the return, in their editing modes.
+            OutStockEditForm opened = null;
+            Modal(() => Click(form, "btnLoan"), DialogResult.Cancel, d => opened = (OutStockEditForm)d);
+            Assert.True(opened.IsLendOut);
+            OutStockEditForm loan = Open<OutStockEditForm>(d => { d.IsLendOut = true; d.AcceptSerialNo = opened.AcceptSerialNo; });
+            All(loan).OfType<TextBox>().First(t => !t.ReadOnly).Text = "张三";
+            Modal(() => Press(loan, "添加备机"), onDialog: stock =>
+            {
+                Invoke(stock, "btnSearch_Click");
+                Modal(() => Invoke(stock, "btnAppend_Click"), onDialog: quantity => { if (quantity is StockAppend) Press(quantity, "确定"); });
+            });
+            Assert.Equal(new[] { "备机出借成功！" }, Modal(() => Press(loan, "出借")));
+            AcceptServiceProxy service = new AcceptServiceProxy();
+            service.Process(new AcceptPackInfo1 { AcceptInfo = new AcceptInfo { ID = id, ProcessMode = "返厂维修" } }, "");
+            Assert.Contains("未归还备机不允许取机", Assert.ThrowsAny<Exception>(() => service.Take(new AcceptInfo { ID = id })).Message);
+
+            InStockEditForm back = null;
+            form = Open<AppleAcceptEditForm>(f => f.id = id);
+            Modal(() => Click(form, "btnReturn"), DialogResult.Cancel, d => back = (InStockEditForm)d);
+            Assert.True(back.IsReturnIn);
+            back = Open<InStockEditForm>(d => { d.IsReturnIn = true; d.AcceptSerialNo = opened.AcceptSerialNo; });
+            Assert.Single(Rows(All(back).OfType<DataGridView>().Single()));
+            Assert.Equal(new[] { "备机归还成功！" }, Modal(() => Press(back, "归还")));
+            Assert.Equal("已完成", service.Take(new AcceptInfo { ID = id }).AcceptInfo.CurrentStateProgress);
+        }
+
+        [Fact]
+        public void Statement_SavedFromTheOrder_LetsTheUnitBeTakenBack()
+        {
+            int id = Detected(300);
+            AcceptServiceProxy service = new AcceptServiceProxy();
+            service.Process(new AcceptPackInfo1 { AcceptInfo = new AcceptInfo { ID = id, ProcessMode = "返厂维修" } }, "");
+            Assert.Contains("未收银不允许取机", Assert.ThrowsAny<Exception>(() => service.Take(new AcceptInfo { ID = id })).Message);
+            AppleAcceptEditForm form = Open<AppleAcceptEditForm>(f => f.id = id);
+            List<string> messages = new List<string>();
+            Modal(() => Click(form, "btnStatement"), onDialog: statement =>
+            {
+                Pick(Get<ComboBox>(statement, "PayMode"), "现金");
+                Get<TextBox>(statement, "FinalPrice").Text = Get<TextBox>(statement, "Cash").Text = "300";
+                messages.AddRange(Modal(() => Get<Button>(statement, "btnSave").PerformClick()));
+            });
+            Assert.Equal(new[] { "保存成功！" }, messages);
+            Assert.Equal("已完成", service.Take(new AcceptInfo { ID = id }).AcceptInfo.CurrentStateProgress);
+        }
+
+        [Fact]
+        public void NoteBook_KeepsTheMessagesWrittenOnTheOrder()
+        {
+            AppleAcceptEditForm form = Created("张三");
+            foreach (string text in new[] { "请尽快检测", "已联系客户" })
+                Modal(() => Click(form, "btnNotePad"), onDialog: note =>
+                {
+                    All(note).OfType<TextBox>().Last().Text = text;
+                    Press(note, "留言");
+                });
+            string content = null;
+            Modal(() => Click(form, "btnNotePad"), onDialog: note => content = All(note).OfType<TextBox>().ElementAt(1).Text);
+            Assert.Contains("请尽快检测", content);
+            Assert.Contains("已联系客户", content);
+        }
+}
 }
