@@ -17,7 +17,8 @@ namespace TALTARIA.ServerStub
     /// loads it), which then takes the new progress and process mode, and the step's time. Stock
     /// bookings are left out: the stand-in keeps no depot of units, so the unit counts as in the
     /// accept depot and the model's stock handler is the empty one. A new order is held by its
-    /// accepter at its own node; Receive makes the receiver the holder.
+    /// accepter at its own node, as is a new order that Save keeps before it is submitted (待受理);
+    /// Receive makes the receiver the holder.
     /// </summary>
     public static class AcceptSteps
     {
@@ -25,7 +26,7 @@ namespace TALTARIA.ServerStub
 
         public static bool Handles(Type contract, string name)
         {
-            return contract == typeof(IAcceptService) && (Steps.Contains(name) || name == "Receive");
+            return contract == typeof(IAcceptService) && (Steps.Contains(name) || name == "Receive" || name == "Save");
         }
 
         /// <summary>
@@ -38,8 +39,10 @@ namespace TALTARIA.ServerStub
                     property.SetValue(sent, property.GetValue(stored, null), null);
         }
 
-        public static void Join(AcceptInfo order, ProductInfo product)
+        public static void Join(AcceptInfo order, ProductInfo product, NodeInfo node)
         {
+            if (node != null)
+                order.NodeNames = node.Names;
             if (product == null)
                 return;
             order.ProductType = product.Type;
@@ -54,6 +57,17 @@ namespace TALTARIA.ServerStub
             if (name == "Receive")
             {
                 order.Holder = args.OfType<string>().FirstOrDefault();
+                return;
+            }
+            if (name == "Save")
+            {
+                // A new order saved before it is submitted waits in 005's start state, held as Create holds it.
+                if (order.CurrentStateProgress == null)
+                {
+                    order.CurrentStateProgress = new AcceptStartState().Progress;
+                    order.Holder = order.Accepter;
+                    order.OutSendNodeID = order.NodeID;
+                }
                 return;
             }
             Accept accept = new Accept();

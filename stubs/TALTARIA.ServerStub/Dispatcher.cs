@@ -28,7 +28,8 @@ namespace TALTARIA.ServerStub
     /// - Delete*/Remove* remove the items whose IDs they are given; Clone*(id, ids) keeps the
     ///   contract's pack of the first ID for each of the others too; Update* with only scalar
     ///   arguments sets the other arguments on the items its ...ID arguments select; Add*/Create*
-    ///   with only scalar arguments and a DTO result store a new item made from them;
+    ///   with only scalar arguments and a DTO result (or none, and a DTO of their name) store a
+    ///   new item made from them;
     /// - other scalar arguments that are set select the stored items whose properties of the
     ///   same name equal them ("id", and "acceptID" on AcceptInfo, mean ID, an XID without
     ///   such a property XInfoID; an ID of 0 selects nothing and asks for a new item);
@@ -49,7 +50,7 @@ namespace TALTARIA.ServerStub
     ///   compressed) in FileDownData chunks through the callback;
     /// - an AcceptInfo sent for a stored order keeps the stored values of the fields it leaves
     ///   unset (each step of the intake order sends only its own) and shows its product's type,
-    ///   brand, family, code and name; AcceptService's steps move the
+    ///   brand, family, code and name and its node's name; AcceptService's steps move the
     ///   order through 005's Accept (AcceptSteps);
     /// - ValidateEmployeeNew is the login; GetServerAddressState lists the server addresses.
     /// </summary>
@@ -161,8 +162,8 @@ namespace TALTARIA.ServerStub
             if (stored == null && call.Name.StartsWith("Update"))
                 Update(call);
             else if (stored == null && (call.Name.StartsWith("Add") || call.Name.StartsWith("Create")) &&
-                Types.IsDto(call.Result) && !Types.IsPack(call.Result))
-                stored = CreateFromArguments(call);
+                Types.IsDto(Made(call)) && !Types.IsPack(Made(call)))
+                stored = CreateFromArguments(call, Made(call));
             return Result(call, call.Result, stored);
         }
 
@@ -246,7 +247,8 @@ namespace TALTARIA.ServerStub
             if (stored != null)
                 AcceptSteps.Complete(order, stored);
             if (order != null)
-                AcceptSteps.Join(order, _Store.All(typeof(ProductInfo)).Cast<ProductInfo>().FirstOrDefault(p => p.ID == order.ProductID));
+                AcceptSteps.Join(order, _Store.All(typeof(ProductInfo)).Cast<ProductInfo>().FirstOrDefault(p => p.ID == order.ProductID),
+                    _Store.All(typeof(NodeInfo)).Cast<NodeInfo>().FirstOrDefault(n => n.ID == order.NodeID));
             _Store.Upsert(item);
         }
 
@@ -366,13 +368,23 @@ namespace TALTARIA.ServerStub
             }
         }
 
-        private object CreateFromArguments(Call call)
+        /// <summary>
+        /// What an Add*/Create* makes: its result, or for a void one the DTO its name names
+        /// (CreateAppleRepair: AppleRepairInfo).
+        /// </summary>
+        private static Type Made(Call call)
         {
-            object item = Activator.CreateInstance(call.Result);
-            PropertyInfo id = Types.IdProperty(call.Result);
+            return call.Result != typeof(void) ? call.Result :
+                Types.ByName(call.Name.Substring(call.Name.StartsWith("Add") ? 3 : 6) + "Info") ?? typeof(void);
+        }
+
+        private object CreateFromArguments(Call call, Type type)
+        {
+            object item = Activator.CreateInstance(type);
+            PropertyInfo id = Types.IdProperty(type);
             for (int i = 0; i < call.Args.Length; i++)
             {
-                PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(call.Result, call.Parameters[i].Name) : null;
+                PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(type, call.Parameters[i].Name) : null;
                 if (property != null && property != id && property.CanWrite)
                     SetConverted(item, property, call.Args[i]);
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -157,6 +158,95 @@ namespace TALTARIA.Tests
             Assert.Equal(new[] { "处理代码不能为空!" }, Submit(form));
             Pick(form, "ProcessMode", "不修退回");
             Assert.Equal(new[] { "提交成功!" }, Submit(form));
+        }
+
+        [Fact]
+        public void Save_KeepsANewOrderWaitingForIntake_ThenItIsSubmitted()
+        {
+            AcceptEditForm form = NewOrder();
+            Assert.Equal(new[] { "保存成功！" }, Modal(() => Click(form, "btnSave")));
+            Assert.Equal("待受理", Get<TextBox>(form, "Progress").Text);
+            Assert.Equal("总部", Get<TextBox>(form, "AcceptNode").Text);
+            Assert.Equal(new[] { "提交成功！" }, Submit(form));
+            Assert.Equal("待检测", Get<TextBox>(form, "Progress").Text);
+        }
+
+        [Fact]
+        public void SavedDetection_ComesBackThroughNextAndPrevious()
+        {
+            AcceptEditForm first = NewOrder(), second = NewOrder();
+            Submit(first);
+            Get<TextBox>(second, "Customer").Text = "李四";
+            Submit(second);
+            List<int> ids = new List<int> { Get<int>(first, "id"), Get<int>(second, "id") };
+            AcceptEditForm form = Open<AcceptEditForm>(f => { f.id = ids[0]; f.IDS = ids; });
+            FillDetect(form, "保修", "1203", "120");
+            Assert.Equal(new[] { "更新检测信息成功！" }, Modal(() => Click(form, "btnSave")));
+
+            Assert.Empty(Modal(() => Click(form, "btnDown")));
+            Assert.Equal(new[] { "李四", "" }, new[] { Get<TextBox>(form, "Customer").Text, Get<TextBox>(form, "DetectResult").Text });
+            Assert.Equal(new[] { "当前已经是最后一条！" }, Modal(() => Click(form, "btnDown")));
+            Assert.Empty(Modal(() => Click(form, "btnUp")));
+            Assert.Equal(new[] { "张三", "主板故障", "保修", "待检测" }, new[] { Get<TextBox>(form, "Customer").Text,
+                Get<TextBox>(form, "DetectResult").Text, Get<ComboBox>(form, "DetectState").Text, Get<TextBox>(form, "Progress").Text });
+            Assert.Equal(2, Rows(Get<DataGridView>(form, "dataGridView3")).Count);
+            Assert.Equal(new[] { "当前已经是第一条！" }, Modal(() => Click(form, "btnUp")));
+        }
+
+        [Fact]
+        public void Rollback_TakesAConfirmedOrderBackToDetection_AndCancelEndsIt()
+        {
+            AcceptEditForm form = NewOrder();
+            Submit(form);
+            FillDetect(form, "保修", "1203", "120");
+            Submit(form);
+            Assert.True(Get<ToolStripButton>(form, "btnRollback").Enabled);
+            Assert.Equal(new[] { "回滚成功!" }, Modal(() => Click(form, "btnRollback")));
+            Assert.Equal("待检测", Get<TextBox>(form, "Progress").Text);
+            Assert.Equal(new[] { "撤销成功!" }, Modal(() => Click(form, "btnCancel")));
+            Assert.Equal("已撤销", Get<TextBox>(form, "Progress").Text);
+            Assert.False(Get<ToolStripButton>(form, "btnSave").Enabled);
+        }
+
+        [Fact]
+        public void GsxRepair_CreatedForTheFactoryNumber_FillsItsTab_AndItsSerialIsUpdatedOnce()
+        {
+            AcceptEditForm form = NewOrder();
+            Submit(form);
+            Get<TabControl>(form, "tabControl1").SelectedTab = Get<TabPage>(form, "tabPageGSX");
+            Assert.Equal(new[] { "请在取机页面录入正确的厂家单号，进行获取GSX信息" }, Modal(() => Click(form, "btnCreateAppleRepair")));
+            Assert.Equal(new[] { "维修号为空！" }, Modal(() => Click(form, "btn_UpdateKGBSerialNu")));
+            Get<TextBox>(form, "FactorySystemNo").Text = "G123456789";
+            Assert.Equal(new[] { "获取GSX信息成功，请到GSX维修信息页面查看GSX挂单信息！" }, Modal(() => Click(form, "btnCreateAppleRepair")));
+            Assert.Equal("G123456789", Get<TextBox>(form, "tb_repairConfirmationNumber").Text);
+            Assert.False(Get<Button>(form, "btnCreateAppleRepair").Visible);
+            Assert.True(Get<Button>(form, "btn_MarkComplete").Visible);
+
+            Assert.Equal(new[] { "请输入要更新的新序列号" }, Modal(() => Click(form, "btn_UpdateKGBSerialNu")));
+            Get<TextBox>(form, "tb_newSerialNumber").Text = "F2LXK0002";
+            Assert.Equal(new[] { "CarryIn更新序列号成功" }, Modal(() => Click(form, "btn_UpdateKGBSerialNu")));
+            Assert.True(Get<TextBox>(form, "tb_newSerialNumber").ReadOnly);
+            Assert.Empty(Modal(() => Click(form, "button5")));
+        }
+
+        [Fact]
+        public void FaultCodeView_FindsTheTypedHitchCode_AndAsksForAChoice()
+        {
+            AcceptEditForm form = NewOrder();
+            Submit(form);
+            List<string> found = null, messages = null;
+            Modal(() => Run(form, "mnuDetailAdd1_Click"), DialogResult.Cancel, dialog =>
+            {
+                dialog.Controls.Find("txtHitchCode", true)[0].Text = "120";
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "查询").PerformClick();
+                DataGridView grid = (DataGridView)dialog.Controls.Find("gvFaultCode", true)[0];
+                found = Rows(grid).Select(r => (string)r.Cells["HitchCode"].Value).ToList();
+                grid.ClearSelection();
+                messages = Modal(() => dialog.Controls.OfType<Button>().Single(b => b.Text == "确定").PerformClick());
+            });
+            Assert.Equal(new[] { "120" }, found);
+            Assert.Equal(new[] { "请选择故障代码!" }, messages);
+            Assert.Empty(Rows(Get<DataGridView>(form, "dataGridView3")));
         }
 
         [Fact]
