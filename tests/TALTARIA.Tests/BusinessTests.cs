@@ -109,7 +109,7 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void APRSendData_ListsTheSendOuts_ReceiveNeedsATrackingNumber_Abandon()
+        public void APRSendData_ListsTheSendOuts_ReceiveNeedsATrackingNumber_AndOpensTheAppleOrder_Abandon()
         {
             var form = Open<APRSendDataForm>();
             Get<CheckBox>(form, "chkProgress1").Checked = true;
@@ -120,6 +120,10 @@ namespace TALTARIA.Tests
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["ShipAwb"].Value == "").Cells["SoNo"];
             Assert.Equal(new[] { "进度为待寄出，物流单号为空，无法接收创建受理单！" }, Modal(() => Click(form, "btnReceiveToAccept")));
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["ShipAwb"].Value == "SF1001").Cells["SoNo"];
+            string received = null;
+            Modal(() => Click(form, "btnReceiveToAccept"), DialogResult.Cancel,
+                dialog => received = received ?? (dialog is AppleAcceptEditForm ? Get<string>(dialog, "str_SoNo") : null));
+            Assert.Equal("SO1001", received);
             Assert.Equal(new[] { "调用USAPI放弃设备操作完成！" }, Modal(() => Click(form, "btnCancel")));
         }
 
