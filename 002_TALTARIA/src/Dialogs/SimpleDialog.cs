@@ -14,6 +14,12 @@ namespace TALTARIA.Dialogs
     {
         private int _Y = 12;
 
+        /// <summary>The logged-in employee, whose node and name the dialogs send.</summary>
+        protected static TALTARIA.IServices.DTO.EmployeeInfo Login
+        {
+            get { return TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee; }
+        }
+
         protected SimpleDialog()
         {
         }

@@ -41,8 +41,6 @@ namespace TALTARIA.Stocks
         public bool IsReturnIn { get; set; }
         public string AcceptSerialNo { get; set; }
 
-        private static EmployeeInfo Login { get { return SessionProvider.CurrentSession().LoginEmployee; } }
-
         private void InStockEditForm_Load(object sender, EventArgs e)
         {
             Call<DepotServiceProxy>(p => cbDepot.DataSource = p.FindByNodeID(Login.NodeID).ToList());

@@ -37,8 +37,6 @@ namespace TALTARIA.Stocks
 
         public string CurrentAcceptNo { get; set; }
 
-        private static EmployeeInfo Login { get { return SessionProvider.CurrentSession().LoginEmployee; } }
-
         private void MaterialRequestEditForm_Load(object sender, EventArgs e)
         {
             txtAcceptNo.Text = CurrentAcceptNo;

@@ -43,8 +43,6 @@ namespace TALTARIA.Stocks
         public bool IsLendOut { get; set; }
         public string AcceptSerialNo { get; set; }
 
-        private static EmployeeInfo Login { get { return SessionProvider.CurrentSession().LoginEmployee; } }
-
         private void OutStockEditForm_Load(object sender, EventArgs e)
         {
             Call<DepotServiceProxy>(p => cbDepot.DataSource = p.FindByNodeID(Login.NodeID).ToList());
