@@ -42,11 +42,12 @@ namespace TALTARIA.Tests
                 Get<TextBox>(form, "Names").Text = name;
                 Get<TextBox>(form, "TypeName").Text = name + "类型";
                 Get<RadioButton>(form, "rbru").Checked = true;
-                Get<ComboBox>(form, "KeepAccountsObject").SelectedIndex = 1;
                 Assert.Equal(new[] { "保存成功！" }, Modal(() => Click(form, "btnSave")));
             }
+            // 新建 leaves 记账对象 on its empty first entry, as a new form has it.
             StockTypeInfo saved = new StockTypeServiceProxy().GetStockTypeInfo(2);
             Assert.Equal("销售出库", saved.Names);
+            Assert.Equal("", saved.KeepAccountsObject);
 
             StockTypeEditForm reopened = Open<StockTypeEditForm>(f => f.id = 2);
             Assert.Equal("销售出库类型", Get<TextBox>(reopened, "TypeName").Text);

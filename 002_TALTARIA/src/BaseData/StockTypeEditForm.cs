@@ -257,6 +257,7 @@ namespace TALTARIA.BaseData
       // id is reset after clearing so the next save creates a new record instead of overwriting
       // the loaded one.
       FormsUtil.ClearForm(this);
+      KeepAccountsObject.SelectedIndex = 0;
       id = 0;
       btnNew.Enabled = false;
       btnSave.Enabled = true;
