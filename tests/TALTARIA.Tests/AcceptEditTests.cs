@@ -172,6 +172,14 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void Save_WithoutACustomerType_AsksForIt()
+        {
+            AcceptEditForm form = NewOrder();
+            Get<ComboBox>(form, "CustomerType").SelectedIndex = -1;
+            Assert.Equal(new[] { "客户类型不能为空!" }, Modal(() => Click(form, "btnSave")));
+        }
+
+        [Fact]
         public void SavedDetection_ComesBackThroughNextAndPrevious()
         {
             AcceptEditForm first = NewOrder(), second = NewOrder();

@@ -342,6 +342,12 @@ namespace TALTARIA.Business
                 return;
             }
 
+            if (CustomerType.SelectedIndex < 0)
+            {
+                MessageBox.Show("客户类型不能为空!");
+                return;
+            }
+
             AcceptPackInfo update = null;
             AcceptInfo accept = GetAcceptInfo();
             AcceptServiceProxy proxy = new AcceptServiceProxy();

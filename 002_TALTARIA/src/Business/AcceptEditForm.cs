@@ -448,7 +448,7 @@ namespace TALTARIA.Business
             acceptInfo.Customer = this.Customer.Text.Trim();
             acceptInfo.CustomerMobile = this.CustomerMobile.Text.Trim();
             acceptInfo.CustomerTel = this.CustomerTel.Text.Trim();
-            // There is no null check here. An unselected customer type throws.
+            // Both callers (Create, UpdateAcceptInfo) check first that a customer type is chosen.
             acceptInfo.CustomerType = this.CustomerType.SelectedItem.ToString();
             acceptInfo.CustomerEmail = this.CustomerEmail.Text.Trim();
             acceptInfo.CustomerAddr = this.CustomerAddr.Text.Trim();
