@@ -108,6 +108,22 @@ namespace TALTARIA.Tests
             Assert.All(line, o => Assert.Equal(o.SelectionColor, o.BorderColor));
         }
 
+        [Fact]
+        public void NewOrder_WithoutAnInvoiceTotal_IsSubmitted()
+        {
+            AppleAcceptEditForm form = NewOrder("李四");
+            Get<TextBox>(form, "InvoiceTotal").Text = "";
+            Assert.Equal(new[] { "提交成功！" }, Modal(() => Click(form, "btnSubmit")));
+        }
+
+        [Fact]
+        public void NewOrder_OutOfWarranty_NeedsAPreQuote()
+        {
+            AppleAcceptEditForm form = NewOrder("李四");
+            Pick(Get<ComboBox>(form, "AcceptType"), "非保修");
+            Assert.Equal(new[] { "非保修请输入预报价金额!" }, Modal(() => Click(form, "btnSubmit")));
+        }
+
         /// <summary>
         /// A new order entered and submitted: it waits for detection.
         /// </summary>

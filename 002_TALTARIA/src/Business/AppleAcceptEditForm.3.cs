@@ -39,7 +39,8 @@ namespace TALTARIA.Business
                 acceptInfo.BuyDate = DateTime.Parse(BuyDate.Text.Trim());
             acceptInfo.InvoiceNo = InvoiceNo.Text.Trim();
             // 购机发票价格/购机金额
-            acceptInfo.InvoiceTotal = decimal.Parse(InvoiceTotal.Text);
+            if (InvoiceTotal.Text.Trim() != "")
+                acceptInfo.InvoiceTotal = decimal.Parse(InvoiceTotal.Text);
             // 送修人
             acceptInfo.Sender = this.txtSender.Text.Trim();
             acceptInfo.Customer = Customer.Text.Trim();

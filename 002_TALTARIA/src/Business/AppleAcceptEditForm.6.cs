@@ -41,7 +41,7 @@ namespace TALTARIA.Business
                 return false;
             }
 
-            if (AcceptType.SelectedText == "非保修" && PreQuotedPrice.Text.Trim() == "")
+            if (AcceptType.Text == "非保修" && PreQuotedPrice.Text.Trim() == "")
             {
                 MessageBox.Show("非保修请输入预报价金额!");
                 return false;
