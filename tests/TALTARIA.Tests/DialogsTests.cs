@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -74,6 +75,16 @@ namespace TALTARIA.Tests
             Modal(() => view.ShowDialog(), DialogResult.Cancel, dialog => grid = Get<DataGridView>(dialog, "dataGridView1"));
             Assert.Equal(new[] { "发票.txt", "保卡.txt" }, Rows(grid).Select(r => r.Cells["FileName"].Value));
             Assert.Equal(new byte[] { 1, 2 }, File.ReadAllBytes(Path.Combine(ClientConfig.Instance().TempFolder, "发票.txt")));
+        }
+
+        [Fact]
+        public void ExcelImportView_WritesTheTemplate_AndShowsWhyItIsNotOpened()
+        {
+            ExcelImportView view = Show(new ExcelImportView { Title = "退机变更", ExcelColumnTitles = new[] { "串号", "备注" } });
+            DateTime start = DateTime.Now.AddSeconds(-1);
+            // Opening it (Process.Start) fails under Mono; its message is shown instead.
+            Assert.Single(Modal(() => Click(view, "btnTemplate")));
+            Assert.Single(Directory.GetFiles(ClientConfig.Instance().TempFolder, "退机变更*.xls"), f => File.GetLastWriteTime(f) >= start);
         }
 
         [Fact]

@@ -58,8 +58,15 @@ namespace TALTARIA.Dialogs
         private void btnTemplate_Click(object sender, EventArgs e)
         {
             string fileName = FileUtil.CreateExcel2003FileName(ClientConfig.Instance().TempFolder, Title);
-            ExcelExecutor.ExportTemplate(Title, ExcelColumnTitles, fileName);
-            MessageBox.Show("模版已保存到：" + fileName);
+            try
+            {
+                ExcelExecutor.ExportTemplate(Title, ExcelColumnTitles, fileName);
+                MessageBox.Show("模版已保存到：" + fileName);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void btnOk_Click(object sender, EventArgs e)
