@@ -131,6 +131,19 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void BrandCustomReport_AnExportRefusedForItsDateRange_LeavesTheScreenUsable()
+        {
+            BrandCustomReportForm form = Open<BrandCustomReportForm>();
+            Get<ListBox>(form, "lstReport").SelectedIndex = 0;
+            Query(form, "型号", "等于（精确匹配）", "N1");
+            Get<DateTimePicker>(form, "dateTimePickerStart").Value = new DateTime(2026, 9, 1);
+            Get<DateTimePicker>(form, "dateTimePickerEnd").Value = new DateTime(2026, 12, 20);
+            Assert.Equal(new[] { "日期范围不能超出90天！" }, Modal(() => Click(form, "btnExport")));
+            Assert.True(Get<ToolStripButton>(form, "btnExport").Enabled && Get<ToolStripButton>(form, "btnSearch").Enabled);
+            Assert.False(Get<Panel>(form, "pnlDown").Visible);
+        }
+
+        [Fact]
         public void BigDataReport_ChunksThroughTheCallBack_AndAFailureAsAnErrorChunk()
         {
             List<FileDownData> chunks = new List<FileDownData>();

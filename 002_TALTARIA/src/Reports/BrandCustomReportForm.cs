@@ -406,16 +406,6 @@ namespace TALTARIA.Reports
         
         private void btnExport_Click(object sender, EventArgs e)
         {
-            this.pnlDown.Visible = true;
-            this.pbWCFDown.Value = 0;
-            this.lbWCFDownPos.Text = "0%";
-            this.lbWCFDown.Text = "0k";
-            this.lblDownState.Text = "正在查询数据:";
-            this.timer1.Start();
-
-            this.pnlDown.Visible = true;
-            btnExport.Enabled = false;
-            btnSearch.Enabled = false;
             // The server streams a compressed file into this unique temp path. IsInTempFolder
             // later rejects any callback whose FileName resolves outside the temp directory.
             string fileName = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString() + ".zip");
@@ -531,6 +521,16 @@ namespace TALTARIA.Reports
                     conditions.Add(brandQueryCondition);
                 }
             }
+            this.pnlDown.Visible = true;
+            this.pbWCFDown.Value = 0;
+            this.lbWCFDownPos.Text = "0%";
+            this.lbWCFDown.Text = "0k";
+            this.lblDownState.Text = "正在查询数据:";
+            this.timer1.Start();
+
+            this.pnlDown.Visible = true;
+            btnExport.Enabled = false;
+            btnSearch.Enabled = false;
             var findRequest = new ReportFindRequest
             {
                 Mode = FindMode.Find,
