@@ -43,19 +43,6 @@ namespace TALTARIA.ServerStub
                     property.SetValue(sent, property.GetValue(stored, null), null);
         }
 
-        public static void Join(AcceptInfo order, ProductInfo product, NodeInfo node)
-        {
-            if (node != null)
-                order.NodeNames = node.Names;
-            if (product == null)
-                return;
-            order.ProductType = product.Type;
-            order.ProductBrand = product.Brand;
-            order.ProductFamily = product.Family;
-            order.ProductCode = product.Code;
-            order.ProductNames = product.Names;
-        }
-
         public static void Spare(bool lent, object pack, IEnumerable<AcceptInfo> orders)
         {
             object info = pack.GetType().GetProperty(lent ? "OutStockInfo" : "InStockInfo").GetValue(pack, null);

@@ -10,6 +10,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
+using System.Text.RegularExpressions;
 using Infrastructure.Encryption;
 using Infrastructure.Excel;
 using Infrastructure.Querying;
@@ -27,14 +28,21 @@ namespace TALTARIA.ServerStub
     ///   Check, Validate or Is only shape from it;
     /// - Delete*/Remove* remove the items whose IDs they are given; Clone*(id, ids) keeps the
     ///   contract's pack of the first ID for each of the others too; Update* with only scalar
-    ///   arguments sets the other arguments on the items its ...ID arguments select; Add*/Create*
+    ///   arguments, and any other void step with only scalar arguments or lists of them, sets the
+    ///   other arguments on the items its ...ID arguments and lists (GNumberList: GNumber)
+    ///   select, a step also its flag and time (Appeal: BeAppeal, AppealTime); Add*/Create*
     ///   with only scalar arguments and a DTO result (or none, and a DTO of their name) store a
     ///   new item made from them;
+    /// - what an item carries beside the ID of a record kept here (XNames, XType... beside XID)
+    ///   is read from that record when the item is stored or a step has moved it;
     /// - other scalar arguments that are set select the stored items whose properties of the
     ///   same name equal them ("id", and "acceptID" on AcceptInfo, mean ID, an XID without
-    ///   such a property XInfoID; an ID of 0 selects nothing and asks for a new item);
+    ///   such a property XInfoID; an ID of 0 selects nothing and asks for a new item); an item
+    ///   without an ID is kept under the arguments that none of its properties holds, and these
+    ///   select it (UploadQueryTemp's and DownloadQueryTemp's BillName);
     /// - a FindRequest selects the items of the DataResponse's type whose properties equal its set
-    ///   fields and pass its QueryConditions (the query builder's operations, compared by the
+    ///   fields (or are among the values of its lists: Progresses) and pass its QueryConditions
+    ///   (the query builder's operations, compared by the
     ///   property's type), sorted by its OrderConditions, paged by PageIndex (1 is the first
     ///   page) and PageSize, TotalRows the count before paging;
     /// - a pack (and a GSX ...LookupResponseInfo) gets its main DTO by the arguments (no pack when it is not found, unless a new
@@ -49,8 +57,7 @@ namespace TALTARIA.ServerStub
     /// - operations of a duplex contract that take a FindRequest push the export file (Excel,
     ///   compressed) in FileDownData chunks through the callback;
     /// - an AcceptInfo sent for a stored order keeps the stored values of the fields it leaves
-    ///   unset (each step of the intake order sends only its own) and shows its product's type,
-    ///   brand, family, code and name and its node's name; AcceptService's steps move the
+    ///   unset (each step of the intake order sends only its own); AcceptService's steps move the
     ///   order through 005's Accept (AcceptSteps);
     /// - ValidateEmployeeNew is the login; GetServerAddressState lists the server addresses.
     /// </summary>
@@ -157,7 +164,10 @@ namespace TALTARIA.ServerStub
             {
                 AcceptInfo order = (AcceptInfo)(stored ?? Select(typeof(AcceptInfo), call).Items.FirstOrDefault());
                 if (order != null)
+                {
                     AcceptSteps.Run(call.Name, order, call.Args, _Store.All(typeof(StatementInfo)).Cast<StatementInfo>().Any(s => s.RelationNo == order.SerialNo));
+                    Join(order);
+                }
                 return Result(call, call.Result, order);
             }
             if (call.Name == "ApproveOutStock" || call.Name == "ApproveInStock")
@@ -169,6 +179,9 @@ namespace TALTARIA.ServerStub
             else if (stored == null && (call.Name.StartsWith("Add") || call.Name.StartsWith("Create")) &&
                 Types.IsDto(Made(call)) && !Types.IsPack(Made(call)))
                 stored = CreateFromArguments(call, Made(call));
+            else if (call.Result == typeof(void) && !QueryPrefixes.Any(p => call.Name.StartsWith(p)) && call.Parameters.All(p =>
+                IsScalarArgument(p) || Types.ElementType(p.ParameterType) != null && Types.IsScalar(Types.ElementType(p.ParameterType))))
+                Update(call);
             return Result(call, call.Result, stored);
         }
 
@@ -193,6 +206,8 @@ namespace TALTARIA.ServerStub
                 if (Types.IsDto(arg.GetType()))
                 {
                     object main = StoreItem(arg, keep);
+                    if (keep && main != null && Types.IdProperty(main.GetType()) == null)
+                        KeepBeside(call, main);
                     if (first == null)
                         first = main;
                 }
@@ -242,11 +257,22 @@ namespace TALTARIA.ServerStub
                         continue;
                     if ((int)key.GetValue(child, null) == 0)
                         key.SetValue(child, id, null);
-                    _Store.Upsert(child);
+                    Upsert(child);
                 }
             }
             _Store.StorePack(item, id);
             return main;
+        }
+
+        /// <summary>
+        /// An item without an ID is kept under the call's other arguments that are set and that
+        /// none of its properties holds (the bill name of a query template), which then select it.
+        /// </summary>
+        private void KeepBeside(Call call, object item)
+        {
+            for (int i = 0; i < call.Args.Length; i++)
+                if (IsScalarArgument(call.Parameters[i]) && !Types.IsDefault(call.Args[i]) && Types.PropertyFor(item.GetType(), call.Parameters[i].Name) == null)
+                    _Store.KeepBeside(item, call.Parameters[i].Name, call.Args[i]);
         }
 
         private void Upsert(object item)
@@ -256,10 +282,37 @@ namespace TALTARIA.ServerStub
                 _Store.All(typeof(AcceptInfo)).Cast<AcceptInfo>().FirstOrDefault(a => a.ID == order.ID);
             if (stored != null)
                 AcceptSteps.Complete(order, stored);
-            if (order != null)
-                AcceptSteps.Join(order, _Store.All(typeof(ProductInfo)).Cast<ProductInfo>().FirstOrDefault(p => p.ID == order.ProductID),
-                    _Store.All(typeof(NodeInfo)).Cast<NodeInfo>().FirstOrDefault(n => n.ID == order.NodeID));
+            Join(item);
             _Store.Upsert(item);
+        }
+
+        /// <summary>
+        /// What an item carries beside the ID of a record that the stand-in keeps is read from
+        /// that record, as the server reads it: for an int XID, each property X{P} gets the
+        /// record's P where that is set (an order's OutSendNodeType from its OutSendNodeID's
+        /// node, an employee's NodeNames from its node, a node's fatherNames from its father).
+        /// </summary>
+        private void Join(object item)
+        {
+            Type type = item.GetType();
+            foreach (PropertyInfo key in type.GetProperties().Where(p => p.PropertyType == typeof(int) && p.Name.Length > 2 &&
+                (p.Name.EndsWith("ID") || p.Name.EndsWith("Id")) && p.GetIndexParameters().Length == 0))
+            {
+                string prefix = key.Name.Substring(0, key.Name.Length - 2);
+                int id = (int)key.GetValue(item, null);
+                Type named = id == 0 ? null : Types.Named(type, prefix);
+                object record = named == null ? null : _Store.All(named).FirstOrDefault(r => Types.Id(r) == id);
+                if (record == null)
+                    continue;
+                foreach (PropertyInfo source in named.GetProperties().Where(p => p.GetIndexParameters().Length == 0 &&
+                    !string.Equals(p.Name, "ID", StringComparison.OrdinalIgnoreCase)))
+                {
+                    PropertyInfo target = type.GetProperty(prefix + source.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                    object value = source.GetValue(record, null);
+                    if (target != null && target.CanWrite && target.PropertyType == source.PropertyType && !Types.IsDefault(value))
+                        target.SetValue(item, value, null);
+                }
+            }
         }
 
         private void Remove(Call call)
@@ -308,8 +361,12 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// Update with scalar arguments only: the ...ID arguments select the contract's items,
-        /// the others are set on them.
+        /// Update, or another void step, with scalar arguments (or lists of them) only: the ...ID
+        /// arguments and the lists (GNumberList: GNumber) select the contract's items, the others
+        /// are set on them, and the step is marked on them: Be{step} set, and {step}Time (else the
+        /// time whose name has a word of the step: FillGSXTime for GSXDeduction) now, {step}
+        /// being the longest ending of the operation's name that such a property names
+        /// (Appeal, ImportKBBReturnShipping: ReturnShipping).
         /// </summary>
         private void Update(Call call)
         {
@@ -322,6 +379,12 @@ namespace TALTARIA.ServerStub
             for (int i = 0; i < call.Args.Length; i++)
             {
                 ParameterInfo parameter = call.Parameters[i];
+                PropertyInfo listed = IsScalarArgument(parameter) || !(call.Args[i] is IEnumerable) ? null : Types.ListedProperty(type, parameter.Name);
+                if (listed != null)
+                {
+                    items = Among(items, (IEnumerable)call.Args[i], listed);
+                    selected = true;
+                }
                 PropertyInfo property = IsScalarArgument(parameter) ? Types.PropertyFor(type, parameter.Name) : null;
                 if (property == null)
                     continue;
@@ -338,9 +401,20 @@ namespace TALTARIA.ServerStub
             }
             if (!selected)
                 return;
+            string step = Enumerable.Range(0, call.Name.Length).Where(i => i == 0 || char.IsUpper(call.Name[i]))
+                .Select(i => call.Name.Substring(i)).FirstOrDefault(s => type.GetProperty("Be" + s) != null || type.GetProperty(s + "Time") != null);
+            PropertyInfo flag = step == null ? null : type.GetProperty("Be" + step);
+            PropertyInfo time = step == null ? null : type.GetProperty(step + "Time") ?? type.GetProperties().FirstOrDefault(p =>
+                p.PropertyType == typeof(DateTime) && p.Name.EndsWith("Time") && Regex.Matches(step, "[A-Z]+(?![a-z])|[A-Z][a-z]+").Cast<Match>().Any(w => p.Name.Contains(w.Value)));
             foreach (object item in items)
+            {
                 foreach (KeyValuePair<PropertyInfo, object> value in values)
                     SetConverted(item, value.Key, value.Value);
+                if (flag != null && flag.PropertyType == typeof(bool))
+                    flag.SetValue(item, true, null);
+                if (time != null)
+                    time.SetValue(item, DateTime.Now, null);
+            }
         }
 
         /// <summary>
@@ -486,9 +560,15 @@ namespace TALTARIA.ServerStub
             for (int i = 0; i < call.Args.Length; i++)
             {
                 PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(type, call.Parameters[i].Name) : null;
+                object arg = call.Args[i];
+                string name = call.Parameters[i].Name;
+                if (property == null && IsScalarArgument(call.Parameters[i]) && selection.Items.Any(item => _Store.Beside(item, name) != null))
+                {
+                    selection.Items = selection.Items.Where(item => Types.Same(_Store.Beside(item, name), arg)).ToList();
+                    selection.Matched = true;
+                }
                 if (property == null || !used.Add(property))
                     continue;
-                object arg = call.Args[i];
                 if (Types.IsDefault(arg))
                 {
                     // An ID of 0 asks for a new item (nothing stored has it); other unset
@@ -539,21 +619,34 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// The items whose properties equal the request's own fields that are set, then those
-        /// that its query conditions keep, in the order of its order conditions.
+        /// The items whose properties equal the request's own fields that are set (or are among
+        /// the values of its lists that are not empty, e.g. Progresses), then those that its query
+        /// conditions keep, in the order of its order conditions.
         /// </summary>
         private static List<object> Filter(List<object> items, Type element, FindRequest request)
         {
             foreach (PropertyInfo field in request.GetType().GetProperties())
             {
-                if (field.DeclaringType == typeof(FindRequest) || !Types.IsScalar(field.PropertyType))
+                if (field.DeclaringType == typeof(FindRequest))
                     continue;
                 object value = field.GetValue(request, null);
+                if (!Types.IsScalar(field.PropertyType))
+                {
+                    PropertyInfo listed = Types.ListedProperty(element, field.Name);
+                    if (listed != null && value is IEnumerable && ((IEnumerable)value).Cast<object>().Any())
+                        items = Among(items, (IEnumerable)value, listed);
+                    continue;
+                }
                 PropertyInfo property = Types.IsDefault(value) ? null : Types.PropertyFor(element, field.Name);
                 if (property != null)
                     items = items.Where(item => Types.Same(property.GetValue(item, null), value)).ToList();
             }
             return Query(items, request, name => Types.PropertyFor(element, name));
+        }
+
+        private static List<object> Among(List<object> items, IEnumerable values, PropertyInfo property)
+        {
+            return items.Where(item => values.Cast<object>().Any(v => Types.Same(property.GetValue(item, null), v))).ToList();
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using Newtonsoft.Json.Linq;
 
 namespace TALTARIA.ServerStub
@@ -13,13 +14,14 @@ namespace TALTARIA.ServerStub
     /// Items are kept per DTO type. An item with an int ID is upserted by it, a new ID being
     /// given when it is 0. A ...PackInfo is kept by its type and the ID of its main DTO, so that
     /// what only the pack carries (e.g. selected IDs) can be answered again. Named string lists
-    /// come from the "Lists" entry of the seed file.
+    /// come from the "Lists" entry of the seed file. Values can be kept beside an item by name.
     /// </summary>
     public class MemoryStore
     {
         private readonly Dictionary<Type, List<object>> _Items = new Dictionary<Type, List<object>>();
         private readonly Dictionary<Type, Dictionary<int, object>> _Packs = new Dictionary<Type, Dictionary<int, object>>();
         private readonly Dictionary<string, List<string>> _Lists = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+        private readonly ConditionalWeakTable<object, Dictionary<string, object>> _Beside = new ConditionalWeakTable<object, Dictionary<string, object>>();
 
         /// <summary>
         /// The stored items of the type and of its subtypes.
@@ -91,6 +93,24 @@ namespace TALTARIA.ServerStub
             if (_Packs.TryGetValue(type, out packs) && packs.TryGetValue(mainID, out pack))
                 return pack;
             return null;
+        }
+
+        /// <summary>
+        /// Keeps the value beside the item under that name (names compared ignoring case).
+        /// </summary>
+        public void KeepBeside(object item, string name, object value)
+        {
+            _Beside.GetValue(item, i => new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase))[name] = value;
+        }
+
+        /// <summary>
+        /// The value kept beside the item under that name, or null.
+        /// </summary>
+        public object Beside(object item, string name)
+        {
+            Dictionary<string, object> values;
+            object value;
+            return _Beside.TryGetValue(item, out values) && values.TryGetValue(name, out value) ? value : null;
         }
 
         /// <summary>

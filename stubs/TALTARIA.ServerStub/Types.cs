@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization;
+using Infrastructure.Querying;
 using TALTARIA.IServices;
 
 namespace TALTARIA.ServerStub
@@ -38,12 +40,14 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// A data class of TALTARIA.IServices, other than a find request or a response (an array
-        /// of DTOs has their assembly but is a collection of them).
+        /// A data class of TALTARIA.IServices, or a data contract of Infrastructure (IGroupsService
+        /// carries its SearchTempItem), other than a find request or a response (an array of DTOs
+        /// has their assembly but is a collection of them).
         /// </summary>
         public static bool IsDto(Type type)
         {
-            return type.IsClass && type.Assembly == _Contracts && !type.IsGenericType && !type.IsArray &&
+            return type.IsClass && (type.Assembly == _Contracts || type.Assembly == typeof(SearchTempItem).Assembly &&
+                type.IsDefined(typeof(DataContractAttribute), false)) && !type.IsGenericType && !type.IsArray &&
                 !typeof(FindRequest).IsAssignableFrom(type);
         }
 
@@ -136,6 +140,28 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
+        /// The property whose values a list (of a find request or an argument) holds: the one of
+        /// its name without the List or plural ending (GNumberList: GNumber, Progresses: Progress,
+        /// IDs: ID), else the one property whose name ends in that (APRSendDataInfo's RepairProgress).
+        /// </summary>
+        public static PropertyInfo ListedProperty(Type type, string name)
+        {
+            foreach (string ending in new[] { "List", "es", "s" })
+            {
+                if (!name.EndsWith(ending) || name.Length == ending.Length)
+                    continue;
+                string single = name.Substring(0, name.Length - ending.Length);
+                List<PropertyInfo> endings = type.GetProperties()
+                    .Where(p => IsScalar(p.PropertyType) && p.Name.EndsWith(single, StringComparison.OrdinalIgnoreCase)).ToList();
+                PropertyInfo property = endings.FirstOrDefault(p => string.Equals(p.Name, single, StringComparison.OrdinalIgnoreCase)) ??
+                    (endings.Count == 1 ? endings[0] : null);
+                if (property != null)
+                    return property;
+            }
+            return null;
+        }
+
+        /// <summary>
         /// The property of an item that refers to the main DTO, e.g. AcceptID of MaterialInfo
         /// for AcceptInfo.
         /// </summary>
@@ -143,6 +169,22 @@ namespace TALTARIA.ServerStub
         {
             PropertyInfo key = item.GetProperty(BaseName(main) + "ID", BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
             return key != null && key.PropertyType == typeof(int) && key.CanWrite ? key : null;
+        }
+
+        /// <summary>
+        /// The DTO whose ID an XID property of the type holds: XInfo for the longest ending of X
+        /// (from a capital) that names a DTO with an ID (OutSendNodeID: NodeInfo), else the type
+        /// itself (NodeInfo's fatherID).
+        /// </summary>
+        public static Type Named(Type type, string prefix)
+        {
+            for (int i = 0; i < prefix.Length; i++)
+            {
+                Type named = i == 0 || char.IsUpper(prefix[i]) ? ByName(prefix.Substring(i) + "Info") : null;
+                if (named != null && IsDto(named) && IdProperty(named) != null)
+                    return named;
+            }
+            return type;
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace TALTARIA.Tests
         {
             AcceptEditForm form = Open<AcceptEditForm>();
             Pick(form, "AcceptType", "保修");
-            Pick(form, "ProductType", "手机");
+            Pick(form, "ProductType", "主机");
             Pick(form, "ProductBrand", "诺基亚");
             Pick(form, "ProductFamily", "Lumia");
             Pick(form, "ProductNames", "Lumia 920");
@@ -105,6 +105,15 @@ namespace TALTARIA.Tests
             Assert.Equal("已完成", Get<TextBox>(form, "Progress").Text);
             // The progress line, drawn again after each step, keeps 取机 apart from 检测.
             Assert.NotEqual(Get<Control>(form, "ProgressLable5").Location, Get<Control>(form, "ProgressLable9").Location);
+        }
+
+        [Fact]
+        public void AppleUnit_AtTheApplePosition_PassesTheSymptomLookupsAppleChecks()
+        {
+            AcceptEditForm form = Open<AcceptEditForm>();
+            Pick(form, "ProductType", "主机");
+            Pick(form, "ProductBrand", "P-苹果");
+            Assert.Equal(new[] { "受理的序列号不能为空" }, Modal(() => Run(form, "BtnGetReportedSymptom_Click")));
         }
 
         [Fact]

@@ -146,6 +146,39 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void SelectProduct_FindsTheApplePhones_AndTakesOneIn()
+        {
+            AppleAcceptEditForm form = Open<AppleAcceptEditForm>();
+            Click(form, "btnNew");
+            List<string> found = null;
+            Modal(() => Click(form, "button2"), onDialog: d =>
+            {
+                Press(d, "查询");
+                DataGridView grid = All(d).OfType<DataGridView>().Single();
+                found = Rows(grid).Select(r => ((ProductInfo)r.DataBoundItem).Names).ToList();
+                grid.CurrentCell = grid.Rows[1].Cells[0];
+                Press(d, "选择");
+            });
+            Assert.Equal(new[] { "iPhone 13", "iPhone 14", "iPhone 13 屏幕", "iPhone 屏幕" }, found);
+            Assert.Equal("iPhone 14", Get<ComboBox>(form, "ProductNames").Text);
+        }
+
+        [Fact]
+        public void ReopenedOrder_IsProcessedThroughTheForm_AndShowsItsRepairItemWhenOpenedAgain()
+        {
+            int id = Detected(0);
+            AppleAcceptEditForm form = Open<AppleAcceptEditForm>(f => f.id = id);
+            Pick(Get<ComboBox>(form, "DetectState"), "保修维修");
+            Pick(Get<ComboBox>(form, "ProcessMode"), "返厂维修");
+            Get<TextBox>(form, "ProcessContent").Text = "更换屏幕";
+            Modal(() => Invoke(form, "mnuDetailAdd_Click"), onDialog: d => Press(d, "选择"));
+            Assert.Contains("提交成功!", Modal(() => Click(form, "btnSubmit")));
+            Assert.Equal("待取机", Get<TextBox>(form, "Progress").Text);
+            form = Open<AppleAcceptEditForm>(f => f.id = id);
+            Assert.Equal("更换屏幕", Rows(Get<DataGridView>(form, "dataGridView1")).Single().Cells["ProcessNames"].Value);
+        }
+
+        [Fact]
         public void Print_WritesTheOrderThroughTheReportTemplate()
         {
             AppleAcceptEditForm form = Created("张三");

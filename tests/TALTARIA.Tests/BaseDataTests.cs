@@ -304,7 +304,7 @@ namespace TALTARIA.Tests
             }
 
             BrandDeviceEditForm reopened = Open<BrandDeviceEditForm>(f => f.id = 2);
-            Assert.Equal("Apple", Get<ComboBox>(reopened, "ddlBrandNames").Text);
+            Assert.Equal("P-苹果", Get<ComboBox>(reopened, "ddlBrandNames").Text);
             Assert.Equal("A1865", Get<TextBox>(reopened, "txtFamilyNames").Text);
             Modal(() => Click(reopened, "删除"));
             Assert.Null(new BrandDeviceServiceProxy().GetBrandDevicePackInfo(2));

@@ -9,6 +9,7 @@ using TALTARIA.Common.Config;
 using TALTARIA.Dialogs;
 using TALTARIA.Helpers;
 using TALTARIA.IServices.DTO;
+using TALTARIA.IServices.DTO.Business;
 using TALTARIA.IServices.DTO.GSXRestAPI;
 using TALTARIA.ServiceProxy.Business;
 using Xunit;
@@ -94,6 +95,29 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void KBBTestBill_AppealDeductionAndReturnShipping_AreLeftOnTheBill_AndListed()
+        {
+            int id = new KBBTestBillServiceProxy().CreateOrUpdate(new KBBTestBillPackInfo { KBBTestBillInfo = new KBBTestBillInfo { NodeID = 1, GNumber = "G9001" } });
+            var form = Open<KBBTestBillEditForm>(f => f.id = id);
+            Action<string> press = text => Get<FlowLayoutPanel>(form, "buttons").Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
+            Get<TextBox>(form, "AppealText").Text = "检测有误";
+            Assert.Equal(new[] { "申诉已提交！" }, Modal(() => press("申诉")));
+            Get<TextBox>(form, "GSXDeductionTotal").Text = "120";
+            Assert.Equal(new[] { "扣罚已录入！" }, Modal(() => press("厂家扣罚")));
+            var shipping = Open<FrmKBBReturnShipping>();
+            Get<TextBox>(shipping, "ReturnShippingNum").Text = "TY001";
+            Get<TextBox>(shipping, "GNumbers").Text = "G9001";
+            Assert.Equal(new[] { "退运返厂提交成功！" }, Modal(() => Click(shipping, "btnSave")));
+
+            var list = Open<KBBTestBillForm>();
+            Modal(() => Click(list, "btnQuery"));
+            DataGridViewRow row = Get<DataGridView>(list, "dataGridView1").Rows[0];
+            Assert.Equal(new object[] { true, "检测有误", true, 120m, true, "TY001" },
+                new[] { "BeAppeal", "AppealReason", "BeGSXDeduction", "GSXDeductionTotal", "BeReturnShipping", "ReturnShippingNum" }.Select(c => row.Cells[c].Value));
+            Assert.All(new[] { "AppealTime", "FillGSXTime", "ReturnShippingTime" }, c => Assert.Equal(DateTime.Today, ((DateTime)row.Cells[c].Value).Date));
+        }
+
+        [Fact]
         public void ServiceInsureCard_FoundByNumber_EditedAndTerminatedOnlyWithAReason()
         {
             var list = Open<ServiceInsureCardForm>();
@@ -125,6 +149,15 @@ namespace TALTARIA.Tests
                 dialog => received = received ?? (dialog is AppleAcceptEditForm ? Get<string>(dialog, "str_SoNo") : null));
             Assert.Equal("SO1001", received);
             Assert.Equal(new[] { "调用USAPI放弃设备操作完成！" }, Modal(() => Click(form, "btnCancel")));
+        }
+
+        [Fact]
+        public void APRSendData_ListsOnlyTheSendOutsOfTheCheckedProgress()
+        {
+            var form = Open<APRSendDataForm>();
+            Get<CheckBox>(form, "chkProgress1").Checked = true;
+            Modal(() => Click(form, "btnQuery"));
+            Assert.Equal("SO1002", Rows(Get<DataGridView>(form, "dataGridView1")).Single().Cells["SoNo"].Value);
         }
 
         [Fact]

@@ -8,6 +8,7 @@ using Infrastructure.Querying;
 using TALTARIA.Common.Context;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
+using TALTARIA.ServiceProxy.BaseData;
 using TALTARIA.ServiceProxy.SystemManage;
 using Xunit;
 
@@ -117,6 +118,31 @@ namespace TALTARIA.Tests
 
             proxy.CloneRolePermission(1, new List<int> { role.ID });
             Assert.Equal(proxy.GetRolePermissionPackInfo(1).SelectedModuleOperationIDs, proxy.GetRolePermissionPackInfo(role.ID).SelectedModuleOperationIDs);
+        }
+
+        [Fact]
+        public void NamesBesideAnID_AreReadFromItsRecord_ACreatedEmployeesNodeAndRole_ANodesFather()
+        {
+            string password = EncryptionFactory.CreateEncryption(EncryptionMode.Simple).Encrypt("pw");
+            new EmployeeServiceProxy().CreateEmployee(new EmployeeInfo { Names = "zhou", Password = password, NodeID = 1, RoleID = 2 });
+            EmployeeInfo zhou = new EmployeeServiceProxy().ValidateEmployeeNew("zhou", "pw", "pc", "");
+            Assert.Equal(new[] { "总部", "总部", "操作员" }, new[] { zhou.NodeNames, zhou.NodeType, zhou.RoleDisplayName });
+
+            NodeServiceProxy nodes = new NodeServiceProxy();
+            nodes.CreateNode(new NodeInfo { Names = "深圳店", fatherID = 1 });
+            Assert.Equal("总部", nodes.FindNode(new NodeFindRequest { FatherId = 1 }).DataSource.Single().fatherNames);
+        }
+
+        [Fact]
+        public void QueryTemplates_AreDownloadedUnderTheBillNameTheyWereUploadedUnder()
+        {
+            GroupsServiceProxy proxy = new GroupsServiceProxy();
+            proxy.UploadQueryTemp("KBBTestBill", new SearchTempItem { Names = "今日", searchCondition = new List<QueryCondition>
+                { new QueryCondition { PropertyName = "GNumber", PropertyType = "System.String", Operation = "=", Value = "G1" } } });
+            proxy.UploadQueryTemp("Accept", new SearchTempItem { Names = "本周" });
+
+            SearchTempItem kept = proxy.DownloadQueryTemp("KBBTestBill").Single();
+            Assert.Equal(new[] { "今日", "GNumber" }, new[] { kept.Names, kept.searchCondition.Single().PropertyName });
         }
 
         [Fact]
