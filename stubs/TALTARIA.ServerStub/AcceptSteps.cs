@@ -15,14 +15,18 @@ namespace TALTARIA.ServerStub
     /// <summary>
     /// AcceptService's Create, Detect, Process, Take, Rollback and Cancel run 005's Accept step of
     /// that name on the stored order (its state parsed from the order's progress, as the server
-    /// loads it), which then takes the new progress and process mode, and the step's time. Stock
+    /// loads it), which then takes the new progress and process mode, and the step's time (Create
+    /// keeps the time an order was taken: when it was saved, or kept offline). Orders sent in a
+    /// list (CreateOfflineAcceptList) are created each. Stock
     /// bookings are left out: the stand-in keeps no depot of units, so the unit counts as in the
     /// accept depot and the model's stock handler is the empty one. A new order is held by its
-    /// accepter at its own node, as is a new order that Save keeps before it is submitted (待受理);
+    /// accepter at its own node, as is a new order that Save keeps before it is submitted (待受理,
+    /// taken at that time);
     /// Receive makes the receiver the holder. Take sees the order as paid
     /// (005's IsStatemented) once a statement of its number is kept, and the spare lent for it
     /// (an approved out-stock of its number) as due until an approved in-stock of its number returns
-    /// it. The notebook keeps one content an order, each message appended with its writer and time.
+    /// it. The notebook keeps one content an order, each message appended with its writer and time;
+    /// the order's print records are kept with it and counted as its PrintTimes.
     /// </summary>
     public static class AcceptSteps
     {
@@ -67,6 +71,35 @@ namespace TALTARIA.ServerStub
             }
         }
 
+        /// <summary>
+        /// A list of orders sent to a Create* (CreateOfflineAcceptList) is created order by order
+        /// as Create creates one.
+        /// </summary>
+        public static void CreateEach(Type contract, string name, object[] args)
+        {
+            if (contract == typeof(IAcceptService) && name.StartsWith("Create"))
+                foreach (AcceptInfo order in args.OfType<IEnumerable<AcceptInfo>>().SelectMany(orders => orders))
+                    Run("Create", order, args, false);
+        }
+
+        /// <summary>
+        /// AddPrintRecord keeps a record of the print (printer, time, the order's check code and
+        /// press number) with the order, which counts its records as its PrintTimes; the answer
+        /// carries that count. FindPrintRecord lists the order's records.
+        /// </summary>
+        public static object PrintRecords(Dictionary<int, List<PrintRecordInfo>> records, object[] args, AcceptInfo order)
+        {
+            List<PrintRecordInfo> kept;
+            if (!records.TryGetValue((int)args[0], out kept))
+                records[(int)args[0]] = kept = new List<PrintRecordInfo>();
+            if (args.Length == 1)
+                return new List<PrintRecordInfo>(kept);
+            kept.Add(new PrintRecordInfo { Printer = (string)args[1], PrintTime = DateTime.Now, CheckCode = order == null ? null : order.CheckCode, PressNo = order == null ? null : order.PressNo });
+            if (order != null)
+                order.PrintTimes = (short)kept.Count;
+            return new PrintRecordInfo1 { CheckCode = order == null ? null : order.CheckCode, PrintTimes = kept.Count };
+        }
+
         public static string NoteBook(Dictionary<int, string> noteBooks, object[] args)
         {
             string content;
@@ -90,6 +123,7 @@ namespace TALTARIA.ServerStub
                 if (order.CurrentStateProgress == null)
                 {
                     order.CurrentStateProgress = new AcceptStartState().Progress;
+                    order.AcceptTime = DateTime.Now;
                     order.Holder = order.Accepter;
                     order.OutSendNodeID = order.NodeID;
                 }
@@ -116,8 +150,9 @@ namespace TALTARIA.ServerStub
             }
             order.CurrentStateProgress = accept.CurrentState.Progress;
             order.ProcessMode = accept.ProcessMode;
+            // An order keeps the time it was taken (saved first, or kept offline).
             PropertyInfo time = typeof(AcceptInfo).GetProperty(name == "Create" ? "AcceptTime" : name + "Time");
-            if (time != null)
+            if (time != null && (name != "Create" || order.AcceptTime == default(DateTime)))
                 time.SetValue(order, DateTime.Now, null);
             if (name == "Create")
             {

@@ -32,14 +32,18 @@ namespace TALTARIA.ServerStub
     ///   new item made from them;
     /// - other scalar arguments that are set select the stored items whose properties of the
     ///   same name equal them ("id", and "acceptID" on AcceptInfo, mean ID, an XID without
-    ///   such a property XInfoID; an ID of 0 selects nothing and asks for a new item);
+    ///   such a property XInfoID; an ID of 0 selects nothing and asks for a new item, which a
+    ///   DTO answer then is); for a list, arguments that its item type answers none of select
+    ///   the items that refer (by XID, or XSerialNo for the number) to the DTOs they select;
+    ///   a settlement (RelationNo) not kept is a new one for the document of that number, with
+    ///   its node and receivable;
     /// - a FindRequest selects the items of the DataResponse's type whose properties equal its set
     ///   fields and pass its QueryConditions (the query builder's operations, compared by the
     ///   property's type), sorted by its OrderConditions, paged by PageIndex (1 is the first
     ///   page) and PageSize, TotalRows the count before paging;
     /// - a pack (and a GSX ...LookupResponseInfo) gets its main DTO by the arguments (no pack when it is not found, unless a new
     ///   one is asked for), its DTO lists from the store (only the items that refer to the main
-    ///   DTO, where the item type has such an ID), its string lists from the seeded lists of the
+    ///   DTO, where the item type has its ID or number), its string lists from the seeded lists of the
     ///   same name, a setting (e.g. MaxPrintTimes) from the system parameter of that name;
     /// - a DataTable is the report named by ReportID (ReportInfo.SqlFrom names the DTO type whose
     ///   items are the rows, ReportColumnInfo the columns), or the found items, its rows
@@ -51,7 +55,7 @@ namespace TALTARIA.ServerStub
     /// - an AcceptInfo sent for a stored order keeps the stored values of the fields it leaves
     ///   unset (each step of the intake order sends only its own) and shows its product's type,
     ///   brand, family, code and name and its node's name; AcceptService's steps move the
-    ///   order through 005's Accept (AcceptSteps);
+    ///   order through 005's Accept (AcceptSteps), which also keeps its print records;
     /// - ValidateEmployeeNew is the login; GetServerAddressState lists the server addresses.
     /// </summary>
     public class Dispatcher
@@ -62,6 +66,7 @@ namespace TALTARIA.ServerStub
         private readonly object _Lock = new object();
         private readonly MemoryStore _Store = new MemoryStore();
         private readonly Dictionary<int, string> _NoteBooks = new Dictionary<int, string>();
+        private readonly Dictionary<int, List<PrintRecordInfo>> _PrintRecords = new Dictionary<int, List<PrintRecordInfo>>();
         private readonly Dictionary<Type, Type> _ItemTypes = new Dictionary<Type, Type>();
 
         public void Seed(string path)
@@ -153,6 +158,7 @@ namespace TALTARIA.ServerStub
             object stored = StoreArguments(call, !QueryPrefixes.Any(p => call.Name.StartsWith(p)));
             if (call.Name.StartsWith("Upload"))
                 RecordUpload(call);
+            AcceptSteps.CreateEach(call.Contract, call.Name, call.Args);
             if (AcceptSteps.Handles(call.Contract, call.Name))
             {
                 AcceptInfo order = (AcceptInfo)(stored ?? Select(typeof(AcceptInfo), call).Items.FirstOrDefault());
@@ -164,6 +170,9 @@ namespace TALTARIA.ServerStub
                 AcceptSteps.Spare(call.Name == "ApproveOutStock", call.Args[0], _Store.All(typeof(AcceptInfo)).Cast<AcceptInfo>());
             if (call.Name == "AddNoteBook" || call.Name == "GetNoteBookContent")
                 return AcceptSteps.NoteBook(_NoteBooks, call.Args);
+            if (call.Name == "AddPrintRecord" || call.Name == "FindPrintRecord")
+                return AcceptSteps.PrintRecords(_PrintRecords, call.Args,
+                    _Store.All(typeof(AcceptInfo)).Cast<AcceptInfo>().FirstOrDefault(a => a.ID == (int)call.Args[0]));
             if (stored == null && call.Name.StartsWith("Update"))
                 Update(call);
             else if (stored == null && (call.Name.StartsWith("Add") || call.Name.StartsWith("Create")) &&
@@ -443,7 +452,7 @@ namespace TALTARIA.ServerStub
             if (element == typeof(string))
                 return Types.Shape(type, element, _Store.List(call.Name));
             if (element != null && Types.IsDto(element))
-                return Types.Shape(type, element, Select(element, call).Items);
+                return Types.Shape(type, element, Select(element, call, true).Items);
             if (element != null)
                 return element == typeof(object) ? null : Types.Shape(type, element, new object[0]);
 
@@ -461,9 +470,45 @@ namespace TALTARIA.ServerStub
                     selection = Select(type.BaseType, call);
                     selection.Items = selection.Items.Select(item => Extend(item, type)).ToList();
                 }
+                // A DTO asked for by an ID of 0 is a new one, as a pack is; a settlement not kept
+                // for its document's number is a new one for that document.
+                if (selection.NewItem && selection.Items.Count == 0)
+                    return Activator.CreateInstance(type);
+                if (selection.Matched && selection.Items.Count == 0 && type.GetProperty("RelationNo") != null)
+                    return NewSettlement(type, call);
                 return selection.Matched ? selection.Items.FirstOrDefault() : null;
             }
             return null;
+        }
+
+        /// <summary>
+        /// A new settlement (a DTO with RelationNo) for the document whose number the arguments
+        /// give: that number, and the document's node and receivable (its ReceivablePrice, else its
+        /// Total); without such a document, only the number.
+        /// </summary>
+        private object NewSettlement(Type type, Call call)
+        {
+            object settlement = Activator.CreateInstance(type);
+            for (int i = 0; i < call.Args.Length; i++)
+            {
+                PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(type, call.Parameters[i].Name) : null;
+                if (property != null && property.CanWrite && property != Types.IdProperty(type))
+                    SetConverted(settlement, property, call.Args[i]);
+            }
+            object number = Value(settlement, "RelationNo");
+            object document = _Store.All(typeof(object)).FirstOrDefault(item => item.GetType() != type &&
+                Types.Same(Value(item, "SerialNo"), number) && (Value(item, "ReceivablePrice") ?? Value(item, "Total")) != null);
+            if (document != null)
+                foreach (string name in new[] { "NodeID", "NodeNames", "ReceivablePrice" })
+                    if (type.GetProperty(name) != null)
+                        SetConverted(settlement, type.GetProperty(name), name == "ReceivablePrice" ? Value(document, name) ?? Value(document, "Total") : Value(document, name));
+            return settlement;
+        }
+
+        private static object Value(object item, string name)
+        {
+            PropertyInfo property = item.GetType().GetProperty(name);
+            return property == null ? null : property.GetValue(item, null);
         }
 
         private static object Extend(object item, Type type)
@@ -475,9 +520,12 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// The stored items of the type that the scalar arguments select.
+        /// The stored items of the type that the scalar arguments select; throughReferences (for a
+        /// list): arguments that the type answers none of select the items that refer to the
+        /// stored DTOs of a referred type that answers them (an out-stock's lines by the order
+        /// number of the out-stock, an order's materials by the order's ID).
         /// </summary>
-        private Selection Select(Type type, Call call)
+        private Selection Select(Type type, Call call, bool throughReferences = false)
         {
             Selection selection = new Selection { Items = _Store.All(type) };
             // Where two arguments mean the same property (serialNo, and PressNo taken for the
@@ -499,6 +547,17 @@ namespace TALTARIA.ServerStub
                 }
                 selection.Items = selection.Items.Where(item => Types.Same(property.GetValue(item, null), arg)).ToList();
                 selection.Matched = true;
+            }
+            foreach (Type referred in throughReferences && !selection.Matched ? Types.ReferredTypes(type) : new Type[0])
+            {
+                Selection documents = Select(referred, call);
+                if (!documents.Matched)
+                    continue;
+                PropertyInfo reference = Types.Reference(type, referred);
+                List<object> values = documents.Items.Select(document => Types.Referred(reference, document)).ToList();
+                selection.Items = selection.Items.Where(item => values.Any(value => Types.Same(reference.GetValue(item, null), value))).ToList();
+                selection.Matched = true;
+                break;
             }
             return selection;
         }
@@ -741,18 +800,18 @@ namespace TALTARIA.ServerStub
 
         /// <summary>
         /// The stored items of a pack list: those that refer to the main DTO when the item type
-        /// has its ID, otherwise all.
+        /// has its ID or its number (Types.Reference), otherwise all.
         /// </summary>
         private List<object> Related(Type element, PropertyInfo mainProperty, object main)
         {
             List<object> items = _Store.All(element);
-            PropertyInfo key = mainProperty == null ? null : Types.ForeignKey(element, mainProperty.PropertyType);
+            PropertyInfo key = mainProperty == null ? null : Types.Reference(element, mainProperty.PropertyType);
             if (key == null)
                 return items;
             if (main == null)
                 return new List<object>();
-            int id = Types.Id(main);
-            return items.Where(item => (int)key.GetValue(item, null) == id).ToList();
+            object value = Types.Referred(key, main);
+            return items.Where(item => Types.Same(key.GetValue(item, null), value)).ToList();
         }
 
         private static void SetIfFits(object target, PropertyInfo property, object value)

@@ -20,6 +20,7 @@ namespace TALTARIA.ServerStub
         private readonly Dictionary<Type, List<object>> _Items = new Dictionary<Type, List<object>>();
         private readonly Dictionary<Type, Dictionary<int, object>> _Packs = new Dictionary<Type, Dictionary<int, object>>();
         private readonly Dictionary<string, List<string>> _Lists = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
+        private int _Numbers;
 
         /// <summary>
         /// The stored items of the type and of its subtypes.
@@ -50,10 +51,11 @@ namespace TALTARIA.ServerStub
             {
                 value = items.Select(i => (int)id.GetValue(i, null)).DefaultIfEmpty(0).Max() + 1;
                 id.SetValue(item, value, null);
-                // A new document without a number gets one: the day and its ID.
+                // A new document without a number gets one: the day and a count of all documents
+                // numbered so far, so that a number (a RelationNo, an AcceptSerialNo) names one document.
                 PropertyInfo serialNo = type.GetProperty("SerialNo");
                 if (serialNo != null && serialNo.PropertyType == typeof(string) && serialNo.CanWrite && string.IsNullOrEmpty((string)serialNo.GetValue(item, null)))
-                    serialNo.SetValue(item, DateTime.Today.ToString("yyyyMMdd") + value.ToString("D4"), null);
+                    serialNo.SetValue(item, DateTime.Today.ToString("yyyyMMdd") + (++_Numbers).ToString("D4"), null);
             }
             int index = items.FindIndex(i => (int)id.GetValue(i, null) == value);
             if (index >= 0)

@@ -146,6 +146,43 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
+        /// The property of an item that refers to a DTO of the main type: its ID (ForeignKey), or
+        /// where it has none, its number: XSerialNo for an X with a SerialNo (AcceptSerialNo of
+        /// MaterialInfo for AcceptInfo).
+        /// </summary>
+        public static PropertyInfo Reference(Type item, Type main)
+        {
+            PropertyInfo key = ForeignKey(item, main);
+            if (key != null || main.GetProperty("SerialNo") == null)
+                return key;
+            key = item.GetProperty(BaseName(main) + "SerialNo", BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            return key != null && key.PropertyType == typeof(string) ? key : null;
+        }
+
+        /// <summary>
+        /// What a reference holds for the DTO it refers to: its ID or its SerialNo.
+        /// </summary>
+        public static object Referred(PropertyInfo reference, object main)
+        {
+            return reference.PropertyType == typeof(int) ? Id(main) : main.GetType().GetProperty("SerialNo").GetValue(main, null);
+        }
+
+        /// <summary>
+        /// The DTO types that an item refers to (Reference): XInfo for its XID or XSerialNo.
+        /// </summary>
+        public static IEnumerable<Type> ReferredTypes(Type item)
+        {
+            foreach (PropertyInfo property in item.GetProperties())
+                foreach (string ending in new[] { "ID", "SerialNo" })
+                {
+                    Type type = property.Name.Length > ending.Length && property.Name.EndsWith(ending)
+                        ? ByName(property.Name.Substring(0, property.Name.Length - ending.Length) + "Info") : null;
+                    if (type != null && type != item && IsDto(type) && IdProperty(type) != null && Reference(item, type) == property)
+                        yield return type;
+                }
+        }
+
+        /// <summary>
         /// The main DTO of a pack: the property of type XInfo in XPackInfo, else the first
         /// single DTO with an ID.
         /// </summary>

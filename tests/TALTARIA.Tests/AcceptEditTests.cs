@@ -167,8 +167,21 @@ namespace TALTARIA.Tests
             Assert.Equal(new[] { "保存成功！" }, Modal(() => Click(form, "btnSave")));
             Assert.Equal("待受理", Get<TextBox>(form, "Progress").Text);
             Assert.Equal("总部", Get<TextBox>(form, "AcceptNode").Text);
+            Assert.Equal(DateTime.Today, DateTime.Parse(Get<TextBox>(form, "AcceptTime").Text).Date);
             Assert.Equal(new[] { "提交成功！" }, Submit(form));
             Assert.Equal("待检测", Get<TextBox>(form, "Progress").Text);
+        }
+
+        [Fact]
+        public void Print_CountsTheOrdersPrints_UpToTheMostAllowed()
+        {
+            AcceptEditForm form = NewOrder();
+            Submit(form);
+            for (int i = 0; i < 3; i++)
+                Modal(() => Click(form, "btnPrint"));
+            form = Open<AcceptEditForm>(f => f.id = Get<int>(form, "id"));
+            Assert.Equal("3", Get<LinkLabel>(form, "PrintTimes").Text);
+            Assert.Equal(new[] { "最多允许打印3次！" }, Modal(() => Click(form, "btnPrint")));
         }
 
         [Fact]

@@ -297,6 +297,7 @@ namespace TALTARIA.Tests
             List<string> messages = new List<string>();
             Modal(() => Click(form, "btnStatement"), onDialog: statement =>
             {
+                Assert.Equal("300", Get<TextBox>(statement, "ReceivablePrice").Text);
                 Pick(Get<ComboBox>(statement, "PayMode"), "现金");
                 Get<TextBox>(statement, "FinalPrice").Text = Get<TextBox>(statement, "Cash").Text = "300";
                 messages.AddRange(Modal(() => Get<Button>(statement, "btnSave").PerformClick()));

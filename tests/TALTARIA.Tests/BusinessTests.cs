@@ -24,7 +24,10 @@ namespace TALTARIA.Tests
         [Fact]
         public void AdvanceReceipt_ChecksItsReason_SubmitOpensTheStatement_PrintWritesItsFile()
         {
+            // An order is numbered first: the receipt's statement is still the receipt's own.
+            new AcceptServiceProxy().Create(new AcceptInfo { NodeID = 1, ReceivablePrice = 300 });
             var form = Open<AdvanceReceiptsEditForm>();
+            Assert.Equal(new[] { "系统管理员", "待提交" }, new[] { Get<Label>(form, "Filler").Text, Get<Label>(form, "Progress").Text });
             Assert.Equal(new[] { "请先提交再打印！" }, Modal(() => Click(form, "btnPrint")));
             Get<TextBox>(form, "Total").Text = "500";
             Assert.Equal(new[] { "请填写收款原因！" }, Modal(() => Click(form, "btnSave")));
@@ -34,6 +37,7 @@ namespace TALTARIA.Tests
             Modal(() => Click(form, "btnSave"), DialogResult.OK, dialogs.Add);
             var statement = (StatementEditForm)dialogs.Single();
             Assert.False(string.IsNullOrEmpty(statement._RelationNo));
+            Assert.Equal("500", Get<TextBox>(statement, "ReceivablePrice").Text);
 
             string file = Path.Combine(ClientConfig.Instance().TempFolder, "AdvanceReceipts_" + form.id + ".png");
             File.Delete(file);

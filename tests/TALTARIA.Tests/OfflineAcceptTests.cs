@@ -140,6 +140,21 @@ namespace TALTARIA.Tests
             Assert.Empty(new OfflineAcceptXmlHandler().FindAll());
             DataResponse<AcceptInfo> found = new AcceptQueryServiceProxy().FindAccept(new AcceptFindRequest { Customer = "张三" });
             Assert.Equal("Lumia 920", found.DataSource.Single().ProductNames);
+            Assert.Equal("待检测", found.DataSource.Single().CurrentStateProgress);
+        }
+
+        [Fact]
+        public void OfflineData_FetchedAfterAnOnlineLogin_OffersTheFamiliesAndProductsOfASeededBrand()
+        {
+            OfflineAcceptHelper.RemoveAllXmlData();
+            new OnlineJob().Execute();
+
+            OfflineAcceptForm form = Open<OfflineAcceptForm>();
+            Select(form, "ProductBrand", "诺基亚");
+            Assert.Equal(new[] { "Lumia" }, Get<ComboBox>(form, "ProductFamily").Items.Cast<string>());
+            Select(form, "ProductType", "手机");
+            Select(form, "ProductFamily", "Lumia");
+            Assert.Equal(new[] { "Lumia 920" }, Get<ComboBox>(form, "ProductNames").Items.Cast<ProductInfo>().Select(m => m.Names));
         }
 
         [Fact]

@@ -8,6 +8,8 @@ using Infrastructure.Querying;
 using TALTARIA.Common.Context;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
+using TALTARIA.ServiceProxy.Business;
+using TALTARIA.ServiceProxy.Stocks;
 using TALTARIA.ServiceProxy.SystemManage;
 using Xunit;
 
@@ -117,6 +119,25 @@ namespace TALTARIA.Tests
 
             proxy.CloneRolePermission(1, new List<int> { role.ID });
             Assert.Equal(proxy.GetRolePermissionPackInfo(1).SelectedModuleOperationIDs, proxy.GetRolePermissionPackInfo(role.ID).SelectedModuleOperationIDs);
+        }
+
+        [Fact]
+        public void OrdersLists_HoldOnlyThatOrdersMaterialsAndSpares()
+        {
+            AcceptServiceProxy accepts = new AcceptServiceProxy();
+            AcceptInfo a = accepts.Create(new AcceptInfo { NodeID = 1 }).AcceptInfo, b = accepts.Create(new AcceptInfo { NodeID = 1 }).AcceptInfo;
+            new MaterialServiceProxy().SendOut(new[] { new MaterialInfo { AcceptSerialNo = a.SerialNo, ProductNames = "屏幕" } });
+            new OutStockServiceProxy().CreateOutStock(new OutStockPackInfo
+            {
+                OutStockInfo = new OutStockInfo { NodeID = 1, AcceptSerialNo = a.SerialNo },
+                OutStockDtlInfoList = new[] { new OutStockDtlInfo { ProductNames = "备机" } }
+            });
+
+            Assert.Equal("屏幕", new AcceptQueryServiceProxy().GetAcceptPackInfo(a.ID, 1).MaterialInfos.Single().ProductNames);
+            Assert.Empty(new AcceptQueryServiceProxy().GetAcceptPackInfo(b.ID, 1).MaterialInfos);
+            Assert.Equal(new[] { 1, 0 }, new[] { a.ID, b.ID }.Select(id => new MaterialServiceProxy().getMaterialInfosByAcceptID(id).Count));
+            Assert.Equal("备机", new OutStockServiceProxy().GetOutStockDtlInfoByAcceptSerialNo(a.SerialNo, 1).Single().ProductNames);
+            Assert.Empty(new OutStockServiceProxy().GetOutStockDtlInfoByAcceptSerialNo(b.SerialNo, 1));
         }
 
         [Fact]
