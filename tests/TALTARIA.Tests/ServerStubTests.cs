@@ -9,6 +9,8 @@ using TALTARIA.Common.Context;
 using TALTARIA.IServices;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.BaseData;
+using TALTARIA.ServiceProxy.Business;
+using TALTARIA.ServiceProxy.Stocks;
 using TALTARIA.ServiceProxy.SystemManage;
 using Xunit;
 
@@ -143,6 +145,25 @@ namespace TALTARIA.Tests
 
             SearchTempItem kept = proxy.DownloadQueryTemp("KBBTestBill").Single();
             Assert.Equal(new[] { "今日", "GNumber" }, new[] { kept.Names, kept.searchCondition.Single().PropertyName });
+        }
+
+        [Fact]
+        public void OrdersLists_HoldOnlyThatOrdersMaterialsAndSpares()
+        {
+            AcceptServiceProxy accepts = new AcceptServiceProxy();
+            AcceptInfo a = accepts.Create(new AcceptInfo { NodeID = 1 }).AcceptInfo, b = accepts.Create(new AcceptInfo { NodeID = 1 }).AcceptInfo;
+            new MaterialServiceProxy().SendOut(new[] { new MaterialInfo { AcceptSerialNo = a.SerialNo, ProductNames = "屏幕" } });
+            new OutStockServiceProxy().CreateOutStock(new OutStockPackInfo
+            {
+                OutStockInfo = new OutStockInfo { NodeID = 1, AcceptSerialNo = a.SerialNo },
+                OutStockDtlInfoList = new[] { new OutStockDtlInfo { ProductNames = "备机" } }
+            });
+
+            Assert.Equal("屏幕", new AcceptQueryServiceProxy().GetAcceptPackInfo(a.ID, 1).MaterialInfos.Single().ProductNames);
+            Assert.Empty(new AcceptQueryServiceProxy().GetAcceptPackInfo(b.ID, 1).MaterialInfos);
+            Assert.Equal(new[] { 1, 0 }, new[] { a.ID, b.ID }.Select(id => new MaterialServiceProxy().getMaterialInfosByAcceptID(id).Count));
+            Assert.Equal("备机", new OutStockServiceProxy().GetOutStockDtlInfoByAcceptSerialNo(a.SerialNo, 1).Single().ProductNames);
+            Assert.Empty(new OutStockServiceProxy().GetOutStockDtlInfoByAcceptSerialNo(b.SerialNo, 1));
         }
 
         [Fact]
