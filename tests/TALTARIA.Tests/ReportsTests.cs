@@ -77,17 +77,16 @@ namespace TALTARIA.Tests
             Assert.Equal(20, Rows(grid).Count);
             Click(Get<Control>(form, "pageBar1"), "_Next");
             Assert.Equal(new object[] { "NK21", "NK22", "NK23", "NK24", "NK25" }, Column(grid, "受理单号"));
-            Click(Get<Control>(form, "pageBar1"), "_First");
-
-            Query(form, "型号", "等于（精确匹配）", "N1");
-            Assert.Equal(9, Rows(grid).Count);
-            Assert.All(Column(grid, "型号"), m => Assert.Equal("N1", m));
-
             Modal(() => Click(form, "btnColumnSet"), DialogResult.OK, dialog =>
             {
                 Get<CheckedListBox>(dialog, "lstColumns").SetItemChecked(1, false);
                 Get<Button>(dialog, "btnOk").PerformClick();
             });
+
+            // A query from page 2 shows its own first page, and the hidden column stays hidden.
+            Query(form, "型号", "等于（精确匹配）", "N1");
+            Assert.Equal(9, Rows(grid).Count);
+            Assert.All(Column(grid, "型号"), m => Assert.Equal("N1", m));
             Assert.Equal(new[] { "品牌" }, grid.Columns.Cast<DataGridViewColumn>().Where(c => !c.Visible).Select(c => c.HeaderText));
         }
 

@@ -227,13 +227,13 @@ namespace TALTARIA.Reports
             if (frmQuery.ShowDialog() == DialogResult.OK)
             {
                 QueryFormHelper.SaveSearch(_FormKey + "_" + lstReport.SelectedValue.ToString(), frmQuery);
-                // A second column set is constructed with the hidden-column list returned by the
-                // dialog.
-                ReportColumnSet frmColSet2 = new ReportColumnSet(dataGridView1, frmQuery.UnVisableColumnsList);
                 // Marks that a search has been applied. This freezes the two-month flag in
                 // BindDataGridView.
                 _IsQuery = true;
-                BindDataGridView(pageBar1.PageIndex, pageBar1.PageSize);
+                BindDataGridView(1, pageBar1.PageSize);
+                // A second column set is constructed with the hidden-column list returned by the
+                // dialog, after the rebind (which shows every column again).
+                ReportColumnSet frmColSet2 = new ReportColumnSet(dataGridView1, frmQuery.UnVisableColumnsList);
             }
         }
 
