@@ -91,6 +91,18 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void CustomReport_TheQueryDialogOpenedAgainShowsTheCondition()
+        {
+            CustomReportForm form = Open<CustomReportForm>();
+            Get<ListBox>(form, "lstReport").SelectedIndex = 0;
+            Query(form, "型号", "等于（精确匹配）", "N1");
+            object[] shown = null;
+            Modal(() => Click(form, "btnSearch"), DialogResult.Cancel,
+                dialog => shown = Get<DataGridView>(dialog, "dataGridView1").Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value).ToArray());
+            Assert.Equal(new object[] { "型号", "等于（精确匹配）", "N1" }, shown);
+        }
+
+        [Fact]
         public void CustomReport_TheLargeExportArrivesAsAFile()
         {
             string file = Path.Combine(ClientConfig.Instance().TempFolder, "01.诺基亚受理单.xls");

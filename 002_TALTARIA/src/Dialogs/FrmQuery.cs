@@ -148,7 +148,8 @@ namespace TALTARIA.Dialogs
                         dataGridView1.Rows[i].Cells[1].Value = pd.PropertyName;
                         dataGridView1.Rows[i].Cells[2].Value = qc.Value.ToString();
                     }
-                    //
+                    // The cell being edited takes its value anew; moving on commits its editor.
+                    dataGridView1.RefreshEdit();
                     dataGridView1.CurrentCell = dataGridView1.Rows[i].Cells[2];
                     //
                     dataGridView1.BeginEdit(true);
