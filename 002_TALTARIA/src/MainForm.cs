@@ -5,6 +5,7 @@ using TALTARIA.UI.Forms;
 using TALTARIA.UI.Navigation;
 using TALTARIA.Utils;
 using System;
+using System.Collections;
 using System.Windows.Forms;
 using TALTARIA.Common.Context;
 using TALTARIA.Common.Config;
@@ -159,7 +160,7 @@ namespace TALTARIA
 
         private void CloseAllForm()
         {
-            foreach (TabPage tabpage in MainTab.TabPages)
+            foreach (TabPage tabpage in new ArrayList(MainTab.TabPages))
             {
                 // The first tab (desktop) is always kept; every other tab is removed.
                 if (!tabpage.Equals(MainTab.TabPages[0]))
@@ -171,7 +172,7 @@ namespace TALTARIA
 
         private void MenuCloseAllButThis_Click(object sender, EventArgs e)
         {
-            foreach (TabPage tabpage in MainTab.TabPages)
+            foreach (TabPage tabpage in new ArrayList(MainTab.TabPages))
             {
                 // Keeps both the selected tab and the desktop tab.
                 if (!tabpage.Equals(MainTab.SelectedTab) && !tabpage.Equals(MainTab.TabPages[0]))

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BSE.Windows.Forms;
 using Infrastructure.Encryption;
@@ -103,6 +104,27 @@ namespace TALTARIA.Tests
             Assert.Equal("系统管理", panel.Text);
             TreeNode item = ((TreeView)panel.Controls[0]).Nodes.Cast<TreeNode>().Single();
             Assert.Equal("TALTARIA.SystemManage.OperationEditForm", item.Tag);
+        }
+
+        [Fact]
+        public void MainForm_ClosesAllTabsButThis_ThenAllButTheDesktop()
+        {
+            using (ServerHost host = ServerHost.Start(ServerStubTests.FreePort()))
+            {
+                ClientConfig.Instance().RemoteAddress = host.RemoteAddress;
+                Login("admin", "admin");
+                MainForm main = new MainForm();
+                TabControl tabs = (TabControl)main.Controls.Find("MainTab", true).Single();
+                foreach (string screen in new[] { "StockTypeEditForm", "InsureCardTypeEditForm", "CheckDeviceEditForm", "RefundDepotEditForm" })
+                    typeof(MainForm).GetMethod("accordionMenu_MenuItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main,
+                        new object[] { null, new TreeNodeMouseClickEventArgs(new TreeNode(screen) { Tag = "TALTARIA.BaseData." + screen }, MouseButtons.Left, 1, 0, 0) });
+                tabs.SelectedIndex = 2;
+                ((ToolStripMenuItem)tabs.ContextMenuStrip.Items["MenuCloseAllButThis"]).PerformClick();
+                Assert.Equal(new[] { "桌面", "InsureCardTypeEditForm" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+                ((ToolStripMenuItem)tabs.ContextMenuStrip.Items["MenuCloseAllForm"]).PerformClick();
+                Assert.Equal(1, tabs.TabPages.Count);
+                main.Dispose();
+            }
         }
 
         [Fact]
