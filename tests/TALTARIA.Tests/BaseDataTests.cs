@@ -158,7 +158,7 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void CheckItemEditForm_ListsItsDetailsGroupedByTypeAndPaged()
+        public void CheckItemEditForm_ListsItsDetailsGroupedByTypeAndPaged_OfTheChosenChannel()
         {
             CheckItemEditForm form = Open<CheckItemEditForm>();
             Get<TextBox>(form, "txbItemName").Text = "屏幕检测";
@@ -178,6 +178,12 @@ namespace TALTARIA.Tests
             Assert.Equal(new[] { "外观", "外观", "功能" }, rows.Select(r => r.Cells["CheckType"].Value));
             Assert.Equal(new[] { true, false, true }, rows.Select(r => r is UI.Controls.CollapseDataGridViewRow));
             Assert.Equal(3, Get<PageBar>(reopened, "pageBar1").TotalRows);
+
+            // A channel picked lists its own details only.
+            Get<ComboBox>(reopened, "cbbChannel").SelectedIndex = 2;
+            Assert.Empty(Rows(Get<DataGridView>(reopened, "dataGridView1")));
+            Get<ComboBox>(reopened, "cbbChannel").SelectedIndex = 1;
+            Assert.Equal(3, Rows(Get<DataGridView>(reopened, "dataGridView1")).Count);
         }
 
         private static void PickFirstNode(Form dialog)

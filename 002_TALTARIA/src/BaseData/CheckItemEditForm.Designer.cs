@@ -378,6 +378,7 @@ namespace TALTARIA.BaseData
             this.cbbChannel.Size = new System.Drawing.Size(130, 20);
             this.cbbChannel.TabIndex = 1;
             this.cbbChannel.TextChanged += new System.EventHandler(this.cbbChannel_TextChanged);
+            this.cbbChannel.SelectedIndexChanged += new System.EventHandler(this.cbbChannel_TextChanged);
             // 
             // CheckType
             // 
