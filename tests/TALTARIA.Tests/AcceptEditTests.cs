@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.VisualBasic.PowerPacks;
 using TALTARIA.Business;
 using Xunit;
 
@@ -105,6 +106,17 @@ namespace TALTARIA.Tests
             Assert.Equal("已完成", Get<TextBox>(form, "Progress").Text);
             // The progress line, drawn again after each step, keeps 取机 apart from 检测.
             Assert.NotEqual(Get<Control>(form, "ProgressLable5").Location, Get<Control>(form, "ProgressLable9").Location);
+        }
+
+        [Fact]
+        public void New_StartsTheProgressLineOverAtIntake()
+        {
+            AcceptEditForm form = NewOrder();
+            Submit(form);
+            Click(form, "btnNew");
+            OvalShape accepted = Get<OvalShape>(form, "ProgressOvalShape1"), detect = Get<OvalShape>(form, "ProgressOvalShape2");
+            Assert.Equal(accepted.SelectionColor, accepted.BorderColor);
+            Assert.NotEqual(detect.SelectionColor, detect.BorderColor);
         }
 
         [Fact]

@@ -266,6 +266,8 @@ namespace TALTARIA.Business
             // A new order always starts in the awaiting-acceptance stage, which is what btnSave
             // uses to pick UpdateAcceptInfo.
             this.Progress.Text = "待受理";
+            InitProgressLineState(new AcceptPackInfo { AcceptInfo = new AcceptInfo { CurrentStateProgress = "待受理", AcceptTime = DateTime.Now } });
+            UpdateProgressLineState();
             this.Progress2.Text = "";
             this.Progress3.Text = "";
             this.Progress4.Text = "";

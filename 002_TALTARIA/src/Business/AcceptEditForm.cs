@@ -192,6 +192,13 @@ namespace TALTARIA.Business
         /// </summary>
         private void InitProgressLineState(AcceptPackInfo dto)
         {
+            // The form shows one order after another (新建, 上一单/下一单): each starts the line
+            // over, every stage not reached (the layout's silver).
+            foreach (Microsoft.VisualBasic.PowerPacks.Shape shape in shapeContainer1.Shapes)
+            {
+                shape.Tag = null;
+                shape.BorderColor = Color.Silver;
+            }
             switch (dto.AcceptInfo.CurrentStateProgress)
             {
                 case "待受理":
