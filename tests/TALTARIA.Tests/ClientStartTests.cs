@@ -122,7 +122,7 @@ namespace TALTARIA.Tests
                 ((ToolStripMenuItem)tabs.ContextMenuStrip.Items["MenuCloseAllButThis"]).PerformClick();
                 Assert.Equal(new[] { "桌面", "InsureCardTypeEditForm" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
                 ((ToolStripMenuItem)tabs.ContextMenuStrip.Items["MenuCloseAllForm"]).PerformClick();
-                Assert.Equal(1, tabs.TabPages.Count);
+                Assert.Equal(new[] { "桌面" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
                 main.Dispose();
             }
         }
