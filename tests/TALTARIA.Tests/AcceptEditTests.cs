@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.VisualBasic.PowerPacks;
 using TALTARIA.Business;
 using Xunit;
 
@@ -114,6 +115,17 @@ namespace TALTARIA.Tests
             Pick(form, "ProductType", "主机");
             Pick(form, "ProductBrand", "P-苹果");
             Assert.Equal(new[] { "受理的序列号不能为空" }, Modal(() => Run(form, "BtnGetReportedSymptom_Click")));
+        }
+
+        [Fact]
+        public void New_StartsTheProgressLineOverAtIntake()
+        {
+            AcceptEditForm form = NewOrder();
+            Submit(form);
+            Click(form, "btnNew");
+            OvalShape accepted = Get<OvalShape>(form, "ProgressOvalShape1"), detect = Get<OvalShape>(form, "ProgressOvalShape2");
+            Assert.Equal(accepted.SelectionColor, accepted.BorderColor);
+            Assert.NotEqual(detect.SelectionColor, detect.BorderColor);
         }
 
         [Fact]
