@@ -106,6 +106,9 @@ namespace TALTARIA.Tests
             List<OvalShape> line = Enumerable.Range(1, 9).Select(i => Get<OvalShape>(form, "ProgressOvalShape" + i)).Where(o => o.Visible).ToList();
             Assert.Equal(5, line.Select(o => o.Location.X).Distinct().Count());
             Assert.All(line, o => Assert.Equal(o.SelectionColor, o.BorderColor));
+            // 新建 draws the new order's line: 受理 reached only.
+            Modal(() => Click(form, "btnNew"));
+            Assert.Equal(new[] { true, false, false, false, false }, line.Select(o => o.BorderColor == o.SelectionColor));
         }
 
         [Fact]

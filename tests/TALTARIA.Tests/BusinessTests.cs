@@ -56,6 +56,10 @@ namespace TALTARIA.Tests
             Get<TextBox>(form, "FinalPrice").Text = "300";
             Modal(() => Click(form, "btnSave"));
             Assert.Equal("300", Get<TextBox>(Open<StatementEditForm>(f => f._RelationNo = "YS0001"), "Cash").Text);
+            // The stand-in answers a statement not kept yet: the new one is still the user's, made when saved.
+            StatementInfo saved = new StatementServiceProxy().GetStatementByRelationNo("YS0001", 1);
+            Assert.Equal("系统管理员", saved.Filler);
+            Assert.Equal(DateTime.Today, saved.FillTime.Date);
         }
 
         [Fact]

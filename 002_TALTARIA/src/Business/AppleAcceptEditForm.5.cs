@@ -111,6 +111,8 @@ namespace TALTARIA.Business
             // A new order always starts at 待受理, with print count 0 and the current user as the
             // accepter.
             Progress.Text = "待受理";
+            InitProgressLineState(new AcceptPackInfo { AcceptInfo = new AcceptInfo { CurrentStateProgress = "待受理", AcceptTime = DateTime.Now } });
+            UpdateProgressLineState();
             Progress2.Text = "";
             Progress3.Text = "";
             Progress4.Text = "";

@@ -60,9 +60,18 @@ namespace TALTARIA.Business
                 MessageBox.Show(ex.Message);
             }
             if (statement == null)
+                statement = new StatementInfo { RelationNo = _RelationNo };
+            // A statement not yet kept (the server may answer one with its document's receivable)
+            // is made by the logged-in employee, at its document's node or else the employee's, when saved.
+            if (statement.ID == 0)
             {
                 var employee = SessionProvider.CurrentSession().LoginEmployee;
-                statement = new StatementInfo { RelationNo = _RelationNo, NodeID = employee.NodeID, NodeNames = employee.NodeNames, Filler = employee.DisplayName, FillTime = DateTime.Now };
+                if (statement.NodeID == 0)
+                {
+                    statement.NodeID = employee.NodeID;
+                    statement.NodeNames = employee.NodeNames;
+                }
+                statement.Filler = employee.DisplayName;
             }
             Text = "结算单：" + _RelationNo;
             SerialNo.Text = statement.SerialNo;
@@ -97,7 +106,10 @@ namespace TALTARIA.Business
             {
                 proxy.Open();
                 if (statement.ID == 0)
+                {
+                    statement.FillTime = DateTime.Now;
                     proxy.CreateStatement(statement);
+                }
                 else
                     proxy.UpdateStatement(statement);
                 proxy.Close();
