@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using TALTARIA.IServices.Business;
 using TALTARIA.IServices.DTO;
 using TALTARIA.Models.BaseData;
@@ -14,9 +13,10 @@ namespace TALTARIA.ServerStub
 {
     /// <summary>
     /// AcceptService's Create, Detect, Process, Take, Rollback and Cancel run 005's Accept step of
-    /// that name on the stored order (its state parsed from the order's progress, as the server
-    /// loads it), which then takes the new progress and process mode, and the step's time (Create
-    /// keeps the time an order was taken: when it was saved, or kept offline). Orders sent in a
+    /// that name on the stored order (ModelSteps: its state parsed from the order's progress, as
+    /// the server loads it), which then takes the new progress and process mode, and the step's
+    /// time (Create keeps the time an order was taken: when it was saved, or kept offline); Cancel
+    /// also records who cancelled it (the employee logged in) and when. Orders sent in a
     /// list (CreateOfflineAcceptList) are created each. Stock
     /// bookings are left out: the stand-in keeps no depot of units, so the unit counts as in the
     /// accept depot and the model's stock handler is the empty one. A new order is held by its
@@ -35,16 +35,6 @@ namespace TALTARIA.ServerStub
         public static bool Handles(Type contract, string name)
         {
             return contract == typeof(IAcceptService) && (Steps.Contains(name) || name == "Receive" || name == "Save");
-        }
-
-        /// <summary>
-        /// A step sends only its own fields: those it leaves unset keep the stored order's values.
-        /// </summary>
-        public static void Complete(AcceptInfo sent, AcceptInfo stored)
-        {
-            foreach (PropertyInfo property in typeof(AcceptInfo).GetProperties().Where(p => p.CanRead && p.CanWrite))
-                if (Types.IsDefault(property.GetValue(sent, null)))
-                    property.SetValue(sent, property.GetValue(stored, null), null);
         }
 
         public static void Spare(bool lent, object pack, IEnumerable<AcceptInfo> orders)
@@ -67,7 +57,7 @@ namespace TALTARIA.ServerStub
             List<AcceptInfo> orders = contract == typeof(IAcceptService) && name.StartsWith("Create")
                 ? args.OfType<IEnumerable<AcceptInfo>>().SelectMany(list => list).ToList() : new List<AcceptInfo>();
             foreach (AcceptInfo order in orders)
-                Run("Create", order, args, false);
+                Run("Create", order, args, false, null);
             return orders;
         }
 
@@ -99,7 +89,7 @@ namespace TALTARIA.ServerStub
             return null;
         }
 
-        public static void Run(string name, AcceptInfo order, object[] args, bool statemented)
+        public static void Run(string name, AcceptInfo order, object[] args, bool statemented, string user)
         {
             if (name == "Receive")
             {
@@ -118,35 +108,23 @@ namespace TALTARIA.ServerStub
                 }
                 return;
             }
-            Accept accept = new Accept();
-            foreach (PropertyInfo property in typeof(Accept).GetProperties().Where(p => p.CanWrite))
+            Accept accept = (Accept)ModelSteps.Run(name, order, model =>
             {
-                PropertyInfo source = typeof(AcceptInfo).GetProperty(property.Name);
-                if (source != null && source.PropertyType == property.PropertyType)
-                    property.SetValue(accept, source.GetValue(order, null), null);
-            }
-            accept.ExistsInAcceptDepot = true;
-            accept.IsStatemented = statemented;
-            accept.DetectState = new DetectState();
-            accept.CurrentState = new AcceptState { Progress = order.CurrentStateProgress ?? "待受理" };
-            try
-            {
-                typeof(Accept).GetMethod(name, Type.EmptyTypes).Invoke(accept, null);
-            }
-            catch (TargetInvocationException e)
-            {
-                throw e.InnerException;
-            }
-            order.CurrentStateProgress = accept.CurrentState.Progress;
+                ((Accept)model).ExistsInAcceptDepot = true;
+                ((Accept)model).IsStatemented = statemented;
+                ((Accept)model).DetectState = new DetectState();
+            });
             order.ProcessMode = accept.ProcessMode;
-            // An order keeps the time it was taken (saved first, or kept offline).
-            PropertyInfo time = typeof(AcceptInfo).GetProperty(name == "Create" ? "AcceptTime" : name + "Time");
-            if (time != null && (name != "Create" || order.AcceptTime == default(DateTime)))
-                time.SetValue(order, DateTime.Now, null);
             if (name == "Create")
             {
                 order.Holder = order.Accepter;
                 order.OutSendNodeID = order.NodeID;
+            }
+            if (name == "Cancel")
+            {
+                order.IsCancellation = true;
+                order.CancellationUser = user;
+                order.CancellationTime = DateTime.Now;
             }
         }
     }

@@ -30,7 +30,8 @@ namespace TALTARIA.ServerStub
     ///   contract's pack of the first ID for each of the others too; Update* with only scalar
     ///   arguments, and any other void step with only scalar arguments or lists of them, sets the
     ///   other arguments on the items its ...ID arguments and lists (GNumberList: GNumber)
-    ///   select, a step also its flag and time (Appeal: BeAppeal, AppealTime); Add*/Create*
+    ///   select (APRSendDataIDs: ID), a step also its flag and time (Appeal: BeAppeal,
+    ///   AppealTime), a Cancel* of items without states in 005 their progress 已取消; Add*/Create*
     ///   with only scalar arguments and a DTO result (or none, and a DTO of their name) store a
     ///   new item made from them;
     /// - what an item carries beside the ID of a record kept here (XNames, XType... beside XID)
@@ -38,20 +39,23 @@ namespace TALTARIA.ServerStub
     /// - other scalar arguments that are set select the stored items whose properties of the
     ///   same name equal them ("id", and "acceptID" on AcceptInfo, mean ID, an XID without
     ///   such a property XInfoID; an ID of 0 selects nothing and asks for a new item, which a
-    ///   DTO answer then is); an item without an ID is kept under the arguments that none of its
+    ///   DTO answer then is, unless a document's number (...No) comes with it and selects a kept
+    ///   one); an item without an ID is kept under the arguments that none of its
     ///   properties holds, and these select it (UploadQueryTemp's and DownloadQueryTemp's
     ///   BillName); for a list, arguments that its item type answers none of select the items
     ///   that refer (by XID, or XSerialNo for the number) to the DTOs they select; a settlement
     ///   (RelationNo) not kept is a new one for the document of that number, with its node and
     ///   receivable;
     /// - a FindRequest selects the items of the DataResponse's type whose properties equal its set
-    ///   fields (or are among the values of its lists: Progresses) and pass its QueryConditions
+    ///   fields (or are among the values of its lists: Progresses; an IsToday{X} set: whose date of
+    ///   that kind is today) and pass its QueryConditions
     ///   (the query builder's operations, compared by the
     ///   property's type), sorted by its OrderConditions, paged by PageIndex (1 is the first
     ///   page) and PageSize, TotalRows the count before paging;
     /// - a pack (and a GSX ...LookupResponseInfo) gets its main DTO by the arguments (no pack when it is not found, unless a new
-    ///   one is asked for), its DTO lists from the store (only the items that refer to the main
-    ///   DTO, where the item type has its ID or number), its string lists from the seeded lists of the
+    ///   one is asked for), its DTO lists and single DTOs from the store (only the items that refer
+    ///   to the main DTO, where the item type has its ID or number or a RelationNo; of its brand,
+    ///   where they carry a BrandID), its string lists from the seeded lists of the
     ///   same name, a setting (e.g. MaxPrintTimes) from the system parameter of that name;
     /// - a DataTable is the report named by ReportID (ReportInfo.SqlFrom names the DTO type whose
     ///   items are the rows, ReportColumnInfo the columns), or the found items, its rows
@@ -60,21 +64,28 @@ namespace TALTARIA.ServerStub
     ///   and byte[] arguments of ...Bytes operations are read back through it;
     /// - operations of a duplex contract that take a FindRequest push the export file (Excel,
     ///   compressed) in FileDownData chunks through the callback;
-    /// - an AcceptInfo sent for a stored order keeps the stored values of the fields it leaves
-    ///   unset (each step of the intake order sends only its own); AcceptService's steps move the
-    ///   order through 005's Accept (AcceptSteps), which also keeps its print records;
-    /// - ValidateEmployeeNew is the login; GetServerAddressState lists the server addresses.
+    /// - a document that the server moves through 005's model (ModelSteps: the intake order, the
+    ///   advance receipt, the KBB test bill) keeps, when sent again, the stored values of the
+    ///   fields it leaves unset (each step sends only its own), and its steps move it through the
+    ///   model; AcceptService's steps are AcceptSteps, which also keeps the order's print records;
+    /// - ValidateEmployeeNew is the login (the employee logged in is who steps are recorded for);
+    ///   GetServerAddressState lists the server addresses.
     /// </summary>
     public class Dispatcher
     {
         private const int ChunkSize = 64 * 1024;
         private static readonly string[] QueryPrefixes = { "Get", "Find", "Check", "Validate", "Is" };
+        private static readonly Dictionary<string, string> TodayDates = new Dictionary<string, string>
+        {
+            { "Send", "ShipDate" }, { "Receive", "ASPReceiveDate" }, { "Return", "AspSendDate" }
+        };
 
         private readonly object _Lock = new object();
         private readonly MemoryStore _Store = new MemoryStore();
         private readonly Dictionary<int, string> _NoteBooks = new Dictionary<int, string>();
         private readonly Dictionary<int, List<PrintRecordInfo>> _PrintRecords = new Dictionary<int, List<PrintRecordInfo>>();
         private readonly Dictionary<Type, Type> _ItemTypes = new Dictionary<Type, Type>();
+        private EmployeeInfo _LoggedIn;
 
         public void Seed(string path)
         {
@@ -172,10 +183,17 @@ namespace TALTARIA.ServerStub
                 AcceptInfo order = (AcceptInfo)(stored ?? Select(typeof(AcceptInfo), call).Items.FirstOrDefault());
                 if (order != null)
                 {
-                    AcceptSteps.Run(call.Name, order, call.Args, _Store.All(typeof(StatementInfo)).Cast<StatementInfo>().Any(s => s.RelationNo == order.SerialNo));
+                    AcceptSteps.Run(call.Name, order, call.Args, _Store.All(typeof(StatementInfo)).Cast<StatementInfo>().Any(s => s.RelationNo == order.SerialNo),
+                        _LoggedIn == null ? null : _LoggedIn.DisplayName);
                     Join(order);
                 }
                 return Result(call, call.Result, order);
+            }
+            string step = QueryPrefixes.Any(p => call.Name.StartsWith(p)) ? null : ModelSteps.Step(call.Contract, call.Name, stored);
+            if (step != null)
+            {
+                ModelSteps.Run(step, stored);
+                Join(stored);
             }
             if (call.Name == "ApproveOutStock" || call.Name == "ApproveInStock")
                 AcceptSteps.Spare(call.Name == "ApproveOutStock", call.Args[0], _Store.All(typeof(AcceptInfo)).Cast<AcceptInfo>());
@@ -287,11 +305,10 @@ namespace TALTARIA.ServerStub
 
         private void Upsert(object item)
         {
-            AcceptInfo order = item as AcceptInfo;
-            AcceptInfo stored = order == null || order.ID == 0 ? null :
-                _Store.All(typeof(AcceptInfo)).Cast<AcceptInfo>().FirstOrDefault(a => a.ID == order.ID);
+            object stored = !ModelSteps.IsDocument(item.GetType()) || Types.Id(item) == 0 ? null :
+                _Store.All(item.GetType()).FirstOrDefault(a => Types.Id(a) == Types.Id(item));
             if (stored != null)
-                AcceptSteps.Complete(order, stored);
+                ModelSteps.Complete(item, stored);
             Join(item);
             _Store.Upsert(item);
         }
@@ -376,7 +393,8 @@ namespace TALTARIA.ServerStub
         /// are set on them, and the step is marked on them: Be{step} set, and {step}Time (else the
         /// time whose name has a word of the step: FillGSXTime for GSXDeduction) now, {step}
         /// being the longest ending of the operation's name that such a property names
-        /// (Appeal, ImportKBBReturnShipping: ReturnShipping).
+        /// (Appeal, ImportKBBReturnShipping: ReturnShipping); a Cancel* leaves items without
+        /// states in 005 已取消.
         /// </summary>
         private void Update(Call call)
         {
@@ -414,6 +432,9 @@ namespace TALTARIA.ServerStub
             string step = Enumerable.Range(0, call.Name.Length).Where(i => i == 0 || char.IsUpper(call.Name[i]))
                 .Select(i => call.Name.Substring(i)).FirstOrDefault(s => type.GetProperty("Be" + s) != null || type.GetProperty(s + "Time") != null);
             PropertyInfo flag = step == null ? null : type.GetProperty("Be" + step);
+            // A cancel leaves items that have no states in the server's model (APR's send-outs)
+            // cancelled, in the progress that a find's Progresses selects.
+            PropertyInfo progress = call.Name.StartsWith("Cancel") && ModelSteps.StateModel(type) == null ? Types.ListedProperty(type, "Progresses") : null;
             PropertyInfo time = step == null ? null : type.GetProperty(step + "Time") ?? type.GetProperties().FirstOrDefault(p =>
                 p.PropertyType == typeof(DateTime) && p.Name.EndsWith("Time") && Regex.Matches(step, "[A-Z]+(?![a-z])|[A-Z][a-z]+").Cast<Match>().Any(w => p.Name.Contains(w.Value)));
             foreach (object item in items)
@@ -424,6 +445,8 @@ namespace TALTARIA.ServerStub
                     flag.SetValue(item, true, null);
                 if (time != null)
                     time.SetValue(item, DateTime.Now, null);
+                if (progress != null)
+                    progress.SetValue(item, "已取消", null);
             }
         }
 
@@ -606,6 +629,10 @@ namespace TALTARIA.ServerStub
             // Where two arguments mean the same property (serialNo, and PressNo taken for the
             // SerialNo), the first one selects.
             HashSet<PropertyInfo> used = new HashSet<PropertyInfo>();
+            // With a document's number set (AcceptSerialNo), an ID of 0 asks for the kept document
+            // of that number (备机出借 shown again), and for a new one only where none is kept.
+            bool numbered = Enumerable.Range(0, call.Args.Length).Any(i => IsScalarArgument(call.Parameters[i]) &&
+                call.Parameters[i].Name.EndsWith("No") && !Types.IsDefault(call.Args[i]) && Types.PropertyFor(type, call.Parameters[i].Name) != null);
             for (int i = 0; i < call.Args.Length; i++)
             {
                 PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(type, call.Parameters[i].Name) : null;
@@ -625,6 +652,8 @@ namespace TALTARIA.ServerStub
                     if (property != Types.IdProperty(type))
                         continue;
                     selection.NewItem = true;
+                    if (numbered)
+                        continue;
                 }
                 selection.Items = selection.Items.Where(item => Types.Same(property.GetValue(item, null), arg)).ToList();
                 selection.Matched = true;
@@ -680,8 +709,9 @@ namespace TALTARIA.ServerStub
 
         /// <summary>
         /// The items whose properties equal the request's own fields that are set (or are among
-        /// the values of its lists that are not empty, e.g. Progresses), then those that its query
-        /// conditions keep, in the order of its order conditions.
+        /// the values of its lists that are not empty, e.g. Progresses; an IsToday{X} set: whose date
+        /// of that kind is today), then those that its query conditions keep, in the order of its
+        /// order conditions.
         /// </summary>
         private static List<object> Filter(List<object> items, Type element, FindRequest request)
         {
@@ -697,11 +727,27 @@ namespace TALTARIA.ServerStub
                         items = Among(items, (IEnumerable)value, listed);
                     continue;
                 }
+                PropertyInfo date = field.Name.StartsWith("IsToday") && true.Equals(value) ? TodayDate(element, field.Name.Substring("IsToday".Length)) : null;
+                if (date != null)
+                    items = items.Where(item => ((DateTime)date.GetValue(item, null)).Date == DateTime.Today).ToList();
                 PropertyInfo property = Types.IsDefault(value) ? null : Types.PropertyFor(element, field.Name);
                 if (property != null)
                     items = items.Where(item => Types.Same(property.GetValue(item, null), value)).ToList();
             }
             return Query(items, request, name => Types.PropertyFor(element, name));
+        }
+
+        /// <summary>
+        /// The date of the kind an IsToday{X} flag names: as APR's request describes its flags
+        /// (Send: ShipDate, Receive: the ASP's ASPReceiveDate, Return: the ASP's AspSendDate), else
+        /// {X}Time or {X}Date.
+        /// </summary>
+        private static PropertyInfo TodayDate(Type element, string kind)
+        {
+            string name;
+            PropertyInfo date = (TodayDates.TryGetValue(kind, out name) ? element.GetProperty(name) : null) ??
+                element.GetProperty(kind + "Time") ?? element.GetProperty(kind + "Date");
+            return date != null && date.PropertyType == typeof(DateTime) ? date : null;
         }
 
         private static List<object> Among(List<object> items, IEnumerable values, PropertyInfo property)
@@ -873,13 +919,10 @@ namespace TALTARIA.ServerStub
                     SetIfFits(pack, property, Types.Shape(property.PropertyType, element,
                         element == typeof(string) ? (IEnumerable)_Store.List(property.Name) : new object[0]));
                 }
-                else if (element == null && main != null && Types.IsDto(property.PropertyType) &&
-                    !Types.IsPack(property.PropertyType) && property.GetValue(pack, null) == null)
+                else if (element == null && main != null && Types.IsDto(property.PropertyType) && !Types.IsPack(property.PropertyType) &&
+                    property.GetValue(pack, null) == null && Types.Reference(property.PropertyType, main.GetType()) != null)
                 {
-                    PropertyInfo key = Types.ForeignKey(property.PropertyType, main.GetType());
-                    if (key != null)
-                        property.SetValue(pack, _Store.All(property.PropertyType)
-                            .FirstOrDefault(item => (int)key.GetValue(item, null) == Types.Id(main)), null);
+                    property.SetValue(pack, Related(property.PropertyType, mainProperty, main).FirstOrDefault(), null);
                 }
                 else if (element == null && Types.IsScalar(property.PropertyType))
                 {
@@ -893,13 +936,19 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// The stored items of a pack list: those that refer to the main DTO when the item type
-        /// has its ID or its number (Types.Reference), otherwise all.
+        /// The stored items of a pack list (or its single DTO): those that refer to the main DTO
+        /// when the item type has its ID or its number (Types.Reference), otherwise all, of the
+        /// main DTO's brand where the items carry a BrandID (an order's detect states): the brand
+        /// its ProductBrand names.
         /// </summary>
         private List<object> Related(Type element, PropertyInfo mainProperty, object main)
         {
             List<object> items = _Store.All(element);
             PropertyInfo key = mainProperty == null ? null : Types.Reference(element, mainProperty.PropertyType);
+            object brandNames = main == null || element.GetProperty("BrandID") == null ? null : Value(main, "ProductBrand");
+            object brand = Types.IsDefault(brandNames) ? null : _Store.All(typeof(BrandInfo)).Where(b => Types.Same(Value(b, "Names"), brandNames)).Select(Types.Id).FirstOrDefault();
+            if (!Types.IsDefault(brand))
+                items = items.Where(item => Types.Same(Value(item, "BrandID"), brand)).ToList();
             if (key == null)
                 return items;
             if (main == null)
@@ -1130,7 +1179,7 @@ namespace TALTARIA.ServerStub
             if (employee == null ||
                 employee.Password != EncryptionFactory.CreateEncryption(EncryptionMode.Simple).Encrypt(password ?? ""))
                 return null;
-            return employee;
+            return _LoggedIn = employee;
         }
 
         /// <summary>

@@ -141,8 +141,9 @@ namespace TALTARIA.ServerStub
 
         /// <summary>
         /// The property whose values a list (of a find request or an argument) holds: the one of
-        /// its name without the List or plural ending (GNumberList: GNumber, Progresses: Progress,
-        /// IDs: ID), else the one property whose name ends in that (APRSendDataInfo's RepairProgress).
+        /// its name without the List or plural ending as an argument of that name means it
+        /// (GNumberList: GNumber, IDs: ID, APRSendDataIDs: ID), else the one property whose name ends
+        /// in that (Progresses: APRSendDataInfo's RepairProgress).
         /// </summary>
         public static PropertyInfo ListedProperty(Type type, string name)
         {
@@ -153,8 +154,9 @@ namespace TALTARIA.ServerStub
                 string single = name.Substring(0, name.Length - ending.Length);
                 List<PropertyInfo> endings = type.GetProperties()
                     .Where(p => IsScalar(p.PropertyType) && p.Name.EndsWith(single, StringComparison.OrdinalIgnoreCase)).ToList();
-                PropertyInfo property = endings.FirstOrDefault(p => string.Equals(p.Name, single, StringComparison.OrdinalIgnoreCase)) ??
-                    (endings.Count == 1 ? endings[0] : null);
+                PropertyInfo property = PropertyFor(type, single);
+                if (property == null || !IsScalar(property.PropertyType))
+                    property = endings.Count == 1 ? endings[0] : null;
                 if (property != null)
                     return property;
             }
@@ -190,14 +192,14 @@ namespace TALTARIA.ServerStub
         /// <summary>
         /// The property of an item that refers to a DTO of the main type: its ID (ForeignKey), or
         /// where it has none, its number: XSerialNo for an X with a SerialNo (AcceptSerialNo of
-        /// MaterialInfo for AcceptInfo).
+        /// MaterialInfo for AcceptInfo), else its RelationNo (a statement's, for any document).
         /// </summary>
         public static PropertyInfo Reference(Type item, Type main)
         {
             PropertyInfo key = ForeignKey(item, main);
             if (key != null || main.GetProperty("SerialNo") == null)
                 return key;
-            key = item.GetProperty(BaseName(main) + "SerialNo", BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            key = item.GetProperty(BaseName(main) + "SerialNo", BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase) ?? item.GetProperty("RelationNo");
             return key != null && key.PropertyType == typeof(string) ? key : null;
         }
 

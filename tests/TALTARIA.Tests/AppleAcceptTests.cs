@@ -305,6 +305,9 @@ namespace TALTARIA.Tests
             Assert.Equal(new[] { "撤销成功!" }, Modal(() => Click(form, "btnCancel")));
             Assert.Equal("已撤销", Get<TextBox>(form, "Progress").Text);
             Assert.False(Get<Button>(form, "btnSave").Enabled);
+            // The server records who cancelled it, and when.
+            Assert.Equal(new object[] { true, "系统管理员", DateTime.Today.ToString("yyyy-MM-dd") }, new object[] { Get<CheckBox>(form, "ckbIsCancellation").Checked,
+                Get<Label>(form, "lblCancelltionUser").Text, Get<Label>(form, "lblCancelltionTime").Text.Substring(0, 10) });
         }
 
         [Fact]
@@ -324,6 +327,9 @@ namespace TALTARIA.Tests
                 Modal(() => Invoke(stock, "btnAppend_Click"), onDialog: quantity => { if (quantity is StockAppend) Press(quantity, "确定"); });
             });
             Assert.Equal(new[] { "备机出借成功！" }, Modal(() => Press(loan, "出借")));
+            // Shown again (查看前次), the loan is the one kept for the order.
+            OutStockEditForm shown = Open<OutStockEditForm>(d => d.AcceptSerialNo = opened.AcceptSerialNo);
+            Assert.Single(Rows(All(shown).OfType<DataGridView>().Single()));
             AcceptServiceProxy service = new AcceptServiceProxy();
             service.Process(new AcceptPackInfo1 { AcceptInfo = new AcceptInfo { ID = id, ProcessMode = "返厂维修" } }, "");
             Assert.Contains("未归还备机不允许取机", Assert.ThrowsAny<Exception>(() => service.Take(new AcceptInfo { ID = id })).Message);
@@ -355,6 +361,11 @@ namespace TALTARIA.Tests
                 messages.AddRange(Modal(() => Get<Button>(statement, "btnSave").PerformClick()));
             });
             Assert.Equal(new[] { "保存成功！" }, messages);
+            // The order's 取机 tab shows the statement kept for it.
+            form = Open<AppleAcceptEditForm>(f => f.id = id);
+            Assert.Equal(new[] { "系统管理员", DateTime.Today.ToString("yyyy-MM-dd"), "300" },
+                new[] { "Receiver", "PayTime", "FinalPrice" }.Select(name => Get<TextBox>(form, name).Text));
+            Assert.NotEmpty(Get<TextBox>(form, "StatementNo").Text);
             Assert.Equal("已完成", service.Take(new AcceptInfo { ID = id }).AcceptInfo.CurrentStateProgress);
         }
 

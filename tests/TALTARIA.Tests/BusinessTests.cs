@@ -11,6 +11,7 @@ using TALTARIA.Helpers;
 using TALTARIA.IServices.DTO;
 using TALTARIA.IServices.DTO.Business;
 using TALTARIA.IServices.DTO.GSXRestAPI;
+using TALTARIA.ServerStub;
 using TALTARIA.ServiceProxy.Business;
 using Xunit;
 
@@ -44,6 +45,14 @@ namespace TALTARIA.Tests
             File.Delete(file);
             Assert.Equal("打印成功！", Modal(() => Click(form, "btnPrint")).Last());
             Assert.True(File.Exists(file));
+
+            // Submitted, the receipt waits for its refund, made at that time; 退款 refunds it.
+            AdvanceReceiptsInfo kept = new AdvanceReceiptsServiceProxy().GetAdvanceReceiptsInfo(form.id);
+            Assert.Equal(new object[] { "待退款", DateTime.Today }, new object[] { kept.CurrentStateProgress, kept.FillTime.Date });
+            var again = Open<AdvanceReceiptsEditForm>(f => f.id = form.id);
+            Assert.Equal(new[] { "退款成功！" }, Modal(() => Click(again, "btnRefund")));
+            kept = new AdvanceReceiptsServiceProxy().GetAdvanceReceiptsInfo(form.id);
+            Assert.Equal(new object[] { "已退款", DateTime.Today, kept.SerialNo }, new object[] { kept.CurrentStateProgress, kept.RefundTime.Date, statement._RelationNo });
         }
 
         [Fact]
@@ -96,8 +105,18 @@ namespace TALTARIA.Tests
             Assert.NotEqual(0, form.id);
 
             var list = Open<KBBTestBillForm>();
-            Modal(() => Click(list, "btnQuery"));
-            Assert.Equal("G123", Get<DataGridView>(list, "dataGridView1").Rows[0].Cells["GNumber"].Value);
+            Func<string, List<object>> listed = box =>
+            {
+                Get<CheckBox>(list, "chkProgress1").Checked = box == "chkProgress1";
+                Get<CheckBox>(list, "chkProgress2").Checked = box == "chkProgress2";
+                Modal(() => Click(list, "btnQuery"));
+                return Rows(Get<DataGridView>(list, "dataGridView1")).Select(r => r.Cells["GNumber"].Value).ToList();
+            };
+            // Saved, the bill waits for its test (待检测); 检测确认 completes it (已完成).
+            Assert.Equal(new object[] { "G123" }, listed("chkProgress1"));
+            Assert.Equal(new[] { "检测确认成功！" }, Modal(() => form.GetType().GetMethod("btnApprove_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty })));
+            Assert.Empty(listed("chkProgress1"));
+            Assert.Equal(new object[] { "G123" }, listed("chkProgress2"));
             var shipping = Open<FrmKBBReturnShipping>();
             Assert.Equal(new[] { "请输入退运单号和G单号！" }, Modal(() => Click(shipping, "btnSave")));
         }
@@ -166,6 +185,34 @@ namespace TALTARIA.Tests
             Get<CheckBox>(form, "chkProgress1").Checked = true;
             Modal(() => Click(form, "btnQuery"));
             Assert.Equal("SO1002", Rows(Get<DataGridView>(form, "dataGridView1")).Single().Cells["SoNo"].Value);
+        }
+
+        [Fact]
+        public void APRSendData_TodaysBoxesSelectByTheirDate_AndReturnedFromUSCancelsTheTickedOnes()
+        {
+            // Send-outs reach the server from APR: two sent today, one of them signed for by the ASP today.
+            string seed = Path.GetTempFileName(), today = DateTime.Now.ToString("s");
+            File.WriteAllText(seed, "{\"APRSendDataInfo\": [{\"SoNo\": \"SO2001\", \"RepairProgress\": \"已寄出\", \"ShipDate\": \"" + today +
+                "\"}, {\"SoNo\": \"SO2002\", \"RepairProgress\": \"已寄出\", \"ShipDate\": \"" + today + "\", \"ASPReceiveDate\": \"" + today + "\"}]}");
+            Get<Dispatcher>(Host, "_Dispatcher").Seed(seed);
+            var form = Open<APRSendDataForm>();
+            DataGridView grid = Get<DataGridView>(form, "dataGridView1");
+            Func<string, List<object>> listed = box =>
+            {
+                foreach (string name in new[] { "chkTodaySend", "chkTodayReceive", "chkTodayReturn", "chkProgress5" })
+                    Get<CheckBox>(form, name).Checked = name == box;
+                Modal(() => Click(form, "btnQuery"));
+                return Rows(grid).Select(r => r.Cells["SoNo"].Value).ToList();
+            };
+            Assert.Equal(new object[] { "SO2001", "SO2002" }, listed("chkTodaySend"));
+            Assert.Equal(new object[] { "SO2002" }, listed("chkTodayReceive"));
+            Assert.Empty(listed("chkTodayReturn"));
+
+            listed("chkTodaySend");
+            foreach (DataGridViewRow row in Rows(grid))
+                row.Cells["BeSelected"].Value = "True";
+            Modal(() => Click(form, "btnCancel2"));
+            Assert.Equal(new object[] { "SO2001", "SO2002" }, listed("chkProgress5"));
         }
 
         [Fact]

@@ -148,10 +148,10 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
-        public void OrdersLists_HoldOnlyThatOrdersMaterialsAndSpares()
+        public void OrdersLists_HoldOnlyThatOrdersMaterialsSparesAndBrandsDetectStates()
         {
             AcceptServiceProxy accepts = new AcceptServiceProxy();
-            AcceptInfo a = accepts.Create(new AcceptInfo { NodeID = 1 }).AcceptInfo, b = accepts.Create(new AcceptInfo { NodeID = 1 }).AcceptInfo;
+            AcceptInfo a = accepts.Create(new AcceptInfo { NodeID = 1, ProductBrand = "P-苹果" }).AcceptInfo, b = accepts.Create(new AcceptInfo { NodeID = 1, ProductBrand = "诺基亚" }).AcceptInfo;
             new MaterialServiceProxy().SendOut(new[] { new MaterialInfo { AcceptSerialNo = a.SerialNo, ProductNames = "屏幕" } });
             new OutStockServiceProxy().CreateOutStock(new OutStockPackInfo
             {
@@ -161,6 +161,8 @@ namespace TALTARIA.Tests
 
             Assert.Equal("屏幕", new AcceptQueryServiceProxy().GetAcceptPackInfo(a.ID, 1).MaterialInfos.Single().ProductNames);
             Assert.Empty(new AcceptQueryServiceProxy().GetAcceptPackInfo(b.ID, 1).MaterialInfos);
+            // The detect states are those of the order's brand.
+            Assert.Equal(new[] { "诺基亚" }, new AcceptQueryServiceProxy().GetAcceptPackInfo(b.ID, 1).DetectStateInfos.Select(d => d.BrandNames).Distinct());
             Assert.Equal(new[] { 1, 0 }, new[] { a.ID, b.ID }.Select(id => new MaterialServiceProxy().getMaterialInfosByAcceptID(id).Count));
             Assert.Equal("备机", new OutStockServiceProxy().GetOutStockDtlInfoByAcceptSerialNo(a.SerialNo, 1).Single().ProductNames);
             Assert.Empty(new OutStockServiceProxy().GetOutStockDtlInfoByAcceptSerialNo(b.SerialNo, 1));

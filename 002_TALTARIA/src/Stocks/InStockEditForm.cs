@@ -29,6 +29,7 @@ namespace TALTARIA.Stocks
             txtSerialNo.ReadOnly = true;
             cbDepot.DropDownStyle = ComboBoxStyle.DropDownList;
             cbDepot.DisplayMember = "Names";
+            cbDepot.ValueMember = "ID";
             Field("入库单号", txtSerialNo);
             Field("归还仓库", cbDepot);
             Field("备注", txtNote);

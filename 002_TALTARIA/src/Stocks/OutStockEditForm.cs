@@ -29,6 +29,7 @@ namespace TALTARIA.Stocks
             txtSerialNo.ReadOnly = true;
             cbDepot.DropDownStyle = cbStockType.DropDownStyle = ComboBoxStyle.DropDownList;
             cbDepot.DisplayMember = cbStockType.DisplayMember = "Names";
+            cbDepot.ValueMember = "ID";
             Field("出库单号", txtSerialNo);
             Field("仓库", cbDepot);
             Field("出库类型", cbStockType);
