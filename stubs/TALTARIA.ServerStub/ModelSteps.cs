@@ -77,7 +77,12 @@ namespace TALTARIA.ServerStub
             try
             {
                 if (state.Progress == null && step != "Create")
+                {
                     model.GetType().GetMethod("Create", Type.EmptyTypes).Invoke(model, null);
+                    // Then as the server loads it: the base state with the progress Create gave.
+                    state.Progress = model.CurrentState.Progress;
+                    model.CurrentState = state;
+                }
                 model.GetType().GetMethod(step, Type.EmptyTypes).Invoke(model, null);
             }
             catch (TargetInvocationException e)

@@ -116,7 +116,9 @@ namespace TALTARIA.Tests
             Assert.Equal(new object[] { "G123" }, listed("chkProgress1"));
             Assert.Equal(new[] { "检测确认成功！" }, Modal(() => form.GetType().GetMethod("btnApprove_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty })));
             Assert.Empty(listed("chkProgress1"));
-            Assert.Equal(new object[] { "G123" }, listed("chkProgress2"));
+            // A bill confirmed before it was saved is created, then confirmed.
+            new KBBTestBillServiceProxy().Approve(new KBBTestBillPackInfo { KBBTestBillInfo = new KBBTestBillInfo { NodeID = 1, GNumber = "G124" } });
+            Assert.Equal(new object[] { "G123", "G124" }, listed("chkProgress2"));
             var shipping = Open<FrmKBBReturnShipping>();
             Assert.Equal(new[] { "请输入退运单号和G单号！" }, Modal(() => Click(shipping, "btnSave")));
         }
