@@ -173,7 +173,8 @@ namespace TALTARIA.ServerStub
                 return Result(call, call.Result, null);
             }
 
-            object stored = StoreArguments(call, !QueryPrefixes.Any(p => call.Name.StartsWith(p)));
+            bool query = QueryPrefixes.Any(p => call.Name.StartsWith(p));
+            object stored = StoreArguments(call, !query);
             if (call.Name.StartsWith("Upload"))
                 RecordUpload(call);
             foreach (AcceptInfo order in AcceptSteps.CreateEach(call.Contract, call.Name, call.Args))
@@ -189,7 +190,7 @@ namespace TALTARIA.ServerStub
                 }
                 return Result(call, call.Result, order);
             }
-            string step = QueryPrefixes.Any(p => call.Name.StartsWith(p)) ? null : ModelSteps.Step(call.Contract, call.Name, stored);
+            string step = query ? null : ModelSteps.Step(call.Contract, call.Name, stored);
             if (step != null)
             {
                 ModelSteps.Run(step, stored);
@@ -207,7 +208,7 @@ namespace TALTARIA.ServerStub
             else if (stored == null && (call.Name.StartsWith("Add") || call.Name.StartsWith("Create")) &&
                 Types.IsDto(Made(call)) && !Types.IsPack(Made(call)))
                 stored = CreateFromArguments(call, Made(call));
-            else if (call.Result == typeof(void) && !QueryPrefixes.Any(p => call.Name.StartsWith(p)) && call.Parameters.All(p =>
+            else if (call.Result == typeof(void) && !query && call.Parameters.All(p =>
                 IsScalarArgument(p) || Types.ElementType(p.ParameterType) != null && Types.IsScalar(Types.ElementType(p.ParameterType))))
                 Update(call);
             return Result(call, call.Result, stored);
