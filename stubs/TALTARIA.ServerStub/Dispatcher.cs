@@ -22,7 +22,8 @@ namespace TALTARIA.ServerStub
 {
     /// <summary>
     /// The rules, applied to each call:
-    /// - a DTO argument is stored (upsert by its ID, a new ID when 0; a pack stores its main DTO
+    /// - a DTO argument is stored (upsert by its ID, a new ID when 0; a document sent again
+    ///   without its number keeps the kept one's; a pack stores its main DTO
     ///   and the items of its lists that refer to it) and is what the answer is shaped from: the
     ///   DTO itself, its ID, or a pack whose main property holds it. Operations named Get, Find,
     ///   Check, Validate or Is only shape from it;

@@ -49,17 +49,24 @@ namespace TALTARIA.ServerStub
                 return;
             }
             int value = (int)id.GetValue(item, null);
-            if (value == 0)
+            bool isNew = value == 0;
+            if (isNew)
             {
                 value = items.Select(i => (int)id.GetValue(i, null)).DefaultIfEmpty(0).Max() + 1;
                 id.SetValue(item, value, null);
-                // A new document without a number gets one: the day and a count of all documents
-                // numbered so far, so that a number (a RelationNo, an AcceptSerialNo) names one document.
-                PropertyInfo serialNo = type.GetProperty("SerialNo");
-                if (serialNo != null && serialNo.PropertyType == typeof(string) && serialNo.CanWrite && string.IsNullOrEmpty((string)serialNo.GetValue(item, null)))
-                    serialNo.SetValue(item, DateTime.Today.ToString("yyyyMMdd") + (++_Numbers).ToString("D4"), null);
             }
             int index = items.FindIndex(i => (int)id.GetValue(i, null) == value);
+            // A document without a number keeps the one it was given when kept; a new one gets one:
+            // the day and a count of all documents numbered so far, so that a number (a RelationNo,
+            // an AcceptSerialNo) names one document.
+            PropertyInfo serialNo = type.GetProperty("SerialNo");
+            if (serialNo != null && serialNo.PropertyType == typeof(string) && serialNo.CanWrite && string.IsNullOrEmpty((string)serialNo.GetValue(item, null)))
+            {
+                if (index >= 0)
+                    serialNo.SetValue(item, serialNo.GetValue(items[index], null), null);
+                else if (isNew)
+                    serialNo.SetValue(item, DateTime.Today.ToString("yyyyMMdd") + (++_Numbers).ToString("D4"), null);
+            }
             if (index >= 0)
                 items[index] = item;
             else

@@ -169,6 +169,20 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void ADocumentSentAgainWithoutItsNumber_KeepsTheNumberItWasGiven()
+        {
+            AcceptInfo order = new AcceptServiceProxy().Create(new AcceptInfo { NodeID = 1 }).AcceptInfo;
+            OutStockServiceProxy proxy = new OutStockServiceProxy();
+            OutStockPackInfo pack = new OutStockPackInfo { OutStockInfo = new OutStockInfo { NodeID = 1, AcceptSerialNo = order.SerialNo } };
+            pack.OutStockInfo.ID = proxy.CreateOutStock(pack);
+            proxy.ApproveOutStock(pack);
+
+            string number = proxy.GetOutStockPackInfo(0, 1, order.SerialNo).OutStockInfo.SerialNo;
+            Assert.False(string.IsNullOrEmpty(number));
+            Assert.NotEqual(order.SerialNo, number);
+        }
+
+        [Fact]
         public void Login_ChecksThePasswordAndReportsADisabledEmployee()
         {
             Assert.Equal("admin", SessionProvider.CurrentSession().LoginEmployee.Names);
