@@ -499,6 +499,17 @@ namespace TALTARIA.ServerStub
 
         private object CreateFromArguments(Call call, Type type)
         {
+            object item = FromArguments(call, type);
+            _Store.Upsert(item);
+            return item;
+        }
+
+        /// <summary>
+        /// A new item of the type whose properties, all but its ID, take the scalar arguments of
+        /// the same name.
+        /// </summary>
+        private static object FromArguments(Call call, Type type)
+        {
             object item = Activator.CreateInstance(type);
             PropertyInfo id = Types.IdProperty(type);
             for (int i = 0; i < call.Args.Length; i++)
@@ -507,7 +518,6 @@ namespace TALTARIA.ServerStub
                 if (property != null && property != id && property.CanWrite)
                     SetConverted(item, property, call.Args[i]);
             }
-            _Store.Upsert(item);
             return item;
         }
 
@@ -588,13 +598,7 @@ namespace TALTARIA.ServerStub
         /// </summary>
         private object NewSettlement(Type type, Call call)
         {
-            object settlement = Activator.CreateInstance(type);
-            for (int i = 0; i < call.Args.Length; i++)
-            {
-                PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(type, call.Parameters[i].Name) : null;
-                if (property != null && property.CanWrite && property != Types.IdProperty(type))
-                    SetConverted(settlement, property, call.Args[i]);
-            }
+            object settlement = FromArguments(call, type);
             object number = Value(settlement, "RelationNo");
             object document = _Store.All(typeof(object)).FirstOrDefault(item => item.GetType() != type &&
                 Types.Same(Value(item, "SerialNo"), number) && (Value(item, "ReceivablePrice") ?? Value(item, "Total")) != null);
