@@ -39,7 +39,8 @@ namespace TALTARIA.ServerStub
     ///   is read from that record when the item is stored or a step has moved it;
     /// - other scalar arguments that are set select the stored items whose properties of the
     ///   same name equal them ("id", and "acceptID" on AcceptInfo, mean ID, an XID without
-    ///   such a property XInfoID; an ID of 0 selects nothing and asks for a new item, which a
+    ///   such a property XInfoID, an X{P} on a type whose name ends in X its P, TypeNames on
+    ///   ProductTypeInfo Names; an ID of 0 selects nothing and asks for a new item, which a
     ///   DTO answer then is, unless a document's number (...No) comes with it and selects a kept
     ///   one); an item without an ID is kept under the arguments that none of its
     ///   properties holds, and these select it (UploadQueryTemp's and DownloadQueryTemp's
@@ -58,6 +59,8 @@ namespace TALTARIA.ServerStub
     ///   to the main DTO, where the item type has its ID or number or a RelationNo; of its brand,
     ///   where they carry a BrandID), its string lists from the seeded lists of the
     ///   same name, a setting (e.g. MaxPrintTimes) from the system parameter of that name;
+    /// - an Is{P}By... yes/no answer is the flag P of the contract's item that the arguments
+    ///   select (IsHasIMEIByType: the product type's HasIMEI), no where none is;
     /// - a DataTable is the report named by ReportID (ReportInfo.SqlFrom names the DTO type whose
     ///   items are the rows, ReportColumnInfo the columns), or the found items, its rows
     ///   selected, sorted and paged as a find's;
@@ -547,6 +550,8 @@ namespace TALTARIA.ServerStub
                 return "";
             if (type == typeof(DataTable))
                 return Table(call, true);
+            if (type == typeof(bool))
+                return Flag(call);
             if (type.IsValueType)
             {
                 if (stored != null && (type == typeof(int) || type == typeof(long)) && Types.IdProperty(stored.GetType()) != null)
@@ -589,6 +594,22 @@ namespace TALTARIA.ServerStub
                 return selection.Matched ? selection.Items.FirstOrDefault() : null;
             }
             return null;
+        }
+
+        /// <summary>
+        /// Is{P}By...: the flag P of the contract's item that the arguments select (IsHasIMEIByType:
+        /// the HasIMEI of the product type of that name); false where none is selected, and for
+        /// other yes/no answers.
+        /// </summary>
+        private bool Flag(Call call)
+        {
+            int by = call.Name.IndexOf("By", StringComparison.Ordinal);
+            Type type = Types.Entity(call.Contract);
+            PropertyInfo flag = !call.Name.StartsWith("Is") || by < 0 || type == null ? null : type.GetProperty(call.Name.Substring(2, by - 2));
+            if (flag == null || flag.PropertyType != typeof(bool))
+                return false;
+            Selection selection = Select(type, call);
+            return selection.Matched && selection.Items.Select(item => (bool)flag.GetValue(item, null)).FirstOrDefault();
         }
 
         /// <summary>
@@ -641,7 +662,7 @@ namespace TALTARIA.ServerStub
                 call.Parameters[i].Name.EndsWith("No") && !Types.IsDefault(call.Args[i]) && Types.PropertyFor(type, call.Parameters[i].Name) != null);
             for (int i = 0; i < call.Args.Length; i++)
             {
-                PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.PropertyFor(type, call.Parameters[i].Name) : null;
+                PropertyInfo property = IsScalarArgument(call.Parameters[i]) ? Types.ArgumentFor(type, call.Parameters[i].Name) : null;
                 object arg = call.Args[i];
                 string name = call.Parameters[i].Name;
                 if (property == null && IsScalarArgument(call.Parameters[i]) && selection.Items.Any(item => _Store.Beside(item, name) != null))

@@ -140,6 +140,21 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
+        /// The property that a selecting argument means: as PropertyFor, else P for an ending of
+        /// the type's name (from a capital) before P, but an ID ("TypeNames" on ProductTypeInfo:
+        /// Names).
+        /// </summary>
+        public static PropertyInfo ArgumentFor(Type type, string name)
+        {
+            PropertyInfo property = PropertyFor(type, name);
+            string own = BaseName(type);
+            for (int i = 0; property == null && i < own.Length && !name.EndsWith("id", StringComparison.OrdinalIgnoreCase); i++)
+                if (char.IsUpper(own[i]) && name.Length > own.Length - i && name.StartsWith(own.Substring(i), StringComparison.OrdinalIgnoreCase))
+                    property = PropertyFor(type, name.Substring(own.Length - i));
+            return property;
+        }
+
+        /// <summary>
         /// The property whose values a list (of a find request or an argument) holds: the one of
         /// its name without the List or plural ending as an argument of that name means it
         /// (GNumberList: GNumber, IDs: ID, APRSendDataIDs: ID), else the one property whose name ends

@@ -379,7 +379,7 @@ namespace TALTARIA.Tests
             {
                 f.nodeID = 1;
                 f.NodeNames = "总部";
-                f.StockSelected += (stock, hasIMEI, imeis, num) => chosen.Add(stock.ProductCode + ":" + num + ":" + string.Join(",", imeis));
+                f.StockSelected += (stock, hasIMEI, imeis, num) => chosen.Add(stock.ProductCode + ":" + hasIMEI + ":" + num + ":" + string.Join(",", imeis));
             });
             Assert.Equal(new[] { "请选择仓库！" }, Modal(() => Click(view, "btnSearch")));
             Get<ComboBox>(view, "DepotComboBox").SelectedIndex = 0;
@@ -395,7 +395,8 @@ namespace TALTARIA.Tests
                 imeis.SetItemChecked(1, true);
                 dialog.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick();
             });
-            Assert.Equal(new[] { "IP-LCD-01:1:356000000000029" }, chosen);
+            // Its type (屏幕) is IMEI-tracked and the depot administers IMEIs, so the IMEI goes on with it.
+            Assert.Equal(new[] { "IP-LCD-01:True:1:356000000000029" }, chosen);
             Assert.Equal(new[] { "661-22325", "NK-BAT-01" }, Rows(grid).Select(r => r.Cells["ProductCode"].Value));
         }
 
