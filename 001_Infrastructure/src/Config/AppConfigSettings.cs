@@ -38,6 +38,7 @@ namespace Infrastructure.Config
             }
             cfa.AppSettings.Settings.Add(key, value);
             cfa.Save(ConfigurationSaveMode.Modified);
+            dict[key] = value;
         }
     }
 }
