@@ -62,10 +62,11 @@ namespace Infrastructure.Menus
         /// </summary>
         private void AddMenuItem(MenuItemData mil, XmlNode n)
         {
-            // Every child node becomes an item and must have name, text and url. Unlike a list
+            // Every child element becomes an item and must have name, text and url. Unlike a list
             // element, url is required here.
             foreach (XmlNode item in n.ChildNodes)
             {
+                if (item.NodeType != XmlNodeType.Element) continue;
                 MenuItemData mi = new MenuItemData();
                 mi.Name = item.Attributes["name"].Value;
                 mi.Text = item.Attributes["text"].Value;
