@@ -145,8 +145,8 @@ namespace Infrastructure.Querying
         /// <param name="VisableColumns">可见列的ColumnIndex,以分隔号隔开</param>
         public void UpdateVisableColumns(String BillName, String VisableColumns)
         {
-            XmlNode root = document.SelectSingleNode("VisableColumns");
-            XmlNode node = document.CreateNode(XmlNodeType.Element, "//" + BillName + "_VisableColumns", null);
+            XmlNode root = document.SelectSingleNode("//VisableColumns");
+            XmlNode node = document.CreateNode(XmlNodeType.Element, BillName + "_VisableColumns", null);
 
             XmlAttribute attr_value = document.CreateAttribute("VisableColumnValue");
             attr_value.Value = VisableColumns;
@@ -156,11 +156,12 @@ namespace Infrastructure.Querying
             {
                 root = document.CreateNode(XmlNodeType.Element, "VisableColumns", null);
                 root.AppendChild(node);
+                document.DocumentElement.AppendChild(root);
                 document.Save(xmlFileName); /*存回文件*/
             }
             else
             {
-                XmlNode deleteNode = getDeleteXmlNode(root, "//" + BillName + "_VisableColumns");
+                XmlNode deleteNode = root.SelectSingleNode(BillName + "_VisableColumns");
                 if (deleteNode != null)
                 {
                     root.RemoveChild(deleteNode);
@@ -354,7 +355,7 @@ namespace Infrastructure.Querying
         public IList<int> GetGridViewVisableColumnList(String BillName)
         {
             IList<int> items = new List<int>();
-            XmlNodeList xmlNodeList = document.GetElementsByTagName("//" + BillName + "_VisableColumns");
+            XmlNodeList xmlNodeList = document.GetElementsByTagName(BillName + "_VisableColumns");
             if (xmlNodeList.Count <= 0)
             {
                 return items;
@@ -362,14 +363,11 @@ namespace Infrastructure.Querying
             else
             {
                 XmlNode root = xmlNodeList.Item(0);
-                foreach (XmlNode n in root.ChildNodes)
+                String value = root.Attributes["VisableColumnValue"].Value;
+                String[] columns = value.Split(',');
+                foreach (String s in columns)
                 {
-                    String value = n.Attributes["VisableColumnValue"].Value;
-                    String[] columns = value.Split(',');
-                    foreach (String s in columns)
-                    {
-                        items.Add( int.Parse(s));
-                    }
+                    items.Add( int.Parse(s));
                 }
                 return items;
             }
