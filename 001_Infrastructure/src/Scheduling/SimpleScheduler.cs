@@ -24,7 +24,12 @@ namespace Infrastructure.Scheduling
 
         private void Run()
         {
-            foreach (IJob job in _Jobs)
+            List<IJob> jobs;
+            lock (_Jobs)
+            {
+                jobs = new List<IJob>(_Jobs);
+            }
+            foreach (IJob job in jobs)
             {
                 job.Execute();
             }
@@ -42,12 +47,18 @@ namespace Infrastructure.Scheduling
 
         public void AddJob(IJob job)
         {
-            _Jobs.Add(job);
+            lock (_Jobs)
+            {
+                _Jobs.Add(job);
+            }
         }
 
         public void RemoveJob(IJob job)
         {
-            _Jobs.Remove(job);
+            lock (_Jobs)
+            {
+                _Jobs.Remove(job);
+            }
         }
     }
 }
