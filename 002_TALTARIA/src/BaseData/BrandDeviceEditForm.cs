@@ -330,7 +330,7 @@ namespace TALTARIA.BaseData
             label1.Name = "label1";
             label1.Size = new Size(65, 12);
             label1.TabIndex = 16;
-            label1.Text = "是否禁用：";
+            label1.Text = "是否启用：";
             // chkIsEnabled
             chkIsEnabled.AutoSize = true;
             chkIsEnabled.Location = new Point(354, 46);
