@@ -488,8 +488,17 @@ namespace TALTARIA.BaseData
                 MessageBox.Show(ex.Message);
                 return;
             }
-            // Conversion errors thrown here are not caught in this handler.
-            IList<NodeAccepterInfo> infos = GetNodeAccepterInfoFromDataTable(dtResult);
+            // Conversion errors thrown here end the import with the error message.
+            IList<NodeAccepterInfo> infos = null;
+            try
+            {
+                infos = GetNodeAccepterInfoFromDataTable(dtResult);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             // Nothing is sent when the sheet gives no rows.
             if (infos == null || infos.Count == 0)
                 return;
@@ -532,7 +541,7 @@ namespace TALTARIA.BaseData
 		private IList<NodeAccepterInfo> GetNodeAccepterInfoFromDataTable(DataTable dt)
 		{
 			IList<NodeAccepterInfo> Infos = new List<NodeAccepterInfo>();
-            // ApproveState is checked by searching for the cell text inside this one string. The
+            // ApproveState must equal one of the states listed in this one string. The
             // error message below quotes the same four states, so change both together.
             string strStatus = "待提交，待审批，已审批，已退款";
 			foreach (DataRow dr in dt.Rows)
@@ -665,7 +674,7 @@ namespace TALTARIA.BaseData
                     Info.BeContractSigned = true;
                 }
                 Info.ApproveState = Convert.ToString(dr["ApproveState"]).Trim();
-                if (!strStatus.Contains(Info.ApproveState))
+                if (Array.IndexOf(strStatus.Split('，'), Info.ApproveState) < 0)
                 {
                     throw new Exception(String.Format("接机点{0}的审批状态只能是待提交，待审批，已审批，已退款！", Info.Names));
                 }
