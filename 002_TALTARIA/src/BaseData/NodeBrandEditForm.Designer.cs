@@ -362,6 +362,7 @@ namespace TALTARIA.BaseData
             // 
             this.txtNode.Location = new System.Drawing.Point(98, 39);
             this.txtNode.Name = "txtNode";
+            this.txtNode.ReadOnly = true;
             this.txtNode.Size = new System.Drawing.Size(143, 21);
             this.txtNode.TabIndex = 42;
             // 
