@@ -287,7 +287,16 @@ namespace TALTARIA.BaseData
             info.SFlinkTel = SFlinkTel.Text.Trim();
 
             //新增GSX查询次数
-            if (!string.IsNullOrEmpty(txtGSXQueryLimitedTimes.Text.Trim())) info.GSXQueryLimitedTimes = int.Parse(txtGSXQueryLimitedTimes.Text.Trim());
+            if (!string.IsNullOrEmpty(txtGSXQueryLimitedTimes.Text.Trim()))
+            {
+                int gsxQueryLimitedTimes;
+                if (!int.TryParse(txtGSXQueryLimitedTimes.Text.Trim(), out gsxQueryLimitedTimes))
+                {
+                    MessageBox.Show("GSX查询次数必须为有效整数。");
+                    return;
+                }
+                info.GSXQueryLimitedTimes = gsxQueryLimitedTimes;
+            }
 
             //客户端验证
             if (!ValidationHelper.ValidateEntity(info, this))
