@@ -50,13 +50,13 @@ namespace TALTARIA.Business
             if (FileUtil.IsExistFile(filePath))
             {
                 IList<string> listContent = FileUtil.ReadText(filePath, "APRSendData:");
-                // No saved entry for this grid: returning here also skips the two lines below, so
-                // the grid keeps its designer defaults and no empty data source is set.
-                if (listContent == null)
-                    return;
-                // Constructing the set with the saved list applies the hidden-column state to the
-                // grid; the instance itself is not kept.
-                ReportColumnSet columnSet = new ReportColumnSet(dataGridView1, listContent);
+                // No saved entry for this grid: the column state keeps its designer defaults.
+                if (listContent != null)
+                {
+                    // Constructing the set with the saved list applies the hidden-column state to the
+                    // grid; the instance itself is not kept.
+                    ReportColumnSet columnSet = new ReportColumnSet(dataGridView1, listContent);
+                }
             }
             // Columns are declared in the designer and bound by DataPropertyName, so
             // auto-generation must stay off or every DTO property would be added as an extra
