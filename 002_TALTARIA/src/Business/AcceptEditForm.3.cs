@@ -644,7 +644,8 @@ namespace TALTARIA.Business
         private void btnStatement_Click(object sender, EventArgs e)
         {
             //报价金额大于0，不能选择 FX，ZX
-            if (Convert.ToDecimal(this.QuotedPrice.Text.Trim()) > 0 && this.ProcessMode.Text.Trim().Equals("现场维修"))
+            decimal quotedPrice;
+            if (decimal.TryParse(this.QuotedPrice.Text.Trim(), out quotedPrice) && quotedPrice > 0 && this.ProcessMode.Text.Trim().Equals("现场维修"))
             {
                 // A non-empty material cost means materials were drawn, which forbids the
                 // small-amount states; with no cost, the detail grid and refund flags decide
