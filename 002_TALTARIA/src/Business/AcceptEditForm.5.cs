@@ -227,8 +227,8 @@ namespace TALTARIA.Business {
                     Context.SessionProvider.CurrentSession()._AppleAspSesson = client.GetSession(MacAddress, Context.SessionProvider.CurrentSession().LoginEmployee.ID);
                 }
                 // The strategy is matched by substring, case-insensitively. If the text contains
-                // neither "MAIL-IN" nor "CARRY-IN", no call is made, yet the success message is
-                // still shown.
+                // neither "MAIL-IN" nor "CARRY-IN", no call is made and a failure message is
+                // shown instead.
                 if (cbRepairStrategy2.Text.Trim().ToUpper().Contains("MAIL-IN")) {
                     client.MarkRepairGetNow_MailIn(Context.SessionProvider.CurrentSession()._AppleAspSesson, Context.SessionProvider.CurrentSession().LoginEmployee.ID, "G" + tb_repairConfirmationNumber.Text.Trim(), part2, ser2, tb_Notes.Text.Trim());
                     client.Close();
@@ -236,6 +236,12 @@ namespace TALTARIA.Business {
                 else if (cbRepairStrategy2.Text.Trim().ToUpper().Contains("CARRY-IN")) {
                     client.MarkRepairGetNow_CarryIn(Context.SessionProvider.CurrentSession()._AppleAspSesson, Context.SessionProvider.CurrentSession().LoginEmployee.ID, "G" + tb_repairConfirmationNumber.Text.Trim(), part2, ser2, tb_Notes.Text.Trim());
                     client.Close();
+                }
+                else {
+                    client.Close();
+                    btn_MarkGetNow.Enabled = true;
+                    System.Windows.Forms.MessageBox.Show(cbRepairStrategy2.Text.Trim(), "随时可取标记失败");
+                    return;
                 }
                 btn_MarkGetNow.Enabled = true;
                 System.Windows.Forms.MessageBox.Show("随时可取标记完成");
