@@ -243,7 +243,7 @@ namespace TALTARIA.Business
                 // ChangeFieldFlag is a comma-separated list of control names. Only direct children
                 // of tpAccept are searched, because Find is called with false. Names with no
                 // match, including empty entries from trailing commas, are skipped.
-                string[] arrTxt = dto.AcceptInfo.ChangeFieldFlag.Split(',');
+                string[] arrTxt = dto.AcceptInfo.ChangeFieldFlag.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (string str in arrTxt)
                 {
                     Control ctrl = tpAccept.Controls.Find(str, false).FirstOrDefault();
