@@ -417,17 +417,17 @@ namespace TALTARIA.Business
             Regex rx = new Regex(@"^\d+$");
 
             // The first character of the trimmed name is taken as the surname and the rest as the
-            // given name. An empty name makes Substring throw.
+            // given name. An empty name leaves both fields empty.
             if (CustomerType.Text.Contains("经销商"))
             {
-                this.textCustomerSurname.Text = this.txtSender.Text.Trim().Substring(0, 1);
-                this.textCustomerName.Text = this.txtSender.Text.Trim().Substring(1, this.txtSender.Text.Trim().Length - 1);
+                this.textCustomerSurname.Text = new string(this.txtSender.Text.Trim().Take(1).ToArray());
+                this.textCustomerName.Text = new string(this.txtSender.Text.Trim().Skip(1).ToArray());
                 this.textBoxCustomerMobileNo.Text = CustomerTel.Text;
             }
             else
             {
-                this.textCustomerSurname.Text = this.Customer.Text.Trim().Substring(0, 1);
-                this.textCustomerName.Text = this.Customer.Text.Trim().Substring(1, this.Customer.Text.Trim().Length - 1);
+                this.textCustomerSurname.Text = new string(this.Customer.Text.Trim().Take(1).ToArray());
+                this.textCustomerName.Text = new string(this.Customer.Text.Trim().Skip(1).ToArray());
                 this.textBoxCustomerMobileNo.Text = CustomerMobile.Text;
             }
 
