@@ -584,19 +584,20 @@ namespace TALTARIA.Business
         /// </summary>
         private void GV_Loaners_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            // The handler uses CurrentCell rather than e, so it acts on the focused cell.
-            if (GV_Loaners.CurrentCell == null) return;
-            int _columnIndex = GV_Loaners.CurrentCell.ColumnIndex;
+            // The handler uses the changed cell from e, not the focused cell.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            int _columnIndex = e.ColumnIndex;
             if (GV_Loaners.Columns[_columnIndex].Name == "GV_Loaners_componentCode")
             {
                 // The stored code is upper-cased before the comparison, but the selected code is
                 // not, so a lowercase selection finds no match. First then throws when there is no
                 // match.
-                string componentCode = (string)((DataGridViewComboBoxCell)GV_Loaners.CurrentCell).Value;
-                ((DataGridViewComboBoxCell)GV_Loaners.Rows[GV_Loaners.CurrentCell.RowIndex].Cells["GV_Loaners_issueCode"]).Value = null;
-                ((DataGridViewComboBoxCell)GV_Loaners.Rows[GV_Loaners.CurrentCell.RowIndex].Cells["GV_Loaners_issueCode"]).DataSource = componentIssues.Where(t => t.componentCode.ToUpper().Equals(componentCode)).First().issues;
-                ((DataGridViewComboBoxCell)GV_Loaners.Rows[GV_Loaners.CurrentCell.RowIndex].Cells["GV_Loaners_issueCode"]).ValueMember = "code";
-                ((DataGridViewComboBoxCell)GV_Loaners.Rows[GV_Loaners.CurrentCell.RowIndex].Cells["GV_Loaners_issueCode"]).DisplayMember = "description";
+                string componentCode = (string)((DataGridViewComboBoxCell)GV_Loaners.Rows[e.RowIndex].Cells[_columnIndex]).Value;
+                if (String.IsNullOrEmpty(componentCode)) return;
+                ((DataGridViewComboBoxCell)GV_Loaners.Rows[e.RowIndex].Cells["GV_Loaners_issueCode"]).Value = null;
+                ((DataGridViewComboBoxCell)GV_Loaners.Rows[e.RowIndex].Cells["GV_Loaners_issueCode"]).DataSource = componentIssues.Where(t => t.componentCode.ToUpper().Equals(componentCode)).First().issues;
+                ((DataGridViewComboBoxCell)GV_Loaners.Rows[e.RowIndex].Cells["GV_Loaners_issueCode"]).ValueMember = "code";
+                ((DataGridViewComboBoxCell)GV_Loaners.Rows[e.RowIndex].Cells["GV_Loaners_issueCode"]).DisplayMember = "description";
             }
         }
 
