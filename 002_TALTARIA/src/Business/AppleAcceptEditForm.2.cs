@@ -328,8 +328,11 @@ namespace TALTARIA.Business
                         // Margin kept after the out-send cost, as a share of the discounted price.
                         // For example, quoted 200 and discount 20 give realPrice 180; an
                         // OutSendPrice of 135 gives (180 - 135) / 180 = 0.25, shown as ".25".
-                        Decimal outSendRate = (realPrice - dto.AcceptInfo.OutSendPrice) / realPrice;
-                        this.OutSendRate.Text = outSendRate.ToString("#.##");
+                        if (realPrice != 0.00M)
+                        {
+                            Decimal outSendRate = (realPrice - dto.AcceptInfo.OutSendPrice) / realPrice;
+                            this.OutSendRate.Text = outSendRate.ToString("#.##");
+                        }
                     }
                 }
                 else
