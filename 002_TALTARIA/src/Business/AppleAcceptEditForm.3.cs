@@ -276,10 +276,8 @@ namespace TALTARIA.Business
             //返厂维修
             if ((acceptInfo.ProcessMode != null) && acceptInfo.ProcessMode.Equals("返厂维修") && NewIMEI.Text.Trim() != "")
             {
-                // newProductID is copied from a fresh AcceptInfo whose ProductID was never set in
-                // this method, so it carries that object's default rather than the form's product
-                // selection.
-                acceptInfo.newProductID = acceptInfo.ProductID;
+                // newProductID is taken from the form's product selection.
+                acceptInfo.newProductID = (int)this.ProductNames.SelectedValue;
                 acceptInfo.NewIMEI = NewIMEI.Text.Trim();
                 acceptInfo.NewMSN = NewMSN.Text.Trim();
             }
