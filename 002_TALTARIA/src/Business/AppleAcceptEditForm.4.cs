@@ -225,13 +225,13 @@ namespace TALTARIA.Business
                 return false;
             }
 
-            GSXRestAPI_RepairCreateRequestInfo info = GetSNR_RepairCreateRequestInfo();
             GSXRestAPI_RepairServiceProxy GSXRepairproxy = new GSXRestAPI_RepairServiceProxy();
             GSXRestAPI_QueryServiceProxy GSXQueryproxy = new GSXRestAPI_QueryServiceProxy();
             AcceptServiceProxy proxy = new AcceptServiceProxy();
 
             try
             {
+                GSXRestAPI_RepairCreateRequestInfo info = GetSNR_RepairCreateRequestInfo();
                 //1.判断token是否满足要求
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null
                         || TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount == true)
@@ -442,9 +442,8 @@ namespace TALTARIA.Business
             info.device = new GSXRestAPI_RepairDeviceReq();
             info.device.id = MSN.Text.Trim().ToUpper();
             // FindString returns -1 when not found; CreateGSXSNRRepair has already rejected that
-            // case, but index 0 also fails this test, so the first engineer in the list sends no
-            // techId.
-            if (this.diagnosedByTechId.FindString(this.ProcessEngineer3.Text) > 0)
+            // case.
+            if (this.diagnosedByTechId.FindString(this.ProcessEngineer3.Text) >= 0)
             {
                 this.diagnosedByTechId.SelectedIndex = this.diagnosedByTechId.FindString(this.ProcessEngineer3.Text);
                 info.techId = diagnosedByTechId.SelectedValue.ToString();
