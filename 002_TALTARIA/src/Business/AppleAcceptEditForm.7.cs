@@ -140,23 +140,31 @@ namespace TALTARIA.Business
             AD_nextTetherPolicyDetails.Text = _DeviceDetailInfo.AD_nextTetherPolicyDetails;
             AD_lastUnbrickOsBuild.Text = _DeviceDetailInfo.AD_lastUnbrickOsBuild;
             AD_lastRestoreDate.Text = _DeviceDetailInfo.AD_lastRestoreDate;
-            // The grids are rebound only when the new result has rows. An empty result leaves the
-            // previous device's rows in place.
+            // The grids are rebound when the new result has rows. An empty result clears the
+            // previous device's rows.
             if (_DeviceDetailInfo.AppleDeviceCaseDetailInfos != null && _DeviceDetailInfo.AppleDeviceCaseDetailInfos.Count > 0)
             {
                 dataGridView_AppleDeviceCase.DataSource = TableConvertHelper<GSXRestAPI_AppleDeviceCaseDetailInfo>.Fill<GSXRestAPI_AppleDeviceCaseDetailInfo>(_DeviceDetailInfo.AppleDeviceCaseDetailInfos.ToList());
             }
+            else
+            {
+                dataGridView_AppleDeviceCase.DataSource = null;
+            }
             if (_DeviceDetailInfo.AppleDeviceReplacementHistoryInfos != null && _DeviceDetailInfo.AppleDeviceReplacementHistoryInfos.Count > 0)
             {
                 dataGridView_AppleDeviceReplaceHistory.DataSource = TableConvertHelper<GSXRestAPI_AppleDeviceReplacementHistoryInfo>.Fill<GSXRestAPI_AppleDeviceReplacementHistoryInfo>(_DeviceDetailInfo.AppleDeviceReplacementHistoryInfos.ToList());
+            }
+            else
+            {
+                dataGridView_AppleDeviceReplaceHistory.DataSource = null;
             }
 
             // Built from the DTO, not the text boxes, so it shows the raw remaining-day count even
             // when the band text is shown above.
             label_productDescription.Text = _DeviceDetailInfo.ProductDescription + ";" + _DeviceDetailInfo.ConfigDescription + "; 保修状态：" + _DeviceDetailInfo.WI_warrantyStatusDescription + "; 保修剩余天数：" + _DeviceDetailInfo.WI_daysRemaining + "; 购买地点：" + _DeviceDetailInfo.WI_purchaseCountry;
 
-            // The technician list and coverage options likewise keep their prior data source when
-            // the result has none.
+            // The technician list and coverage options keep their prior data source when the
+            // result has none.
             if (_DeviceDetailInfo.AppleTechers != null && _DeviceDetailInfo.AppleTechers.Count > 0)
             {
                 diagnosedByTechId.DataSource = _DeviceDetailInfo.AppleTechers;
@@ -208,9 +216,9 @@ namespace TALTARIA.Business
             bWork.RunWorkerAsync();//运行backgroundWorker组件
 
             GSXRestAPI_QueryServiceProxy _GSXRestAPIProxy = new GSXRestAPI_QueryServiceProxy();
-            _GSXRestAPIProxy.Open();
             try
             {
+                _GSXRestAPIProxy.Open();
                 // Reuses the cached session unless none exists yet or the employee is flagged as
                 // using more than one account. In that case a session is fetched on every query.
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
@@ -573,7 +581,7 @@ namespace TALTARIA.Business
         }
         private void GV_RepairDetail_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (GV_RepairDetail.CurrentCell == null) { return; }
+            if (GV_RepairDetail.CurrentCell == null || GV_RepairDetail.CurrentCell.RowIndex != e.RowIndex || GV_RepairDetail.CurrentCell.ColumnIndex != e.ColumnIndex) { return; }
             int nColumnIndex = GV_RepairDetail.CurrentCell.ColumnIndex;
             if (GV_RepairDetail.Columns[nColumnIndex].Name == "GV_RepairDetail_ComponentCode")
             {
