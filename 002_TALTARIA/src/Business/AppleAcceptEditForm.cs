@@ -195,12 +195,20 @@ namespace TALTARIA.Business
                     this.CustomerMobile.Text = str_CustomerMobileNo;
                     this.CustomerAddr.Text = str_CustomerAddr;
                     this.txtSender.Text = str_Sender;
-                    this.cbProvince.SelectedItem = (new Country(1, "中国").GetAllProvince().Where(o => o.Name.Contains(str_Province)).ToList())[0];
-                    this.cbProvince_SelectionChangeCommitted(sender, e);
-                    var province2 = this.cbProvince.SelectedItem as Province;
-                    this.cbCity.SelectedItem = (province2.GetCities().Where(o => o.Name.Contains(str_City)).ToList())[0];
-                    this.cbCity.SelectedValue = (province2.GetCities().Where(o => o.Name.Contains(str_City)).ToList())[0].Name;
-                    this.cbCity_SelectionChangeCommitted(sender, e);
+                    var tmProvince = string.IsNullOrEmpty(str_Province) ? null : new Country(1, "中国").GetAllProvince().FirstOrDefault(o => o.Name.Contains(str_Province) || str_Province.Contains(o.Name));
+                    if (tmProvince != null)
+                    {
+                        this.cbProvince.SelectedItem = tmProvince;
+                        this.cbProvince_SelectionChangeCommitted(sender, e);
+                        var province2 = this.cbProvince.SelectedItem as Province;
+                        var tmCity = (string.IsNullOrEmpty(str_City) || province2 == null) ? null : province2.GetCities().FirstOrDefault(o => o.Name.Contains(str_City) || str_City.Contains(o.Name));
+                        if (tmCity != null)
+                        {
+                            this.cbCity.SelectedItem = tmCity;
+                            this.cbCity.SelectedValue = tmCity.Name;
+                            this.cbCity_SelectionChangeCommitted(sender, e);
+                        }
+                    }
                     break;
             }
 
