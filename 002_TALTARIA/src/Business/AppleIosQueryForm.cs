@@ -135,8 +135,9 @@ namespace TALTARIA.Business
                             // brackets. For example, "Shop A" and "Road 1" become "Shop A[Road
                             // 1]".
                             repairNodeInfo.Text           = _lookupResponseDateList[j].partnerName + "["+ _lookupResponseDateList[j].addressLine1 +"]";
-                            // A null parts list leaves the previous text in partDescriptions
-                            // untouched. initCompent does not clear it either.
+                            // initCompent does not clear partDescriptions, so it is cleared here
+                            // and a null parts list leaves it empty.
+                            partDescriptions.Text = "";
                             if (_lookupResponseDateList[j].repairPartDetailsInfo != null)
                             {
                                 for (var i = 0; i < _lookupResponseDateList[j].repairPartDetailsInfo.Count(); i++)
@@ -173,6 +174,7 @@ namespace TALTARIA.Business
                             newSerialNumber2.Text          = _lookupResponseDateList[j].newSerialNumber;
                             repairNotes2.Text              = _lookupResponseDateList[j].notes;
                             repairNodeInfo2.Text           = _lookupResponseDateList[j].partnerName + "[" + _lookupResponseDateList[j].addressLine1 + "]";
+                            partDescriptions2.Text = "";
                             if (_lookupResponseDateList[j].repairPartDetailsInfo != null)
                             {
                                 for (var i = 0; i < _lookupResponseDateList[j].repairPartDetailsInfo.Count(); i++)
@@ -204,6 +206,7 @@ namespace TALTARIA.Business
                             newSerialNumber3.Text          = _lookupResponseDateList[j].newSerialNumber;
                             repairNotes3.Text              = _lookupResponseDateList[j].notes;
                             repairNodeInfo3.Text           = _lookupResponseDateList[j].partnerName + "[" + _lookupResponseDateList[j].addressLine1 + "]";
+                            partDescriptions3.Text = "";
                             if (_lookupResponseDateList[j].repairPartDetailsInfo != null)
                             {
                                 for (var i = 0; i < _lookupResponseDateList[j].repairPartDetailsInfo.Count(); i++)
@@ -235,6 +238,7 @@ namespace TALTARIA.Business
                             newSerialNumber4.Text          = _lookupResponseDateList[j].newSerialNumber;
                             repairNotes4.Text              = _lookupResponseDateList[j].notes;
                             repairNodeInfo4.Text           = _lookupResponseDateList[j].partnerName + "[" + _lookupResponseDateList[j].addressLine1 + "]";
+                            partDescriptions4.Text = "";
                             if (_lookupResponseDateList[j].repairPartDetailsInfo != null)
                             {
                                 for (var i = 0; i < _lookupResponseDateList[j].repairPartDetailsInfo.Count(); i++)
@@ -266,6 +270,7 @@ namespace TALTARIA.Business
                             newSerialNumber5.Text          = _lookupResponseDateList[j].newSerialNumber;
                             repairNotes5.Text              = _lookupResponseDateList[j].notes;
                             repairNodeInfo5.Text           = _lookupResponseDateList[j].partnerName + "[" + _lookupResponseDateList[j].addressLine1 + "]";
+                            partDescriptions5.Text = "";
                             if (_lookupResponseDateList[j].repairPartDetailsInfo != null)
                             {
                                 for (var i = 0; i < _lookupResponseDateList[j].repairPartDetailsInfo.Count(); i++)
@@ -297,6 +302,7 @@ namespace TALTARIA.Business
                             newSerialNumber6.Text          = _lookupResponseDateList[j].newSerialNumber;
                             repairNotes6.Text              = _lookupResponseDateList[j].notes;
                             repairNodeInfo6.Text           = _lookupResponseDateList[j].partnerName + "[" + _lookupResponseDateList[j].addressLine1 + "]";
+                            partDescriptions6.Text = "";
                             if (_lookupResponseDateList[j].repairPartDetailsInfo != null)
                             {
                                 for (var i = 0; i < _lookupResponseDateList[j].repairPartDetailsInfo.Count(); i++)
