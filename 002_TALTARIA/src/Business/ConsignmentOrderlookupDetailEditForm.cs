@@ -296,13 +296,17 @@ namespace TALTARIA.Business
                     var ListType = ListSmp.Select(p => p.number).Distinct();
                     foreach (var item in ListType)
                     {
-                        // Removes a single order row per shipped part number. Example: part A has
-                        // three devices on the order and appears in a shipment. One of the three A
-                        // rows is removed and the other two remain in the last group.
-                        var TmpList = List.Where(p => p.number == item).FirstOrDefault();
-                        if (TmpList != null)
+                        // Removes one order row for each shipped row of the part number, the row
+                        // of the same device where there is one. Example: part A has three devices
+                        // on the order and all three appear in a shipment. All three A rows are
+                        // removed, so none of them remain in the last group.
+                        foreach (var shipped in ListSmp.Where(p => p.number == item))
                         {
-                            List.Remove(TmpList);
+                            var TmpList = List.Where(p => p.number == item && p.serial == shipped.serial).FirstOrDefault() ?? List.Where(p => p.number == item).FirstOrDefault();
+                            if (TmpList != null)
+                            {
+                                List.Remove(TmpList);
+                            }
                         }
                         AllList.Add(ListSmp.Where(p => p.number == item).ToList());
                     }
