@@ -184,7 +184,8 @@ namespace TALTARIA.Business
         }
 
         /// <summary>
-        /// Builds the create request from the form. Combo values are the text before the first '-',
+        /// Builds the create request from the form. The issue type is the code bound as the combo's
+        /// value; the other combo values are the text before the first '-',
         /// so "NMIN-需要更多信息-非技术" gives "NMIN" and "SP-授权服务商" gives "SP".
         /// </summary>
         private GSXRestAPI_EscalationCreateRequestInfo GetCreateEscalation()
@@ -192,7 +193,7 @@ namespace TALTARIA.Business
             GSXRestAPI_EscalationCreateRequestInfo RequestParameter = new GSXRestAPI_EscalationCreateRequestInfo();
 
             //创建升级问题类型
-            RequestParameter.issueType = cbIssueType.Text.Split('-')[0];
+            RequestParameter.issueType = Convert.ToString(cbIssueType.SelectedValue).Trim();
 
             //创建升级类型
             RequestParameter.escalationTypeCode = escalationTypeCode.Text.Split('-')[0];
@@ -280,10 +281,10 @@ namespace TALTARIA.Business
             var RequestParameter = GetCreateEscalation();
             GSXRestAPI_RepairServiceProxy client = new GSXRestAPI_RepairServiceProxy();
             GSXRestAPI_QueryServiceProxy client1 = new GSXRestAPI_QueryServiceProxy();
-            client1.Open();
-            client.Open();
             try
             {
+                client1.Open();
+                client.Open();
                 // A new session is fetched when none is cached. It is also fetched on every call
                 // for employees flagged BeMoreGSXAccount, so they never reuse the cached one.
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
@@ -390,10 +391,10 @@ namespace TALTARIA.Business
 
             GSXRestAPI_QueryServiceProxy client = new GSXRestAPI_QueryServiceProxy();
             GSXRestAPI_RepairServiceProxy client1 = new GSXRestAPI_RepairServiceProxy();
-            client.Open();
-            client1.Open();
             try
             {
+                client.Open();
+                client1.Open();
                 // This uses the same session rule as the create handler, so a session cleared
                 // after an error is fetched again here.
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
