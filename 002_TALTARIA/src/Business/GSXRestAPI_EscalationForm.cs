@@ -189,7 +189,7 @@ namespace TALTARIA.Business {
                 // displayColumns and fieldNames are matched by position; adding or moving an entry
                 // in one list requires the same change in the other.
                 string[] displayColumns = new string[] {
-               "机构名称", "是否微信通知客户", "微信通知客户时间", "是否逾期微信通知客户", "逾期微信通知客户时间", "升级问题类型", "客户回复结果",  "客户回复时间", "升级标识", "升级类型", "升级状态", "派单号", "创建时间", "是否通知客户",
+               "机构名称", "是否微信通知客户", "微信通知客户时间", "是否逾期微信通知客户", "逾期微信通知客户时间", "客户回复结果",  "客户回复时间", "升级标识", "升级类型", "升级状态", "派单号", "创建时间", "是否通知客户",
                "设备序列号", "派单状态描述", "升级账号", "最后修改时间", "设备描述", "维修类型描述", "报价状态", "服务级别", "服务消息号",  "服务费",  "零件费",  "报价总金额" };
 
                 string[] fieldNames = new string[] {
@@ -245,11 +245,10 @@ namespace TALTARIA.Business {
 
 
             GSXRestAPI_QueryServiceProxy apiServiceProxy = new GSXRestAPI_QueryServiceProxy();
-            // Open is outside the try, so a failure to open is not caught here and the wait dialog
-            // already started is not closed.
-            apiServiceProxy.Open();
-
+            // Open is inside the try, so a failure to open is caught here and the wait dialog
+            // already started is closed.
             try {
+                apiServiceProxy.Open();
                 btnUptoDate.Enabled = false;
                 // The session is fetched only when none is cached or the employee has more than
                 // one GSX account, so multi-account staff always get a fresh session;
