@@ -268,6 +268,25 @@ namespace TALTARIA.Business
                 OrderConditions = QueryFormHelper.GetOrderCondition(_FormKey),
             };
 
+            if (BeSimpleQuery)
+            {
+                findRequest.QueryConditions = null;
+                findRequest.OrderConditions = null;
+            }
+            else
+            {
+                findRequest.SerialNo = "";
+                findRequest.Progresses = null;
+                findRequest.IsTodayFill = false;
+                findRequest.IsTodayApprove = false;
+
+                findRequest.GNumber = "";
+                findRequest.ReturnShippingNum = "";
+                findRequest.BeAppeal = false;
+                findRequest.BeGSXDeduction = false;
+                findRequest.BeReturnShipping = false;
+            }
+
             DataResponse<KBBTestBillInfo> response = null;
             var proxy = new KBBTestBillServiceProxy();
             try
