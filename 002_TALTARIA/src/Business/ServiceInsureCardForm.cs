@@ -419,6 +419,10 @@ namespace TALTARIA.Business
             catch (Exception ex)
 		    {
 		        DuplexChannelFactory.Abort();
+		        timer1.Stop();
+		        pnlDown.Visible = false;
+		        btnExport.Enabled = true;
+		        btnSearch.Enabled = true;
 		        MessageBox.Show(ex.Message);
 		    }
 		}
