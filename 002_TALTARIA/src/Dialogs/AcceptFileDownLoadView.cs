@@ -92,9 +92,16 @@ namespace TALTARIA.Dialogs
             //文件下载到本地文件夹：
             foreach (FileUploadData  fileUp in detailList)
             {
-                string filepath = path + @"\" + fileUp.FileName;
+                string filepath = path + @"\" + Path.GetFileName(fileUp.FileName);
 
-                File.WriteAllBytes(filepath, fileUp.FileData);
+                try
+                {
+                    File.WriteAllBytes(filepath, fileUp.FileData);
+                }
+                catch (IOException)
+                {
+                    // 文件被占用时保留本地已有文件
+                }
             }
 
             dataGridView1.DataSource = detailList;
@@ -109,7 +116,7 @@ namespace TALTARIA.Dialogs
                 string path = ClientConfig.Instance().TempFolder + @"\";
 
                 string file = path
-                         + dataGridView1.Rows[e.RowIndex].Cells["FileName"].Value.ToString();
+                         + Path.GetFileName(dataGridView1.Rows[e.RowIndex].Cells["FileName"].Value.ToString());
 
                 System.Diagnostics.Process.Start(file);
 
