@@ -121,7 +121,7 @@ namespace TALTARIA.Dialogs.AppleIssue
                                 {
                                     if (item.questions != null)
                                     {
-                                        Qpanel_ffb.result.questions = new List<GSXRestAPI_RepairQuestionReq>();
+                                        Qpanel_ffb.result.questions = Qpanel_ffb.result.questions ?? new List<GSXRestAPI_RepairQuestionReq>();
                                         foreach (var ques in item.questions)
                                         {
                                             var apple_ques = forQuestion2(ques);
@@ -326,7 +326,7 @@ namespace TALTARIA.Dialogs.AppleIssue
                                 {
                                     if (item.questions != null)
                                     {
-                                        Qpanel_ffb.result.questions = new List<GSXRestAPI_RepairQuestionReq>();
+                                        Qpanel_ffb.result.questions = Qpanel_ffb.result.questions ?? new List<GSXRestAPI_RepairQuestionReq>();
                                         foreach (var ques in item.questions)
                                         {
                                             var apple_ques = forQuestion2(ques);
@@ -353,9 +353,9 @@ namespace TALTARIA.Dialogs.AppleIssue
             }
             catch (Exception)
             {
-                // An exception during a dialog or a nested follow-up returns whatever request was
-                // built so far. This may be null or hold only some of the answers.
-                return tquestion;
+                // An exception during a dialog or a nested follow-up is passed on to Run, which
+                // returns a null list with the message.
+                throw;
             }
         }
     }
