@@ -146,7 +146,7 @@ namespace TALTARIA.Dialogs
                     {
                         PropertyDes pd = getByPropertyValue(NumberOperators, qc.Operation);
                         dataGridView1.Rows[i].Cells[1].Value = pd.PropertyName;
-                        dataGridView1.Rows[i].Cells[2].Value = qc.Value.ToString();
+                        dataGridView1.Rows[i].Cells[2].Value = Convert.ToString(qc.Value);
                     }
                     // The cell being edited takes its value anew; moving on commits its editor.
                     dataGridView1.RefreshEdit();
@@ -712,9 +712,8 @@ namespace TALTARIA.Dialogs
         }
 
         /// <summary>
-        /// The value caption must be in BooleanValues. Any caption other than "是" turns into false
-        /// only if it is found there; a missing caption gives null. This includes null-test rows,
-        /// whose value cell may be empty.
+        /// Only the caption "是" gives true. Any other caption, or none (null-test rows may leave
+        /// the value cell empty), gives false.
         /// </summary>
         private void BoolTypeToSearchCondition(int iRow, string fieldName)
         {
@@ -728,7 +727,7 @@ namespace TALTARIA.Dialogs
             qc.PropertyName = FQueryDataField.FieldName;
             qc.PropertyType = FQueryDataField.FieldType.ToString();
             qc.Operation = pd.PropertyValue;
-            if (p2.PropertyValue == "True")
+            if (p2 != null && p2.PropertyValue == "True")
                 qc.Value = true;
             else
                 qc.Value = false;
@@ -1138,6 +1137,17 @@ namespace TALTARIA.Dialogs
                     // that have a condition. Without the clear, leftover rows from the previous
                     // template would remain.
                     toolStripButton4_Click(sender, e);
+                    for (int i = 0; i < dataGridView1.Rows.Count; i++)
+                    {
+                        dataGridView1.Rows[i].Cells[0].Value = "";
+                        dataGridView1.Rows[i].Cells[1].Value = "";
+                        dataGridView1.Rows[i].Cells[2].Value = "";
+                    }
+                    for (int i = 0; i < dataGridView2.Rows.Count; i++)
+                    {
+                        dataGridView2.Rows[i].Cells[0].Value = "";
+                        dataGridView2.Rows[i].Cells[1].Value = "";
+                    }
                     //
                     LoadFieldNames();
                 }
