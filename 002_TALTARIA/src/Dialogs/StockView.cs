@@ -34,6 +34,10 @@ namespace TALTARIA.Dialogs
         public DepotInfo depotInfo { get; set; }
 
         bool beMaterialRequest = false;
+
+        int firstPageIndex;
+
+        bool lastSearchByText = false;
         public bool BeMaterialRequest { get { return beMaterialRequest; } set { beMaterialRequest = value; } }
 
 
@@ -44,6 +48,7 @@ namespace TALTARIA.Dialogs
         public StockView()
         {
             InitializeComponent();
+            firstPageIndex = pageBar1.PageIndex;
 
             depotInfo = null;
             nodeID = 0;
@@ -208,22 +213,21 @@ namespace TALTARIA.Dialogs
 
         /// <summary>
         /// Node depth gives the filter depth: level 0 is brand, level 1 is brand|family, and level
-        /// 2 is brand|family|type. The pager's current index is reused, so a new selection is not
-        /// reset to the first page.
+        /// 2 is brand|family|type. A new selection starts from the first page.
         /// </summary>
         private void tvCategory_AfterSelect(object sender, TreeViewEventArgs e)
         {
             if (e.Node.Level == 2)
             {
-                DoSearch(e.Node.Parent.Parent.Text + "|" + e.Node.Parent.Text + "|" + e.Node.Text, pageBar1.PageIndex, pageBar1.PageSize);
+                DoSearch(e.Node.Parent.Parent.Text + "|" + e.Node.Parent.Text + "|" + e.Node.Text, firstPageIndex, pageBar1.PageSize);
             }
             else if (e.Node.Level == 1)
             {
-                DoSearch(e.Node.Parent.Text + "|" + e.Node.Text, pageBar1.PageIndex, pageBar1.PageSize);
+                DoSearch(e.Node.Parent.Text + "|" + e.Node.Text, firstPageIndex, pageBar1.PageSize);
             }
             else
             {
-                DoSearch(e.Node.Text, pageBar1.PageIndex, pageBar1.PageSize);
+                DoSearch(e.Node.Text, firstPageIndex, pageBar1.PageSize);
             }
         }
 
@@ -372,6 +376,7 @@ namespace TALTARIA.Dialogs
 
         private void DoSearch(string brandNames, int pageIndex, int pageSize)
         {
+            lastSearchByText = string.IsNullOrEmpty(brandNames);
             DataResponse<StockBalanceViewInfo> response = null;
             StockBalanceFindRequest request = new StockBalanceFindRequest();
             IList<int> depotids = new List<int>();
@@ -486,11 +491,16 @@ namespace TALTARIA.Dialogs
         }
 
         /// <summary>
-        /// Paging always replays the filter of the selected tree node, even after a text search.
-        /// With no node selected, paging does nothing.
+        /// Paging replays the last search: the text search, or the filter of the selected tree
+        /// node. With no node selected after a tree search, paging does nothing.
         /// </summary>
         private void pageBar1_PageIndexChanged(object sender, PageEventArgs e)
         {
+            if (lastSearchByText)
+            {
+                DoSearch(null, e.NewIndex, pageBar1.PageSize);
+                return;
+            }
             TreeNode node = tvCategory.SelectedNode;
             if (node == null)
                 return;
