@@ -30,6 +30,13 @@ namespace TALTARIA.Dialogs
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            decimal price;
+            if (!string.IsNullOrEmpty(this.txtPrice.Text) && !decimal.TryParse(this.txtPrice.Text, out price))
+            {
+                MessageBox.Show("请输入有效的单价金额。");
+                this.txtPrice.Focus();
+                return;
+            }
             base.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
