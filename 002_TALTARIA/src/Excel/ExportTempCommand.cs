@@ -5,6 +5,7 @@ using NPOI.SS.UserModel;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 
 namespace TALTARIA.Excel
 {
@@ -103,14 +104,13 @@ namespace TALTARIA.Excel
                     ICell oldTitleCell = row.GetCell(i);
                     newCell.CellStyle = oldCell.CellStyle;
                     newCell.SetCellType(oldCell.CellType);
-                    // Formula row references are shifted by text replacement of the one-based row
-                    // number. With DateAtRow 4 and the new row at index 6, "5" becomes "7"
-                    // everywhere in the formula string.
+                    // Formula row references are shifted by replacing the one-based row number in
+                    // cell references only. With DateAtRow 4 and the new row at index 6, "A5" becomes "A7".
                     if (oldCell.CellType.ToString().ToLower() == "formula")
                     {
                         var oldRow = (_DateAtRow + 1).ToString(); //旧行
                         var newRows = (rowIndex + 1).ToString(); //新行
-                        var newcell = oldCell.CellFormula.Replace(oldRow, newRows);
+                        var newcell = Regex.Replace(oldCell.CellFormula, @"(?<![A-Za-z0-9_])(\$?[A-Za-z]{1,3}\$?)" + oldRow + @"(?![\d(])", "${1}" + newRows);
                         newCell.SetCellFormula(newcell);
                     }
                     // A property is written only into the column whose header text in the title
