@@ -37,7 +37,7 @@ namespace TALTARIA.Reports
         /// </summary>
         bool _IsLimit60 = false;
         /// <summary>
-        /// Once true it is never reset in this form.
+        /// Once true it stays set until another report is picked.
         /// </summary>
         bool _IsQuery = false;
 
@@ -130,8 +130,8 @@ namespace TALTARIA.Reports
             // keeps its own filter.
             request.QueryConditions = QueryFormHelper.GetSearchCondition(_FormKey + "_" + lstReport.SelectedValue.ToString());
             request.OrderConditions = QueryFormHelper.GetOrderCondition(_FormKey + "_" + lstReport.SelectedValue.ToString());
-            // This sends the limit worked out by the previous bind. The first page of a newly
-            // picked report therefore uses the value left over from the earlier report.
+            // This sends the limit worked out by the previous bind. A newly picked report starts
+            // limited for non-admin users and is fetched again if its table needs no limit.
             request.IsLimit60 = _IsLimit60;
             ReportServiceProxy proxy = new ReportServiceProxy();
             try
@@ -169,6 +169,11 @@ namespace TALTARIA.Reports
                 {
                     if (dt.TableName.Equals("01.受理单") || dt.TableName.Equals("02.零售单")) _IsLimit60 = true;
                     else _IsLimit60 = false;
+                }
+                if (_IsLimit60 != request.IsLimit60)
+                {
+                    BindDataGridView(pageIndex, pageSize);
+                    return;
                 }
             }
 
@@ -257,6 +262,8 @@ namespace TALTARIA.Reports
                 return;
 
             id = (int)lstReport.SelectedValue;
+            _IsQuery = false;
+            _IsLimit60 = SessionProvider.CurrentSession().LoginEmployee.RoleNames != "系统管理员";
             BindDataGridView(pageBar1.PageIndex, pageBar1.PageSize);
             if (!btnColumnSet.Enabled) btnColumnSet.Enabled = true;
             if (!btnSearch.Enabled) btnSearch.Enabled = true;
@@ -332,6 +339,10 @@ namespace TALTARIA.Reports
                 // Aborting closes the factory, and its Closing handler clears the cached channel
                 // so the next export starts fresh.
                 this.DuplexChannelFactory.Abort();
+                timer1.Stop();
+                pnlDown.Visible = false;
+                btnExport.Enabled = true;
+                btnSearch.Enabled = true;
                 MessageBox.Show(ex.Message);
             }
         }
