@@ -1025,7 +1025,7 @@ namespace TALTARIA.Reports
             // TRANS_RE_IN_TIME
             // 
             this.TRANS_RE_IN_TIME.DataPropertyName = "TRANS_RE_IN_TIME";
-            this.TRANS_RE_IN_TIME.HeaderText = "转送返回出库时间";
+            this.TRANS_RE_IN_TIME.HeaderText = "转送返回入库时间";
             this.TRANS_RE_IN_TIME.Name = "TRANS_RE_IN_TIME";
             this.TRANS_RE_IN_TIME.ReadOnly = true;
             this.TRANS_RE_IN_TIME.Width = 126;
@@ -1033,7 +1033,7 @@ namespace TALTARIA.Reports
             // TRANS_RE_OUT_TIME
             // 
             this.TRANS_RE_OUT_TIME.DataPropertyName = "TRANS_RE_OUT_TIME";
-            this.TRANS_RE_OUT_TIME.HeaderText = "转送返回入库时间";
+            this.TRANS_RE_OUT_TIME.HeaderText = "转送返回出库时间";
             this.TRANS_RE_OUT_TIME.Name = "TRANS_RE_OUT_TIME";
             this.TRANS_RE_OUT_TIME.ReadOnly = true;
             this.TRANS_RE_OUT_TIME.Width = 126;
