@@ -129,9 +129,9 @@ namespace TALTARIA.SystemManage.LoginManage.XmlHandler
                 dto.SubType = item.ChildNodes[4].InnerText;
                 dto.Family = item.ChildNodes[5].InnerText;
                 dto.Code = item.ChildNodes[6].InnerText;
-                // Indexing past the last child of an XmlNodeList yields null, so Color, Price1 and
-                // Measure fall back to empty or 0 when a record is short. ID through Code and
-                // IsDisable have no such fallback.
+                // Indexing past the last child of an XmlNodeList yields null, so Color, Price1,
+                // Measure and IsDisable fall back to empty, 0 or false when a record is short. ID
+                // through Code have no such fallback.
                 if (item.ChildNodes[7] == null)
                     dto.Color = string.Empty;
                 else
@@ -145,7 +145,7 @@ namespace TALTARIA.SystemManage.LoginManage.XmlHandler
                 else
                     dto.Measure = item.ChildNodes[9].InnerText;
                 // Only the exact text "1" means disabled; anything else reads as enabled.
-                dto.IsDisable = item.ChildNodes[10].InnerText == "1" ? true : false;
+                dto.IsDisable = item.ChildNodes[10] != null && item.ChildNodes[10].InnerText == "1" ? true : false;
                 list.Add(dto);
             }
             return list;
