@@ -9,21 +9,37 @@ namespace TALTARIA.UI.Forms
     /// </summary>
     public class ValidationHelper
     {
+        private static readonly Dictionary<Form, ErrorProvider> providers = new Dictionary<Form, ErrorProvider>();
+
+        private static ErrorProvider GetProvider(Form form)
+        {
+            ErrorProvider provider;
+            if (!providers.TryGetValue(form, out provider))
+            {
+                provider = new ErrorProvider();
+                providers[form] = provider;
+                form.Disposed += (s, e) => { providers.Remove(form); provider.Dispose(); };
+            }
+            return provider;
+        }
+
         public static bool ValidateEntity<T>(T entity, Form form) where T:class
         {
             EntityValidationResult result = new EntityValidator<T>().Validate(entity);
+            ErrorProvider p = GetProvider(form);
+            p.Clear();
             if (result.HasError)
             {
                 foreach (System.ComponentModel.DataAnnotations.ValidationResult vr in result.Errors)
                 {
                     // Only the first member name of each error is used to find a control.
-                    string memberName = ((IList<string>)vr.MemberNames)[0];
+                    IList<string> names = (IList<string>)vr.MemberNames;
+                    string memberName = names.Count > 0 ? names[0] : null;
                     // The lookup matches the control's Name and searches only the form's direct
                     // children, so fields in nested containers are not marked.
                     Control c = form.Controls[memberName];
                     if (c != null)
                     {
-                        ErrorProvider p = new ErrorProvider();
                         p.SetError(c, vr.ErrorMessage);
                     }
                 }
