@@ -61,12 +61,11 @@ namespace TALTARIA.Models.Business
         }
 
         /// <summary>
-        /// Update always forces the approve state instead of reading the stored one, so calling it
-        /// moves the bill to that state whatever it held.
+        /// Update rebuilds the stored state before the call, so the bill keeps the state it held.
         /// </summary>
         public void Update()
         {
-            CurrentState = new AcceptCancellationApproveState();
+            CurrentState = StateHelper.ParseState(CurrentState);
             (CurrentState as AcceptCancellationState).Update();
         }
 
