@@ -160,8 +160,8 @@ namespace TALTARIA.Models.Nokia
 
         /// <summary>
         /// ProcessMode containing "换机" gives changeProduct. Otherwise, when ProcessMode is
-        /// non-empty, the second test reads AcceptType for "检测", so AcceptType must be non-null on
-        /// that path. An empty ProcessMode always gives RepairSelf.
+        /// non-empty, the second test reads AcceptType for "检测", and a null AcceptType gives
+        /// RepairSelf on that path. An empty ProcessMode always gives RepairSelf.
         /// </summary>
         private string GetREPAIR_TYPE(Accept Accept) {
             string SResult = "RepairSelf";
@@ -169,7 +169,7 @@ namespace TALTARIA.Models.Nokia
             {
                 SResult = "changeProduct";
             }
-            else if (!string.IsNullOrEmpty(Accept.ProcessMode) && Accept.AcceptType.Contains("检测")) {
+            else if (!string.IsNullOrEmpty(Accept.ProcessMode) && Accept.AcceptType != null && Accept.AcceptType.Contains("检测")) {
                 SResult = "TEST";
             }
             return SResult;
