@@ -154,7 +154,7 @@ namespace TALTARIA.Tests
         {
             var report = Report();
             report.SqlWhere = null;
-            Assert.Equal("select count(count(*))  from T group by g order by o", new SqlParser(report).ParseCount().ToString());
+            Assert.Equal("select count(count(*))  from T group by g", new SqlParser(report).ParseCount().ToString());
         }
     }
 }

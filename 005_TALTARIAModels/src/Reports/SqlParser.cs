@@ -63,7 +63,6 @@ namespace TALTARIA.Models.Reports
 			From();
             Where();
             GroupBy();
-            OrderBy();
             return this;
         }
 
