@@ -4,9 +4,9 @@ using System;
 namespace TALTARIA.Models.State
 {
     /// <summary>
-    /// Terminal state; declared internal, so it cannot be built outside this assembly.
+    /// Terminal state; declared public, so it can be found among the exported types.
     /// </summary>
-    class SaleBillCompleteState : SaleBillState
+    public class SaleBillCompleteState : SaleBillState
     {
         private string _progress = "已完成";
         public override string Progress
