@@ -13,8 +13,8 @@ using TALTARIA.Common.Config;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// Proxy for the remote AppleRepairClassCodeService; single create, delete and update are
-    /// permission-checked.
+    /// Proxy for the remote AppleRepairClassCodeService; create (single and list), delete and
+    /// update are permission-checked.
     /// </summary>
     public class AppleRepairClassCodeServiceProxy : ClientBase<IAppleRepairClassCodeService>, IAppleRepairClassCodeService
     {
@@ -41,10 +41,11 @@ namespace TALTARIA.ServiceProxy.BaseData
         }
 
         /// <summary>
-        /// Bulk create skips the "Add" check that single create makes.
+        /// Bulk create makes the same "Add" check that single create makes.
         /// </summary>
         public void CreateAppleRepairClassCodeList(IList<AppleRepairClassCodeInfo> AppleRepairClassCodeInfos)
         {
+            AccessControllerFactory.CreateAccessController().CheckAcl("AppleRepairClassCode", "Add");
             Channel.CreateAppleRepairClassCodeList(AppleRepairClassCodeInfos);
         }
 
