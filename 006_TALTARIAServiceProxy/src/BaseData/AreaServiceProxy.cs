@@ -12,7 +12,7 @@ using TALTARIA.Common.Config;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// Proxy for the remote AreaService; single writes are permission-checked.
+    /// Proxy for the remote AreaService; every write call is permission-checked.
     /// </summary>
     public class AreaServiceProxy : ClientBase<IAreaService>, IAreaService
     {
@@ -39,9 +39,10 @@ namespace TALTARIA.ServiceProxy.BaseData
         }
 
         /// <summary>
-        /// Bulk create has no ACL check.
+        /// Bulk create needs the "Add" permission.
         /// </summary>
         public void CreateAreaList(IList<TALTARIA.IServices.DTO.AreaInfo> areaInfos){
+            AccessControllerFactory.CreateAccessController().CheckAcl("Area", "Add");
             Channel.CreateAreaList(areaInfos);
         }
 
