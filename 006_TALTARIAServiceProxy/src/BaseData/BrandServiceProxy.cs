@@ -12,7 +12,7 @@ using TALTARIA.Common.Config;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// Proxy for the remote BrandService; single writes are permission-checked.
+    /// Proxy for the remote BrandService; every write call is permission-checked.
     /// </summary>
     public class BrandServiceProxy : ClientBase<IBrandService>, IBrandService
     {
@@ -39,9 +39,10 @@ namespace TALTARIA.ServiceProxy.BaseData
         }
 
         /// <summary>
-        /// Bulk create skips the "Add" check.
+        /// Bulk create requires the "Add" permission.
         /// </summary>
         public void CreateBrandList(IList<TALTARIA.IServices.DTO.BrandInfo> brandInfos){
+            AccessControllerFactory.CreateAccessController().CheckAcl("Brand", "Add");
             Channel.CreateBrandList(brandInfos);
         }
 
