@@ -62,10 +62,11 @@ namespace TALTARIA.ServiceProxy.BaseData
         }
 
         /// <summary>
-        /// The list path skips the Add permission check that single creation performs.
+        /// The list path performs the same Add permission check as single creation.
         /// </summary>
         public void CreateFaultList(IList<FaultCodeInfo> areaInfos)
         {
+            Common.Permissions.AccessControllerFactory.CreateAccessController().CheckAcl("FaultCode", "Add");
             Channel.CreateFaultList(areaInfos);
         }
 
