@@ -12,8 +12,7 @@ using TALTARIA.Common.Config;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// Proxy for the remote InsureCardTypeService; create, delete and update are checked, import is
-    /// not.
+    /// Proxy for the remote InsureCardTypeService; create, import, delete and update are checked.
     /// </summary>
     public class InsureCardTypeServiceProxy : ClientBase<IInsureCardTypeService>, IInsureCardTypeService
     {
@@ -40,9 +39,10 @@ namespace TALTARIA.ServiceProxy.BaseData
         }
 
         /// <summary>
-        /// Import sends the whole list with no permission check.
+        /// Import sends the whole list; "Add" permission needed.
         /// </summary>
         public void ImportInsureCardTypes(IList<InsureCardTypeInfo> InsureCardTypeInfos){
+            AccessControllerFactory.CreateAccessController().CheckAcl("InsureCardType", "Add");
             Channel.ImportInsureCardTypes(InsureCardTypeInfos);
         }
 
