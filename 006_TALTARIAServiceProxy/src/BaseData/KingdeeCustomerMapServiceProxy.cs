@@ -12,8 +12,8 @@ using TALTARIA.Common.Config;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// Proxy for the remote KingdeeCustomerMapService; single create, delete and update are
-    /// checked.
+    /// Proxy for the remote KingdeeCustomerMapService; create (single and list), delete and
+    /// update are checked.
     /// </summary>
     public class KingdeeCustomerMapServiceProxy : ClientBase<IKingdeeCustomerMapService>, IKingdeeCustomerMapService
     {
@@ -40,9 +40,10 @@ namespace TALTARIA.ServiceProxy.BaseData
         }
 
         /// <summary>
-        /// Bulk create has no ACL check, unlike single create.
+        /// Bulk create needs the same "Add" permission as single create.
         /// </summary>
         public void CreateKingdeeCustomerMapList(IList<KingdeeCustomerMapInfo> KingdeeCustomerMapInfos){
+            AccessControllerFactory.CreateAccessController().CheckAcl("KingdeeCustomerMap", "Add");
             Channel.CreateKingdeeCustomerMapList(KingdeeCustomerMapInfos);
         }
 
