@@ -9,8 +9,8 @@ using TALTARIA.IServices.DTO;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// WCF client for node brands. Single create, update and delete check the "NodeBrand"
-    /// permissions before calling the service.
+    /// WCF client for node brands. Create (single and list), update and delete check the
+    /// "NodeBrand" permissions before calling the service.
     /// </summary>
     public class NodeBrandServiceProxy : ClientBase<INodeBrandService>, INodeBrandService
     {
@@ -40,7 +40,8 @@ namespace TALTARIA.ServiceProxy.BaseData
 
         public void CreateNodeBrandList(IList<NodeBrandInfo> NodeBrandInfos)
         {
-            // The list is sent as one call, and this method makes no permission check of its own.
+            // The list is sent as one call, after the same "Add" check on "NodeBrand".
+            AccessControllerFactory.CreateAccessController().CheckAcl("NodeBrand", "Add");
             Channel.CreateNodeBrandList(NodeBrandInfos);
         }
 
