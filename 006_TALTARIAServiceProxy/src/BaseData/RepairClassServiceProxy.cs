@@ -9,8 +9,8 @@ using TALTARIA.IServices.DTO;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// WCF client for repair classes. Single create, update and delete check the "RepairClass"
-    /// permissions before calling the service.
+    /// WCF client for repair classes. Create (single and list), update and delete check the
+    /// "RepairClass" permissions before calling the service.
     /// </summary>
     public class RepairClassServiceProxy : ClientBase<IRepairClassService>, IRepairClassService
     {
@@ -40,7 +40,8 @@ namespace TALTARIA.ServiceProxy.BaseData
 
         public void CreateRepairClassList(IList<RepairClassInfo> repairClassInfos)
         {
-            // The list goes to the service in one call, with no permission check in this method.
+            // The list goes to the service in one call, after the "Add" check on "RepairClass".
+            AccessControllerFactory.CreateAccessController().CheckAcl("RepairClass", "Add");
             Channel.CreateRepairClassList(repairClassInfos);
         }
 
