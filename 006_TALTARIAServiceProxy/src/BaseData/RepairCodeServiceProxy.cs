@@ -9,8 +9,8 @@ using TALTARIA.IServices.DTO;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// WCF client for repair codes. Single create, update and delete check the "RepairCode"
-    /// permissions before calling the service.
+    /// WCF client for repair codes. Create (single and list), update and delete check the
+    /// "RepairCode" permissions before calling the service.
     /// </summary>
     public class RepairCodeServiceProxy : ClientBase<IRepairCodeService>, IRepairCodeService
     {
@@ -40,7 +40,8 @@ namespace TALTARIA.ServiceProxy.BaseData
 
         public void CreateRepairCodeList(IList<RepairCodeInfo> repairCodeInfos)
         {
-            // The list goes to the service in one call, with no permission check in this method.
+            // The "Add" check on "RepairCode" runs before the list goes to the service in one call.
+            AccessControllerFactory.CreateAccessController().CheckAcl("RepairCode", "Add");
             Channel.CreateRepairCodeList(repairCodeInfos);
         }
 
