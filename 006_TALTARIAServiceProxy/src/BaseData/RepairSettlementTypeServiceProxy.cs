@@ -12,7 +12,7 @@ using TALTARIA.Common.Config;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// Proxy for the remote RepairSettlementTypeService; single writes are permission-checked.
+    /// Proxy for the remote RepairSettlementTypeService; every write call is permission-checked.
     /// </summary>
     public class RepairSettlementTypeServiceProxy : ClientBase<IRepairSettlementTypeService>, IRepairSettlementTypeService
     {
@@ -39,9 +39,10 @@ namespace TALTARIA.ServiceProxy.BaseData
         }
 
         /// <summary>
-        /// Bulk create sends the list with no permission check.
+        /// Bulk create sends the list after the "Add" permission check.
         /// </summary>
         public void CreateRepairSettlementTypeList(IList<RepairSettlementTypeInfo> RepairSettlementTypeInfos){
+            AccessControllerFactory.CreateAccessController().CheckAcl("RepairSettlementType", "Add");
             Channel.CreateRepairSettlementTypeList(RepairSettlementTypeInfos);
         }
 
