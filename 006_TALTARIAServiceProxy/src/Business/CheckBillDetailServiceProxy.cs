@@ -130,8 +130,8 @@ namespace TALTARIA.ServiceProxy.Business
         /// </summary>
         public string AddCheckDetail(string Filler, int DealerID, string Channel, int CheckDeviceID, string DeviceType, string BrandName, string Note, System.Collections.Generic.Dictionary<string, string> DeviceDataList, bool IsCheckNull = true)
         {
-            // Always sends true for IsCheckNull, whatever value the caller passes.
-            return this.Channel.AddCheckDetail(Filler, DealerID, Channel, CheckDeviceID, DeviceType, BrandName, Note, DeviceDataList,true);
+            // Sends IsCheckNull as the caller passes it.
+            return this.Channel.AddCheckDetail(Filler, DealerID, Channel, CheckDeviceID, DeviceType, BrandName, Note, DeviceDataList, IsCheckNull);
         }
         
 
