@@ -36,7 +36,8 @@ namespace TALTARIA.ServiceProxy.Business
         public void CreateKingdeeNodeMapList(IList<KingdeeNodeMapInfo> KingdeeNodeMapInfos)
         {
 
-            // The bulk create runs no ACL check here, unlike the single create.
+            // The bulk create runs the same ACL check as the single create.
+            AccessControllerFactory.CreateAccessController().CheckAcl("KingdeeNodeMap", "Add");
             Channel.CreateKingdeeNodeMapList(KingdeeNodeMapInfos);
         }
 
