@@ -42,11 +42,12 @@ namespace TALTARIA.ServiceProxy.Nokia
             Channel.CreateNokiaSoftVersion(dto);
         }
         /// <summary>
-        /// The list variant forwards the whole list in one call, without the "Add" check used for a
+        /// The list variant forwards the whole list in one call, with the same "Add" check used for a
         /// single record.
         /// </summary>
         public void CreateNokiaSoftVersionList(IList<NokiaSoftVersionInfo> NokiaSoftVersionInfos)
         {
+            AccessControllerFactory.CreateAccessController().CheckAcl("NokiaSoftVersion", "Add");
             Channel.CreateNokiaSoftVersionList(NokiaSoftVersionInfos);
         }
         public void DeleteNokiaSoftVersion(int id)
