@@ -54,10 +54,11 @@ namespace TALTARIA.ServiceProxy.SystemManage
             Channel.CreateAppleUser(dto);
         }
         /// <summary>
-        /// The list create forwards all users in one call without the "Add" check.
+        /// The list create checks "AppleUsers"/"Add" and forwards all users in one call.
         /// </summary>
         public void CreateAppleUserList(IList<AppleUsersInfo> appleUsersInfos)
         {
+            AccessControllerFactory.CreateAccessController().CheckAcl("AppleUsers", "Add");
             Channel.CreateAppleUserList(appleUsersInfos);
         }
 
