@@ -51,6 +51,7 @@ namespace TALTARIA.ServiceProxy.SystemManage
         /// </summary>
         public void CloneRolePermission(int roleID, IList<int> cloneRoles)
         {
+            AccessControllerFactory.CreateAccessController().CheckAcl("RolePermission", "Update");
             Channel.CloneRolePermission(roleID, cloneRoles);
         }
 
