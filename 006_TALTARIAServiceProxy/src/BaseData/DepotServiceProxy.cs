@@ -9,7 +9,7 @@ using TALTARIA.IServices.DTO;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// WCF client for depots. Single create, update and delete check the "Depot" permissions
+    /// WCF client for depots. Create (single and list), update and delete check the "Depot" permissions
     /// before calling the service.
     /// </summary>
     public class DepotServiceProxy : ClientBase<IDepotService>, IDepotService
@@ -39,6 +39,7 @@ namespace TALTARIA.ServiceProxy.BaseData
 
         public void CreateDepotList(IList<DepotInfo> depotInfos)
         {
+            AccessControllerFactory.CreateAccessController().CheckAcl("Depot", "Add");
             Channel.CreateDepotList(depotInfos);
         }
 

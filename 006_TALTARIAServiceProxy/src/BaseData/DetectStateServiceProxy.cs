@@ -9,7 +9,7 @@ using TALTARIA.IServices.DTO;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// WCF client for detection states. Single create, update and delete check the "DetectState"
+    /// WCF client for detection states. Create (single and list), update and delete check the "DetectState"
     /// permissions before calling the service.
     /// </summary>
     public class DetectStateServiceProxy : ClientBase<IDetectStateService>, IDetectStateService
@@ -40,7 +40,8 @@ namespace TALTARIA.ServiceProxy.BaseData
 
         public void CreateDetectStateList(IList<DetectStateInfo> detectStateInfos)
         {
-            // The list goes to the service in one call, with no permission check in this method.
+            // The list goes to the service in one call, after the "Add" check on "DetectState".
+            AccessControllerFactory.CreateAccessController().CheckAcl("DetectState", "Add");
             Channel.CreateDetectStateList(detectStateInfos);
         }
 

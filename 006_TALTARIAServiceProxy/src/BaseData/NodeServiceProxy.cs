@@ -9,8 +9,8 @@ using TALTARIA.IServices.DTO;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// WCF client for nodes. Single create, update and delete check the "Node" permissions
-    /// before calling the service; the list imports make no check of their own.
+    /// WCF client for nodes. Create (single and list), update and delete check the "Node"
+    /// permissions before calling the service; the list imports make no check of their own.
     /// </summary>
     public class NodeServiceProxy : ClientBase<INodeService>, INodeService
     {
@@ -49,6 +49,7 @@ namespace TALTARIA.ServiceProxy.BaseData
 
         public void CreateNodeList(IList<NodeInfo> nodeInfos)
         {
+            AccessControllerFactory.CreateAccessController().CheckAcl("Node", "Add");
             Channel.CreateNodeList(nodeInfos);
         }
 

@@ -9,7 +9,7 @@ using TALTARIA.IServices.DTO;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// WCF client for node types. Single create, update and delete check the "NodeType" permissions
+    /// WCF client for node types. Create (single and list), update and delete check the "NodeType" permissions
     /// before calling the service.
     /// </summary>
     public class NodeTypeServiceProxy : ClientBase<INodeTypeService>, INodeTypeService
@@ -40,7 +40,8 @@ namespace TALTARIA.ServiceProxy.BaseData
 
         public void CreateNodeTypeList(IList<NodeTypeInfo> nodeTypeInfos)
         {
-            // The list goes to the service in one call, with no permission check in this method.
+            // The list goes to the service in one call, after the "Add" check on "NodeType".
+            AccessControllerFactory.CreateAccessController().CheckAcl("NodeType", "Add");
             Channel.CreateNodeTypeList(nodeTypeInfos);
         }
 

@@ -9,7 +9,7 @@ using TALTARIA.IServices.DTO;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// WCF client for printers. Single create, update and delete check the "PrintDevice"
+    /// WCF client for printers. Create (single and list), update and delete check the "PrintDevice"
     /// permissions before calling the service.
     /// </summary>
     public class PrintDeviceServiceProxy : ClientBase<IPrintDeviceService>, IPrintDeviceService
@@ -40,7 +40,8 @@ namespace TALTARIA.ServiceProxy.BaseData
 
         public void CreatePrintDeviceList(IList<PrintDeviceInfo> PrintDeviceInfos)
         {
-            // The list goes to the service in one call, with no permission check in this method.
+            // The list goes to the service in one call, after the "Add" check on "PrintDevice".
+            AccessControllerFactory.CreateAccessController().CheckAcl("PrintDevice", "Add");
             Channel.CreatePrintDeviceList(PrintDeviceInfos);
         }
 

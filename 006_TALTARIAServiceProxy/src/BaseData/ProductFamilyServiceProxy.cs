@@ -9,7 +9,7 @@ using TALTARIA.IServices.DTO;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// WCF client for product families. Single create, update and delete check the "ProductFamily"
+    /// WCF client for product families. Create (single and list), update and delete check the "ProductFamily"
     /// permissions before calling the service.
     /// </summary>
     public class ProductFamilyServiceProxy : ClientBase<IProductFamilyService>, IProductFamilyService
@@ -40,7 +40,8 @@ namespace TALTARIA.ServiceProxy.BaseData
 
         public void CreateProductFamilyList(IList<ProductFamilyInfo> productFamilyInfos)
         {
-            // The list goes to the service in one call, with no permission check in this method.
+            // The list goes to the service in one call, after the "Add" check on "ProductFamily".
+            AccessControllerFactory.CreateAccessController().CheckAcl("ProductFamily", "Add");
             Channel.CreateProductFamilyList(productFamilyInfos);
         }
 

@@ -9,7 +9,7 @@ using TALTARIA.IServices.DTO;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// WCF client for product sub-types. Single create, update and delete check the
+    /// WCF client for product sub-types. Create (single and list), update and delete check the
     /// "ProductSubType" permissions before calling the service.
     /// </summary>
     public class ProductSubTypeServiceProxy : ClientBase<IProductSubTypeService>, IProductSubTypeService
@@ -40,7 +40,8 @@ namespace TALTARIA.ServiceProxy.BaseData
 
         public void CreateProductSubTypeList(IList<ProductSubTypeInfo> ProductSubTypeInfos)
         {
-            // The list goes to the service in one call, with no permission check in this method.
+            // The list goes to the service in one call, after the "Add" check on "ProductSubType".
+            AccessControllerFactory.CreateAccessController().CheckAcl("ProductSubType", "Add");
             Channel.CreateProductSubTypeList(ProductSubTypeInfos);
         }
 

@@ -9,7 +9,7 @@ using TALTARIA.IServices.DTO;
 namespace TALTARIA.ServiceProxy.BaseData
 {
     /// <summary>
-    /// WCF client for product types. Single create, update and delete check the "ProductType"
+    /// WCF client for product types. Create (single and list), update and delete check the "ProductType"
     /// permissions before calling the service.
     /// </summary>
     public class ProductTypeServiceProxy : ClientBase<IProductTypeService>, IProductTypeService
@@ -40,7 +40,8 @@ namespace TALTARIA.ServiceProxy.BaseData
 
         public void CreateProductTypeList(IList<ProductTypeInfo> productTypeInfos)
         {
-            // The list goes to the service in one call, with no permission check in this method.
+            // The list goes to the service in one call, after the "Add" check on "ProductType".
+            AccessControllerFactory.CreateAccessController().CheckAcl("ProductType", "Add");
             Channel.CreateProductTypeList(productTypeInfos);
         }
 

@@ -79,8 +79,8 @@ namespace TALTARIA.ServiceProxy.Business
             /// <param name="acceptInfos"></param>
             public void CreateAcceptList(System.Collections.Generic.IList<TALTARIA.IServices.DTO.AcceptInfo> acceptInfos)
             {
-                // Bulk creation runs without any permission check, unlike the single-record
-                // Create, so callers get no client-side access check here.
+                // Bulk creation makes the same "Create" check as the single-record Create.
+                TALTARIA.Common.Permissions.AccessControllerFactory.CreateAccessController().CheckAcl("Accept", "Create");
                 this.Channel.CreateAcceptList(acceptInfos);
             }
 
@@ -91,7 +91,7 @@ namespace TALTARIA.ServiceProxy.Business
             /// <param name="acceptInfos"></param>
             public void CreateOfflineAcceptList(System.Collections.Generic.IList<TALTARIA.IServices.DTO.AcceptInfo> acceptInfos)
             {
-                // Offline bulk creation, like CreateAcceptList, runs without a permission check.
+                // Offline bulk creation runs without a permission check.
                 this.Channel.CreateOfflineAcceptList(acceptInfos);
             }
 

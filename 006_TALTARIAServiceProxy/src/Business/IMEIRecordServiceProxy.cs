@@ -54,8 +54,8 @@ namespace TALTARIA.ServiceProxy.Business
 
         public void CreateIMEIRecordList(IList<IMEIRecordInfo> IEMIRecordInfos)
         {
-            // Bulk create skips the "Add" check that CreateIMEIRecord makes, so list inserts are
-            // not permission-checked by this proxy.
+            // Bulk create makes the same "Add" check that CreateIMEIRecord makes.
+            AccessControllerFactory.CreateAccessController().CheckAcl("IMEIRecord", "Add");
             Channel.CreateIMEIRecordList(IEMIRecordInfos);
         }
 

@@ -108,6 +108,7 @@ namespace TALTARIA.ServiceProxy.SystemManage
 
         public void CreateEmployeeList(IList<EmployeeInfo> list)
         {
+            AccessControllerFactory.CreateAccessController().CheckAcl("Employee", "Add");
             Channel.CreateEmployeeList(list);
         }
 
