@@ -438,6 +438,7 @@ namespace TALTARIA.BaseData
             // 
             this.FatherNode.Location = new System.Drawing.Point(112, 70);
             this.FatherNode.Name = "FatherNode";
+            this.FatherNode.ReadOnly = true;
             this.FatherNode.Size = new System.Drawing.Size(143, 21);
             this.FatherNode.TabIndex = 22;
             // 
