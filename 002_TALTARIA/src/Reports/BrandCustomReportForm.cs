@@ -551,6 +551,10 @@ namespace TALTARIA.Reports
             catch (Exception ex)
             {
                 DuplexChannelFactory.Abort();
+                timer1.Stop();
+                pnlDown.Visible = false;
+                btnExport.Enabled = true;
+                btnSearch.Enabled = true;
                 MessageBox.Show(ex.Message);
             }
 
