@@ -66,11 +66,11 @@ namespace TALTARIA.Models.Business
         }
 
         /// <summary>
-        /// Update forces the approve state directly instead of restoring the stored state.
+        /// Update rebuilds the stored state before the call, so the scrap keeps the state it held.
         /// </summary>
         public void Update()
         {
-            this.CurrentState = new AcceptCancellationApproveState();
+            this.CurrentState = StateHelper.ParseState(this.CurrentState);
             ((this.CurrentState) as AcceptCancellationState).Update();
 
         }
