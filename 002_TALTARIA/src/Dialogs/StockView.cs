@@ -364,13 +364,13 @@ namespace TALTARIA.Dialogs
                     return;
                 }
                 else
-                    DoSearch(null, pageBar1.PageIndex, pageBar1.PageSize);
+                    DoSearch(null, firstPageIndex, pageBar1.PageSize);
             }
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            DoSearch(null, pageBar1.PageIndex, pageBar1.PageSize);
+            DoSearch(null, firstPageIndex, pageBar1.PageSize);
 
         }
 
