@@ -335,9 +335,9 @@ namespace TALTARIA.Business
 
 
             GSXRestAPI_QueryServiceProxy AppleServiceProxy = new GSXRestAPI_QueryServiceProxy();
-            AppleServiceProxy.Open();
             try
             {
+                AppleServiceProxy.Open();
                 // A new platform session is requested when none is cached, and on every lookup for
                 // employees flagged BeMoreGSXAccount. Otherwise the session cached on the current
                 // login is reused.

@@ -57,11 +57,11 @@ namespace TALTARIA.Business
 
             GSXRestAPI_RepairServiceProxy RepairServiceProxy = new GSXRestAPI_RepairServiceProxy();
             GSXRestAPI_QueryServiceProxy QueryServiceProxy = new GSXRestAPI_QueryServiceProxy();
-            RepairServiceProxy.Open();
-            QueryServiceProxy.Open();
 
             try
             {
+                RepairServiceProxy.Open();
+                QueryServiceProxy.Open();
                 // A new GSX session is fetched only when none is cached, or when the employee has
                 // several GSX accounts. In that case it is fetched on every call, so each request
                 // runs under the account the service picks for this employee.
@@ -205,11 +205,11 @@ namespace TALTARIA.Business
 
             GSXRestAPI_RepairServiceProxy RepairServiceProxy = new GSXRestAPI_RepairServiceProxy();
             GSXRestAPI_QueryServiceProxy QueryServiceProxy = new GSXRestAPI_QueryServiceProxy();
-            RepairServiceProxy.Open();
-            QueryServiceProxy.Open();
 
             try
             {
+                RepairServiceProxy.Open();
+                QueryServiceProxy.Open();
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
                 {
                     SessionProvider.CurrentSession()._GSXRestAPISesson = QueryServiceProxy.GetSession(SessionProvider.CurrentSession().LoginEmployee.ID, beUseOldSesson);
@@ -324,10 +324,10 @@ namespace TALTARIA.Business
             this._RepairTemplates.Clear();
 
             GSXRestAPI_QueryServiceProxy QueryServiceProxy = new GSXRestAPI_QueryServiceProxy();
-            QueryServiceProxy.Open();
             
             try
             {
+                QueryServiceProxy.Open();
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
                 {
                     SessionProvider.CurrentSession()._GSXRestAPISesson = QueryServiceProxy.GetSession(SessionProvider.CurrentSession().LoginEmployee.ID, beUseOldSesson);
@@ -490,11 +490,11 @@ namespace TALTARIA.Business
 
             GSXRestAPI_QueryServiceProxy QueryServiceProxy = new GSXRestAPI_QueryServiceProxy();
             GSXRestAPI_RepairServiceProxy RepairServiceProxy = new GSXRestAPI_RepairServiceProxy();
-            QueryServiceProxy.Open();
-            RepairServiceProxy.Open();
 
             try
             {
+                QueryServiceProxy.Open();
+                RepairServiceProxy.Open();
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null 
                     || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
                 {
@@ -622,10 +622,10 @@ namespace TALTARIA.Business
             backgroundWorker.RunWorkerAsync();
 
             GSXRestAPI_QueryServiceProxy QueryServiceProxy = new GSXRestAPI_QueryServiceProxy();
-            QueryServiceProxy.Open();
 
             try
             {
+                QueryServiceProxy.Open();
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
                 {
                     SessionProvider.CurrentSession()._GSXRestAPISesson = QueryServiceProxy.GetSession(SessionProvider.CurrentSession().LoginEmployee.ID, beUseOldSesson);

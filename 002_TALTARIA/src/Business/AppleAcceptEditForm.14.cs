@@ -668,11 +668,11 @@ namespace TALTARIA.Business
             backgroundWorker.RunWorkerAsync(); //开始执行后台代码
 
             GSXRestAPI_QueryServiceProxy _QueryServiceProxy = new GSXRestAPI_QueryServiceProxy();
-            // The proxy is opened outside the try block, so a failure to open is not handled by
-            // the handlers below.
-            _QueryServiceProxy.Open();
+            // The proxy is opened inside the try block, so a failure to open is handled by the
+            // handlers below.
             try
             {
+                _QueryServiceProxy.Open();
                       //登录GSX账号获取session
                     if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount) //若没有获取过session或为macc账号，则重新获取
                     {

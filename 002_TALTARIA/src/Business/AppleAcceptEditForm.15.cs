@@ -38,10 +38,10 @@ namespace TALTARIA.Business
             worker.RunWorkerAsync();
 
             GSXRestAPI_QueryServiceProxy proxy = new GSXRestAPI_QueryServiceProxy();
-            proxy.Open();
 
             try
             {
+                proxy.Open();
                 //如果会话KEY是空则获取；如果会话KEY存在，账号Token无效则丢弃重新获取；优先使用外贸账户会话
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null
                     || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount == true)
@@ -178,10 +178,10 @@ namespace TALTARIA.Business
                 worker.RunWorkerAsync();
 
                 GSXRestAPI_QueryServiceProxy proxy = new GSXRestAPI_QueryServiceProxy();
-                proxy.Open();
 
                 try
                 {
+                    proxy.Open();
                     //如果会话KEY是空则获取；如果会话KEY存在，账号Token无效则丢弃重新获取；优先使用外贸账户会话
                     if (SessionProvider.CurrentSession()._GSXRestAPISesson == null
                     || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount == true)

@@ -45,13 +45,10 @@ namespace TALTARIA.Dialogs
             GSXRestAPI_RepairServiceProxy _RepairServiceClient = new GSXRestAPI_RepairServiceProxy();
             GSXRestAPI_QueryServiceProxy _QueryServiceClient = new GSXRestAPI_QueryServiceProxy();
 
-            // Both proxies are opened before the try. An exception from Open skips the catch
-            // blocks, so the wait form stays up and btnOk stays disabled.
-            _QueryServiceClient.Open();
-            _RepairServiceClient.Open();
-
             try
             {
+                _QueryServiceClient.Open();
+                _RepairServiceClient.Open();
                 // The edited serial number is written back into the shared reservation object
                 // before the call. A failed submit still leaves the object changed.
                 _AppleReservationInfo.serialNumber = textBox_serialNumber.Text.Trim();
@@ -200,11 +197,11 @@ namespace TALTARIA.Dialogs
             GSXRestAPI_RepairServiceProxy _RepairServiceClient = new GSXRestAPI_RepairServiceProxy();
             GSXRestAPI_QueryServiceProxy _QueryServiceClient = new GSXRestAPI_QueryServiceProxy();
 
-            _QueryServiceClient.Open();
-            _RepairServiceClient.Open();
 
             try
             {
+                _QueryServiceClient.Open();
+                _RepairServiceClient.Open();
                 _AppleReservationInfo.serialNumber = textBox_serialNumber.Text.Trim();
 
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
@@ -304,11 +301,11 @@ namespace TALTARIA.Dialogs
                 GSXRestAPI_RepairServiceProxy _RepairServiceClient = new GSXRestAPI_RepairServiceProxy();
                 GSXRestAPI_QueryServiceProxy _QueryServiceClient = new GSXRestAPI_QueryServiceProxy();
 
-                _QueryServiceClient.Open();
-                _RepairServiceClient.Open();
 
             try
             {
+                _QueryServiceClient.Open();
+                _RepairServiceClient.Open();
                 _AppleReservationInfo.serialNumber = textBox_serialNumber.Text.Trim();
 
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
@@ -404,11 +401,11 @@ namespace TALTARIA.Dialogs
             GSXRestAPI_RepairServiceProxy _RepairServiceClient = new GSXRestAPI_RepairServiceProxy();
                 GSXRestAPI_QueryServiceProxy _QueryServiceClient = new GSXRestAPI_QueryServiceProxy();
 
-                _QueryServiceClient.Open();
-                _RepairServiceClient.Open();
 
             try
             {
+                _QueryServiceClient.Open();
+                _RepairServiceClient.Open();
                 _AppleReservationInfo.serialNumber = textBox_serialNumber.Text.Trim();
 
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
