@@ -253,6 +253,14 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void MarketplaceOrder_CityWrittenWithItsDistrict_TakesTheProvinceAndCity()
+        {
+            AppleAcceptEditForm form = Open<AppleAcceptEditForm>(f => { f.CreateType = "天猫工单"; f.str_Province = "浙江省"; f.str_City = "杭州市西湖区"; });
+            Assert.Equal("浙江省", Get<ComboBox>(form, "cbProvince").Text);
+            Assert.Equal("杭州市", Get<ComboBox>(form, "cbCity").Text);
+        }
+
+        [Fact]
         public void Materials_RequestedAndIssuedThroughTheStockDialogs_ShowAsUsedOnTheOrder()
         {
             int id = Get<int>(Created("张三"), "id");

@@ -210,6 +210,9 @@ namespace TALTARIA.Tests
                 Get<TextBox>(form, "LinkTel").Text = "0755-1234";
                 Get<ComboBox>(form, "ServiceAddress").SelectedIndex = 0;
                 Modal(() => Click(form, "btFatherNode"), DialogResult.OK, PickFirstNode);
+                Get<TextBox>(form, "txtGSXQueryLimitedTimes").Text = "abc";
+                Assert.Equal(new[] { "GSX查询次数必须为有效整数。" }, Modal(() => Click(form, "btnSave")));
+                Get<TextBox>(form, "txtGSXQueryLimitedTimes").Text = "";
                 Assert.Equal(new[] { "保存成功！" }, Modal(() => Click(form, "btnSave")));
             }
 
@@ -430,6 +433,9 @@ namespace TALTARIA.Tests
             FrmQuery query = QueryFormHelper.CreateQueryForm(key, grid);
             Assert.Equal(key, query.BillName);
             Assert.Equal(new[] { typeof(DateTime), typeof(int) }, query.FDataFieldList.Select(f => f.FieldType));
+            FrmQuery nullTest = QueryFormHelper.CreateQueryForm(key + "_null", grid);
+            nullTest.searchCondition = new List<QueryCondition> { new QueryCondition { PropertyName = "AccessLevel", Operation = "IsNull" } };
+            Assert.Equal("值为空", Get<DataGridView>(Show(nullTest), "dataGridView1").Rows[0].Cells[1].Value);
 
             Assert.Null(QueryFormHelper.GetSearchCondition(key));
             query.searchCondition = new List<QueryCondition> { new QueryCondition { PropertyName = "AccessLevel", Operation = ">", Value = 1 } };

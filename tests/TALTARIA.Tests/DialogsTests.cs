@@ -35,7 +35,9 @@ namespace TALTARIA.Tests
                         Question("Q1", "RAD", new GSXRestAPI_PartnerResponseAnswer { answerId = "A1", answerPhrase = "屏幕" },
                             new GSXRestAPI_PartnerResponseAnswer { answerId = "A2", answerPhrase = "电池", questions = new List<GSXRestAPI_PartnerResponseQuestion> { Question("Q2", "FFB") } }),
                         Question("Q3", "DPD", new GSXRestAPI_PartnerResponseAnswer { answerId = "A3", answerPhrase = "是" }, new GSXRestAPI_PartnerResponseAnswer { answerId = "A4", answerPhrase = "否" }),
-                        Question("Q4", "INT")
+                        Question("Q4", "INT"),
+                        Question("Q5", "BBX", new GSXRestAPI_PartnerResponseAnswer { answerId = "B1", questions = new List<GSXRestAPI_PartnerResponseQuestion> { Question("Q6", "INT") } },
+                            new GSXRestAPI_PartnerResponseAnswer { answerId = "B2", questions = new List<GSXRestAPI_PartnerResponseQuestion> { Question("Q7", "INT") } })
                     } } } }
                 }
             };
@@ -54,7 +56,8 @@ namespace TALTARIA.Tests
             });
             Assert.Equal(new[] { "完成" }, messages);
             List<GSXRestAPI_RepairQuestionReq> asked = result.Item2.Single().trees.Single().questions.ToList();
-            Assert.Equal(new[] { "Q1", "Q3", "Q4" }, asked.Select(q => q.questionId));
+            Assert.Equal(new[] { "Q1", "Q3", "Q4", "Q5" }, asked.Select(q => q.questionId));
+            Assert.Equal(new[] { "Q6", "Q7" }, asked[3].answers.Single().questions.Select(q => q.questionId));
             GSXRestAPI_Answer battery = asked[0].answers.Single();
             Assert.Equal("A2", battery.answerId);
             Assert.Equal("不充电", battery.questions.Single().answers.Single().answerPhrase);

@@ -52,12 +52,26 @@ namespace TALTARIA.Tests
             Assert.IsType<SaleBillCancelState>(bill.CurrentState);
         }
 
-        [Fact]
-        public void BaseState_RefusesWhatTheProgressDoesNotAllow()
+        [Theory]
+        [InlineData("已撤销")]
+        [InlineData("已完成")]
+        public void BaseState_RefusesWhatTheProgressDoesNotAllow(string progress)
         {
-            var bill = new SaleBill { CurrentState = new SaleBillState { Progress = "已撤销" } };
+            var bill = new SaleBill { CurrentState = new SaleBillState { Progress = progress } };
             var e = Assert.Throws<FaultException>(() => bill.Cancel());
             Assert.Equal("当前进度下不允许撤销.", e.Message);
+        }
+
+        [Fact]
+        public void AcceptCancellation_Approved_RefusesUpdate()
+        {
+            var cancellation = new AcceptCancellation();
+            cancellation.Create();
+            Reload<AcceptCancellationState>(cancellation);
+            cancellation.Approve();
+            Reload<AcceptCancellationState>(cancellation);
+            var e = Assert.Throws<FaultException>(() => cancellation.Update());
+            Assert.Equal("当前进度下不允许修改.", e.Message);
         }
 
         [Fact]

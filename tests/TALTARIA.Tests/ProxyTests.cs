@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.ServiceModel;
 using Infrastructure.Config;
@@ -7,6 +8,7 @@ using TALTARIA.Common.Config;
 using TALTARIA.Common.Context;
 using TALTARIA.IServices.DTO;
 using TALTARIA.ServiceProxy.BaseData;
+using TALTARIA.ServiceProxy.SystemManage;
 using Xunit;
 
 namespace TALTARIA.Tests
@@ -42,6 +44,8 @@ namespace TALTARIA.Tests
 
             Assert.Throws<EndpointNotFoundException>(() => new NodeBrandServiceProxy().CreateNodeBrand(new NodeBrandInfo()));
             Assert.Throws<UnauthorizedAccessException>(() => new NodeBrandServiceProxy().DeleteNodeBrand(1));
+            Assert.Throws<UnauthorizedAccessException>(() => new AreaServiceProxy().CreateAreaList(new List<AreaInfo>()));
+            Assert.Throws<UnauthorizedAccessException>(() => new RolePermissionServiceProxy().CloneRolePermission(1, new List<int> { 2 }));
         }
 
         [Fact]
