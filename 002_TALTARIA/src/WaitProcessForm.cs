@@ -15,6 +15,21 @@ namespace TALTARIA
 
         public string sValue = "正在处理，请稍后.......";
         public int SecondValue;
+        private volatile bool _CloseAsked;
+
+        /// <summary>
+        /// The box is shown from a worker thread, so its caller's call may return before it shows:
+        /// a box told to close before it has shown closes once shown (ShowDialog resets the result).
+        /// </summary>
+        public new DialogResult DialogResult
+        {
+            get { return base.DialogResult; }
+            set
+            {
+                _CloseAsked = true;
+                base.DialogResult = value;
+            }
+        }
 
         public WaitProcessForm()
         {
@@ -32,6 +47,11 @@ namespace TALTARIA
                 timer.Start();
             };
             FormClosed += (s, e) => timer.Stop();
+            Shown += (s, e) =>
+            {
+                if (_CloseAsked)
+                    base.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            };
         }
 
         private void ShowState(int seconds)
