@@ -65,9 +65,9 @@ namespace TALTARIA.Business
             BW1.WorkerSupportsCancellation = true;
             BW1.RunWorkerAsync();
             GSXRestAPI_QueryServiceProxy pro = new GSXRestAPI_QueryServiceProxy();
-            pro.Open();
             try
             {
+                pro.Open();
                 // A new session is requested when none is cached, or on every call when the
                 // employee has BeMoreGSXAccount set. beUseOldSesson carries the flag set by the
                 // last failure handler into this request.
@@ -193,9 +193,9 @@ namespace TALTARIA.Business
             BW1.WorkerSupportsCancellation = true;
             BW1.RunWorkerAsync();
             GSXRestAPI_QueryServiceProxy pro = new GSXRestAPI_QueryServiceProxy();
-            pro.Open();
             try
             {
+                pro.Open();
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
                 {
                     SessionProvider.CurrentSession()._GSXRestAPISesson = pro.GetSession(SessionProvider.CurrentSession().LoginEmployee.ID, beUseOldSesson);
@@ -412,10 +412,10 @@ namespace TALTARIA.Business
             BW1.RunWorkerAsync();
             GSXRestAPI_RepairServiceProxy pro = new GSXRestAPI_RepairServiceProxy();
             GSXRestAPI_QueryServiceProxy pro2 = new GSXRestAPI_QueryServiceProxy();
-            pro.Open();
-            pro2.Open();
             try
             {
+                pro.Open();
+                pro2.Open();
                 if (SessionProvider.CurrentSession()._GSXRestAPISesson == null || SessionProvider.CurrentSession().LoginEmployee.BeMoreGSXAccount)
                 {
                     SessionProvider.CurrentSession()._GSXRestAPISesson = pro2.GetSession(SessionProvider.CurrentSession().LoginEmployee.ID, beUseOldSesson);
