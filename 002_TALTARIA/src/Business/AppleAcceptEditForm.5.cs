@@ -491,12 +491,12 @@ namespace TALTARIA.Business
 
         /// <summary>
         /// The FX/ZX/F rules below apply only when the quoted price is above zero and the process
-        /// mode is 现场维修. Convert.ToDecimal throws on empty or non-numeric QuotedPrice text before
-        /// any rule runs.
+        /// mode is 现场维修. Empty or non-numeric QuotedPrice text counts as no quote.
         /// </summary>
         private void btnStatement_Click(object sender, EventArgs e)
         {
-            if (Convert.ToDecimal(QuotedPrice.Text.Trim()) > 0 && ProcessMode.Text.Trim().Equals("现场维修"))
+            decimal quotedPrice;
+            if (decimal.TryParse(QuotedPrice.Text.Trim(), out quotedPrice) && quotedPrice > 0 && ProcessMode.Text.Trim().Equals("现场维修"))
             {
                 // A non-empty MaterialCost is taken to mean parts were drawn, so the small-amount
                 // states FX and ZX are refused until the good parts are returned.
