@@ -244,7 +244,7 @@ namespace TALTARIA.Business
             #region 修改重要字段字体颜色(判断是否由其他节点修改的信息)
             if (!string.IsNullOrEmpty(dto.AcceptInfo.ChangeFieldFlag))
             {
-                var fieldList = dto.AcceptInfo.ChangeFieldFlag.Split(new char[] { ',' });
+                var fieldList = dto.AcceptInfo.ChangeFieldFlag.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (var field in fieldList)
                 {
                     var ctrl = tpAccept.Controls.Find(field, false).FirstOrDefault();
