@@ -107,7 +107,7 @@ namespace TALTARIA.Business
                 update.ProcessEngineer = ProcessEngineer3.SelectedItem.ToString();
             // 返厂维修：新IMEI和新MSN
             if (update.ProcessMode != null && update.ProcessMode.Equals("返厂维修") && NewIMEI.Text.Trim() != "") {
-                update.newProductID = update.ProductID;
+                update.newProductID = (int)this.ProductNames.SelectedValue;
                 update.NewIMEI = NewIMEI.Text.Trim();
                 update.NewMSN = NewMSN.Text.Trim();
             }
