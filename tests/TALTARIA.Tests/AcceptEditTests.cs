@@ -133,6 +133,9 @@ namespace TALTARIA.Tests
         {
             AcceptEditForm form = Open<AcceptEditForm>();
             Assert.Equal(new[] { "客户受理需求不能为空!" }, Submit(form));
+            bool statement = false;
+            Modal(() => Click(form, "btnStatement"), DialogResult.Cancel, dialog => statement = dialog is StatementEditForm);
+            Assert.True(statement);
             form = NewOrder();
             Get<TextBox>(form, "MSN").Text = "RM 821?";
             Assert.Equal(new[] { "MSN输入了非法的字符串!" }, Submit(form));

@@ -353,6 +353,14 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void FullyDiscountedOrder_SentOut_OpensAgain()
+        {
+            int id = Detected(100);
+            new AcceptServiceProxy().Process(new AcceptPackInfo1 { AcceptInfo = new AcceptInfo { ID = id, ProcessMode = "返厂维修", QuotedPrice = 100, Discount = 100, OutSendPrice = 50 } }, "");
+            Assert.Equal("50", Get<TextBox>(Open<AppleAcceptEditForm>(f => f.id = id), "OutSendPrice").Text);
+        }
+
+        [Fact]
         public void Statement_SavedFromTheOrder_LetsTheUnitBeTakenBack()
         {
             int id = Detected(300);
