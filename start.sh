@@ -5,7 +5,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build -v q -nologo stubs/TALTARIA.ServerStub/TALTARIA.ServerStub.csproj
-dotnet build -v q -nologo 002_TALTARIA/TALTARIA.csproj
+dotnet build -v q -nologo TALTARIA/TALTARIA.csproj
 export MONO_IOMAP=all
 
 mono stubs/TALTARIA.ServerStub/bin/Debug/net48/TALTARIA.ServerStub.exe < /dev/null &
@@ -17,4 +17,4 @@ for i in $(seq 1 60); do
   sleep 1
 done
 
-mono 002_TALTARIA/bin/Debug/net48/TALTARIA.exe
+mono TALTARIA/bin/Debug/net48/TALTARIA.exe
