@@ -1,5 +1,5 @@
 // Part of the application-server stand-in: the intake order's steps, moved through the server's
-// own domain model (005's Accept and its Accept*State classes) on the order the stand-in keeps.
+// own domain model (TALTARIA.Models's Accept and its Accept*State classes) on the order the stand-in keeps.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +12,7 @@ using TALTARIA.Models.State;
 namespace TALTARIA.ServerStub
 {
     /// <summary>
-    /// AcceptService's Create, Detect, Process, Take, Rollback and Cancel run 005's Accept step of
+    /// AcceptService's Create, Detect, Process, Take, Rollback and Cancel run TALTARIA.Models's Accept step of
     /// that name on the stored order (ModelSteps: its state parsed from the order's progress, as
     /// the server loads it), which then takes the new progress and process mode, and the step's
     /// time (Create keeps the time an order was taken: when it was saved, or kept offline); Cancel
@@ -23,7 +23,7 @@ namespace TALTARIA.ServerStub
     /// accepter at its own node, as is a new order that Save keeps before it is submitted (待受理,
     /// taken at that time);
     /// Receive makes the receiver the holder. Take sees the order as paid
-    /// (005's IsStatemented) once a statement of its number is kept, and the spare lent for it
+    /// (TALTARIA.Models's IsStatemented) once a statement of its number is kept, and the spare lent for it
     /// (an approved out-stock of its number) as due until an approved in-stock of its number returns
     /// it. The notebook keeps one content an order, each message appended with its writer and time;
     /// the order's print records are kept with it and counted as its PrintTimes.
@@ -98,7 +98,7 @@ namespace TALTARIA.ServerStub
             }
             if (name == "Save")
             {
-                // A new order saved before it is submitted waits in 005's start state, held as Create holds it.
+                // A new order saved before it is submitted waits in TALTARIA.Models's start state, held as Create holds it.
                 if (order.CurrentStateProgress == null)
                 {
                     order.CurrentStateProgress = new AcceptStartState().Progress;

@@ -32,7 +32,7 @@ namespace TALTARIA.ServerStub
     ///   arguments, and any other void step with only scalar arguments or lists of them, sets the
     ///   other arguments on the items its ...ID arguments and lists (GNumberList: GNumber)
     ///   select (APRSendDataIDs: ID), a step also its flag and time (Appeal: BeAppeal,
-    ///   AppealTime), a Cancel* of items without states in 005 their progress 已取消; Add*/Create*
+    ///   AppealTime), a Cancel* of items without states in TALTARIA.Models their progress 已取消; Add*/Create*
     ///   with only scalar arguments and a DTO result (or none, and a DTO of their name) store a
     ///   new item made from them;
     /// - what an item carries beside the ID of a record kept here (XNames, XType... beside XID)
@@ -68,7 +68,7 @@ namespace TALTARIA.ServerStub
     ///   and byte[] arguments of ...Bytes operations are read back through it;
     /// - operations of a duplex contract that take a FindRequest push the export file (Excel,
     ///   compressed) in FileDownData chunks through the callback;
-    /// - a document that the server moves through 005's model (ModelSteps: the intake order, the
+    /// - a document that the server moves through TALTARIA.Models's model (ModelSteps: the intake order, the
     ///   advance receipt, the KBB test bill) keeps, when sent again, the stored values of the
     ///   fields it leaves unset (each step sends only its own), and its steps move it through the
     ///   model; AcceptService's steps are AcceptSteps, which also keeps the order's print records;
@@ -399,7 +399,7 @@ namespace TALTARIA.ServerStub
         /// time whose name has a word of the step: FillGSXTime for GSXDeduction) now, {step}
         /// being the longest ending of the operation's name that such a property names
         /// (Appeal, ImportKBBReturnShipping: ReturnShipping); a Cancel* leaves items without
-        /// states in 005 已取消.
+        /// states in TALTARIA.Models 已取消.
         /// </summary>
         private void Update(Call call)
         {

@@ -1,5 +1,5 @@
 // Part of the application-server stand-in: a document's steps moved through the server's own
-// domain model (005's X for the DTO XInfo, a StateContext, and its XState classes).
+// domain model (TALTARIA.Models's X for the DTO XInfo, a StateContext, and its XState classes).
 using System;
 using System.Linq;
 using System.Reflection;
@@ -33,7 +33,7 @@ namespace TALTARIA.ServerStub
         }
 
         /// <summary>
-        /// 005's model of the DTO that has states, X for XInfo, whether the stand-in moves it or not.
+        /// TALTARIA.Models's model of the DTO that has states, X for XInfo, whether the stand-in moves it or not.
         /// </summary>
         public static Type StateModel(Type dto)
         {
