@@ -26,7 +26,7 @@ using Xunit;
 namespace TALTARIA.Tests
 {
     /// <summary>
-    /// The base data and system management screens (issue 9) against the stand-in.
+    /// The base data and system management screens against the stand-in.
     /// </summary>
     public class BaseDataTests : ClientTestBase
     {

@@ -26,13 +26,6 @@ namespace TALTARIA.Tests
     /// </summary>
     public class ClientStartTests : IDisposable
     {
-        /// <summary>
-        /// The registry under its earlier name, for ReportsTests until it moves onto ClientTestBase.
-        /// </summary>
-        public class ClientRegistry : ClientTestBase.ClientTestRegistry
-        {
-        }
-
         public ClientStartTests()
         {
             ObjectFactory.Initialize(x => x.AddRegistry<ClientTestBase.ClientTestRegistry>());

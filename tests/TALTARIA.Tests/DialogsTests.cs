@@ -14,7 +14,7 @@ using Xunit;
 namespace TALTARIA.Tests
 {
     /// <summary>
-    /// The intake order's own dialogs (issue 10), opened as their callers open them.
+    /// The intake order's own dialogs, opened as their callers open them.
     /// </summary>
     public class DialogsTests : ClientTestBase
     {
