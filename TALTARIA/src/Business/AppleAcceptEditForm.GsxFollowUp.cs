@@ -299,7 +299,7 @@ namespace TALTARIA.Business
         /// </summary>
         private void btnInitQuestion_Click(object sender, EventArgs e)
         {
-            var asequence = this.getRepairQuestionsRequestInfo();
+            var questionsRequest = this.getRepairQuestionsRequestInfo();
 
             var waitTip = new WaitProcessForm();
             BackgroundWorker backgroundWorker = new BackgroundWorker();
@@ -335,7 +335,7 @@ namespace TALTARIA.Business
 
                 // The response object is reused as the question container. Questions are answered
                 // only when questionDetails has at least one entry.
-                var _BaseAttachments = QueryServiceProxy.QuestionsLookup(SessionProvider.CurrentSession()._GSXRestAPISesson, asequence);
+                var _BaseAttachments = QueryServiceProxy.QuestionsLookup(SessionProvider.CurrentSession()._GSXRestAPISesson, questionsRequest);
                 backgroundWorker.ReportProgress(1);
                 backgroundWorker.CancelAsync();
                 this.btnInitQuestion.Enabled = true;

@@ -430,10 +430,10 @@ namespace TALTARIA.Business
                     MessageBox.Show("选择的文件不存在！");
                     return;
                 }
-                long fideSize = new FileInfo(openFileDialog.FileName).Length;
+                long fileSize = new FileInfo(openFileDialog.FileName).Length;
                 // The limit is 5,000,000 bytes in decimal units; a file of exactly 5,000,000 bytes
                 // is accepted.
-                if (fideSize > 5000000)//M
+                if (fileSize > 5000000)//M
                 {
                     MessageBox.Show("文件不能大于5mb");
                     return;

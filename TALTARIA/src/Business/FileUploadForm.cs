@@ -122,14 +122,13 @@ namespace TALTARIA.Business
             // Convert.ToString turns a null cell into an empty string, so the download view can be
             // opened with an empty serial number.
             string SerialNo = Convert.ToString(this.dataGridView1.Rows[e.RowIndex].Cells["SerialNo"].Value);
-            this.OpenEditForm(SerialNo);
+            this.OpenDownloadView(SerialNo);
         }
 
         /// <summary>
-        /// Despite its name this opens the download view, not an edit form; the list is not
-        /// reloaded afterwards.
+        /// Opens the download view; the list is not reloaded afterwards.
         /// </summary>
-        private void OpenEditForm(string serialNo)
+        private void OpenDownloadView(string serialNo)
         {
             var editForm = new FileDownloadView();
             editForm.SerialNo = serialNo;
@@ -156,7 +155,7 @@ namespace TALTARIA.Business
                 return;
             }
             string SerialNo = Convert.ToString(this.dataGridView1.CurrentRow.Cells["SerialNo"].Value);
-            this.OpenEditForm(SerialNo);
+            this.OpenDownloadView(SerialNo);
         }
 
         private void btnRefresh_Click(object sender, EventArgs e)

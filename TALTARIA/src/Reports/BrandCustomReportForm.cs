@@ -162,21 +162,21 @@ namespace TALTARIA.Reports
                         return;
                     }
 
-                    QueryCondition senQueryCondition = new QueryCondition();
-                    senQueryCondition.Operation = ">";
-                    senQueryCondition.PropertyName = dataTimeField.ColumnFrom;
-                    senQueryCondition.PropertyType = typeof(DateTime).ToString();
+                    QueryCondition startDateCondition = new QueryCondition();
+                    startDateCondition.Operation = ">";
+                    startDateCondition.PropertyName = dataTimeField.ColumnFrom;
+                    startDateCondition.PropertyType = typeof(DateTime).ToString();
                     // The time of day is cut off, so the range is "after start midnight" and "up
                     // to end midnight". Records on the start date itself, and records later on the
                     // end date, fall outside it if the column stores times.
-                    senQueryCondition.Value = DateTime.Parse(dateTimePickerStart.Value.ToString("yyyy-MM-dd"));
-                    conditions.Add(senQueryCondition);
-                    QueryCondition thitrQueryCondition = new QueryCondition();
-                    thitrQueryCondition.Operation = "<=";
-                    thitrQueryCondition.PropertyName = dataTimeField.ColumnFrom;
-                    thitrQueryCondition.PropertyType = typeof(DateTime).ToString();
-                    thitrQueryCondition.Value = DateTime.Parse(dateTimePickerEnd.Value.ToString("yyyy-MM-dd"));
-                    conditions.Add(thitrQueryCondition);
+                    startDateCondition.Value = DateTime.Parse(dateTimePickerStart.Value.ToString("yyyy-MM-dd"));
+                    conditions.Add(startDateCondition);
+                    QueryCondition endDateCondition = new QueryCondition();
+                    endDateCondition.Operation = "<=";
+                    endDateCondition.PropertyName = dataTimeField.ColumnFrom;
+                    endDateCondition.PropertyType = typeof(DateTime).ToString();
+                    endDateCondition.Value = DateTime.Parse(dateTimePickerEnd.Value.ToString("yyyy-MM-dd"));
+                    conditions.Add(endDateCondition);
 
                     QueryCondition brandQueryCondition = new QueryCondition();
                     brandQueryCondition.Operation = "=";
@@ -453,18 +453,18 @@ namespace TALTARIA.Reports
                         return;
                     }
 
-                    QueryCondition senQueryCondition = new QueryCondition();
-                    senQueryCondition.Operation = ">";
-                    senQueryCondition.PropertyName = dataTimeField.ColumnFrom;
-                    senQueryCondition.PropertyType = typeof(DateTime).ToString();
-                    senQueryCondition.Value = DateTime.Parse(dateTimePickerStart.Value.ToString("yyyy-MM-dd"));
-                    conditions.Add(senQueryCondition);
-                    QueryCondition thitrQueryCondition = new QueryCondition();
-                    thitrQueryCondition.Operation = "<=";
-                    thitrQueryCondition.PropertyName = dataTimeField.ColumnFrom;
-                    thitrQueryCondition.PropertyType = typeof(DateTime).ToString();
-                    thitrQueryCondition.Value = DateTime.Parse(dateTimePickerEnd.Value.ToString("yyyy-MM-dd"));
-                    conditions.Add(thitrQueryCondition);
+                    QueryCondition startDateCondition = new QueryCondition();
+                    startDateCondition.Operation = ">";
+                    startDateCondition.PropertyName = dataTimeField.ColumnFrom;
+                    startDateCondition.PropertyType = typeof(DateTime).ToString();
+                    startDateCondition.Value = DateTime.Parse(dateTimePickerStart.Value.ToString("yyyy-MM-dd"));
+                    conditions.Add(startDateCondition);
+                    QueryCondition endDateCondition = new QueryCondition();
+                    endDateCondition.Operation = "<=";
+                    endDateCondition.PropertyName = dataTimeField.ColumnFrom;
+                    endDateCondition.PropertyType = typeof(DateTime).ToString();
+                    endDateCondition.Value = DateTime.Parse(dateTimePickerEnd.Value.ToString("yyyy-MM-dd"));
+                    conditions.Add(endDateCondition);
 
                     QueryCondition brandQueryCondition = new QueryCondition();
                     brandQueryCondition.Operation = "=";
