@@ -944,7 +944,7 @@ namespace TALTARIA.ServerStub
                 else if (element != null && property.GetValue(pack, null) == null)
                 {
                     SetIfFits(pack, property, Types.Shape(property.PropertyType, element,
-                        element == typeof(string) ? (IEnumerable)_Store.List(property.Name) : new object[0]));
+                        element == typeof(string) ? _Store.List(property.Name) : new object[0]));
                 }
                 else if (element == null && main != null && Types.IsDto(property.PropertyType) && !Types.IsPack(property.PropertyType) &&
                     property.GetValue(pack, null) == null && Types.Reference(property.PropertyType, main.GetType()) != null)

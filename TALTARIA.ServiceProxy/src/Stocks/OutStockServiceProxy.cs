@@ -101,11 +101,11 @@ namespace TALTARIA.ServiceProxy.Stocks
         {
             // The type name is compared by exact match. Unmatched or null type names fall through
             // to the general "Approve" right.
-            if (((OutStockBaseInfo)dto.OutStockInfo).StockTypeTypeName == "退料返厂")
+            if (dto.OutStockInfo.StockTypeTypeName == "退料返厂")
             {
                 AccessControllerFactory.CreateAccessController().CheckAcl("OutStock", "ApproveReturnFactory");
             }
-            else if (((OutStockBaseInfo)dto.OutStockInfo).StockTypeTypeName == "厂家换货")
+            else if (dto.OutStockInfo.StockTypeTypeName == "厂家换货")
             {
                 AccessControllerFactory.CreateAccessController().CheckAcl("OutStock", "ApproveFactoryReplace");
             }

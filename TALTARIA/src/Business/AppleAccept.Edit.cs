@@ -32,17 +32,17 @@ namespace TALTARIA.Business
         private void UpdateProgressLineState()
         {
             #region 状态条
-            if (((Microsoft.VisualBasic.PowerPacks.Shape)ProgressOvalShape1).Tag != null)
+            if (ProgressOvalShape1.Tag != null)
             {
                 ProgressOvalShape1.BorderColor = ProgressOvalShape1.SelectionColor;
             }
-            if (((Microsoft.VisualBasic.PowerPacks.Shape)ProgressOvalShape2).Tag != null)
+            if (ProgressOvalShape2.Tag != null)
             {
                 ProgressOvalShape1.BorderColor = ProgressOvalShape1.SelectionColor;
                 lineShape1.BorderColor = lineShape1.SelectionColor;
                 ProgressOvalShape2.BorderColor = ProgressOvalShape2.SelectionColor;
             }
-            if (((Microsoft.VisualBasic.PowerPacks.Shape)ProgressOvalShape3).Tag != null)
+            if (ProgressOvalShape3.Tag != null)
             {
                 ProgressOvalShape1.BorderColor = ProgressOvalShape1.SelectionColor;
                 lineShape1.BorderColor = lineShape1.SelectionColor;
@@ -96,7 +96,7 @@ namespace TALTARIA.Business
 
             // After a collapse, shapes 4, 7 and 8 are hidden. Any colouring they get below is not
             // seen, but the colours of 5, 6 and 9 still cascade back through the visible ones.
-            if (((Microsoft.VisualBasic.PowerPacks.Shape)ProgressOvalShape4).Tag != null)
+            if (ProgressOvalShape4.Tag != null)
             {
                 ProgressOvalShape1.BorderColor = ProgressOvalShape1.SelectionColor;
                 lineShape1.BorderColor = lineShape1.SelectionColor;
@@ -106,7 +106,7 @@ namespace TALTARIA.Business
                 lineShape3.BorderColor = lineShape3.SelectionColor;
                 ProgressOvalShape4.BorderColor = ProgressOvalShape4.SelectionColor;
             }
-            if (((Microsoft.VisualBasic.PowerPacks.Shape)ProgressOvalShape5).Tag != null)
+            if (ProgressOvalShape5.Tag != null)
             {
                 ProgressOvalShape1.BorderColor = ProgressOvalShape1.SelectionColor;
                 lineShape1.BorderColor = lineShape1.SelectionColor;
@@ -119,7 +119,7 @@ namespace TALTARIA.Business
                 ProgressOvalShape5.BorderColor = ProgressOvalShape5.SelectionColor;
 
             }
-            if (((Microsoft.VisualBasic.PowerPacks.Shape)ProgressOvalShape6).Tag != null)
+            if (ProgressOvalShape6.Tag != null)
             {
                 ProgressOvalShape1.BorderColor = ProgressOvalShape1.SelectionColor;
                 lineShape1.BorderColor = lineShape1.SelectionColor;
@@ -133,7 +133,7 @@ namespace TALTARIA.Business
                 lineShape5.BorderColor = lineShape5.SelectionColor;
                 ProgressOvalShape6.BorderColor = ProgressOvalShape6.SelectionColor;
             }
-            if (((Microsoft.VisualBasic.PowerPacks.Shape)ProgressOvalShape7).Tag != null)
+            if (ProgressOvalShape7.Tag != null)
             {
                 ProgressOvalShape1.BorderColor = ProgressOvalShape1.SelectionColor;
                 lineShape1.BorderColor = lineShape1.SelectionColor;
@@ -149,7 +149,7 @@ namespace TALTARIA.Business
                 lineShape6.BorderColor = lineShape6.SelectionColor;
                 ProgressOvalShape7.BorderColor = ProgressOvalShape7.SelectionColor;
             }
-            if (((Microsoft.VisualBasic.PowerPacks.Shape)ProgressOvalShape8).Tag != null)
+            if (ProgressOvalShape8.Tag != null)
             {
                 ProgressOvalShape1.BorderColor = ProgressOvalShape1.SelectionColor;
                 lineShape1.BorderColor = lineShape1.SelectionColor;
@@ -167,7 +167,7 @@ namespace TALTARIA.Business
                 lineShape7.BorderColor = lineShape7.SelectionColor;
                 ProgressOvalShape8.BorderColor = ProgressOvalShape8.SelectionColor;
             }
-            if (((Microsoft.VisualBasic.PowerPacks.Shape)ProgressOvalShape9).Tag != null)
+            if (ProgressOvalShape9.Tag != null)
             {
                 ProgressOvalShape1.BorderColor = ProgressOvalShape1.SelectionColor;
                 lineShape1.BorderColor = lineShape1.SelectionColor;

@@ -470,7 +470,7 @@ namespace TALTARIA.Dialogs
             else if (dataGridView1.CurrentCell.ColumnIndex == 1)
             {
                 string fieldName = (string)dataGridView1.CurrentRow.Cells[0].Value;
-                TMyFieldType myFieldType = getTypeByFieldName((string)fieldName);
+                TMyFieldType myFieldType = getTypeByFieldName(fieldName);
                 // The choice between fuzzy and exact operators is made on each cell entry, because
                 // a field can change between visits.
                 LoadOperatorValues(myFieldType, SessionProvider.CurrentSession().LoginEmployee.NoLikeQueryFields.Contains(fieldName));
@@ -481,7 +481,7 @@ namespace TALTARIA.Dialogs
             else if (dataGridView1.CurrentCell.ColumnIndex == 2)
             {
                 string fieldName = (string)dataGridView1.CurrentRow.Cells[0].Value;
-                TMyFieldType myFieldType = getTypeByFieldName((string)fieldName);
+                TMyFieldType myFieldType = getTypeByFieldName(fieldName);
                 if (myFieldType == TMyFieldType.MyftDATE)
                 {
                     // The picker is right-aligned in the cell so only its drop-down button covers
@@ -535,7 +535,7 @@ namespace TALTARIA.Dialogs
         {
             dataGridView1.CurrentRow.Cells[0].Value = FieldComboBox.Text;
             string fieldName = (string)dataGridView1.CurrentRow.Cells[0].Value;
-            TMyFieldType myFieldType = getTypeByFieldName((string)fieldName);
+            TMyFieldType myFieldType = getTypeByFieldName(fieldName);
             LoadOperatorValues(myFieldType, SessionProvider.CurrentSession().LoginEmployee.NoLikeQueryFields.Contains(fieldName));
         }
 
