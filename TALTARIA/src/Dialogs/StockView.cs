@@ -35,8 +35,6 @@ namespace TALTARIA.Dialogs
 
         bool beMaterialRequest = false;
 
-        int firstPageIndex;
-
         bool lastSearchByText = false;
         public bool BeMaterialRequest { get { return beMaterialRequest; } set { beMaterialRequest = value; } }
 
@@ -48,7 +46,6 @@ namespace TALTARIA.Dialogs
         public StockView()
         {
             InitializeComponent();
-            firstPageIndex = pageBar1.PageIndex;
 
             depotInfo = null;
             nodeID = 0;
@@ -219,15 +216,15 @@ namespace TALTARIA.Dialogs
         {
             if (e.Node.Level == 2)
             {
-                DoSearch(e.Node.Parent.Parent.Text + "|" + e.Node.Parent.Text + "|" + e.Node.Text, firstPageIndex, pageBar1.PageSize);
+                DoSearch(e.Node.Parent.Parent.Text + "|" + e.Node.Parent.Text + "|" + e.Node.Text, 1, pageBar1.PageSize);
             }
             else if (e.Node.Level == 1)
             {
-                DoSearch(e.Node.Parent.Text + "|" + e.Node.Text, firstPageIndex, pageBar1.PageSize);
+                DoSearch(e.Node.Parent.Text + "|" + e.Node.Text, 1, pageBar1.PageSize);
             }
             else
             {
-                DoSearch(e.Node.Text, firstPageIndex, pageBar1.PageSize);
+                DoSearch(e.Node.Text, 1, pageBar1.PageSize);
             }
         }
 
@@ -364,13 +361,13 @@ namespace TALTARIA.Dialogs
                     return;
                 }
                 else
-                    DoSearch(null, firstPageIndex, pageBar1.PageSize);
+                    DoSearch(null, 1, pageBar1.PageSize);
             }
         }
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            DoSearch(null, firstPageIndex, pageBar1.PageSize);
+            DoSearch(null, 1, pageBar1.PageSize);
 
         }
 
