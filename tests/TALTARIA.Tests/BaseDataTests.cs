@@ -197,7 +197,8 @@ namespace TALTARIA.Tests
         {
             NodeEditForm form = Open<NodeEditForm>();
             Assert.Equal(new[] { "机构名称不能为空。" }, Modal(() => Click(form, "btnSave")));
-            foreach (string name in new[] { "深圳店", "广州店" })
+            // 珠海店 is entered after New without the father picker, so it has no father.
+            foreach (string name in new[] { "深圳店", "广州店", "珠海店" })
             {
                 Click(form, "btnNew");
                 Get<TextBox>(form, "Names").Text = name;
@@ -209,7 +210,8 @@ namespace TALTARIA.Tests
                 Get<TextBox>(form, "Leader").Text = "王";
                 Get<TextBox>(form, "LinkTel").Text = "0755-1234";
                 Get<ComboBox>(form, "ServiceAddress").SelectedIndex = 0;
-                Modal(() => Click(form, "btFatherNode"), DialogResult.OK, PickFirstNode);
+                if (name != "珠海店")
+                    Modal(() => Click(form, "btFatherNode"), DialogResult.OK, PickFirstNode);
                 Get<TextBox>(form, "txtGSXQueryLimitedTimes").Text = "abc";
                 Assert.Equal(new[] { "GSX查询次数必须为有效整数。" }, Modal(() => Click(form, "btnSave")));
                 Get<TextBox>(form, "txtGSXQueryLimitedTimes").Text = "";
@@ -219,7 +221,7 @@ namespace TALTARIA.Tests
             List<string[]> addresses = null;
             Modal(() => Click(form, "btnServerAddress"), DialogResult.Cancel, dialog => addresses = Rows(Get<DataGridView>(dialog, "dataGridView1"))
                 .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray()).ToList());
-            Assert.Equal(new[] { Get<ComboBox>(form, "ServiceAddress").Items[0], "2", "深圳店,广州店" }, addresses[0]);
+            Assert.Equal(new[] { Get<ComboBox>(form, "ServiceAddress").Items[0], "3", "深圳店,广州店,珠海店" }, addresses[0]);
 
             NodeEditForm reopened = Open<NodeEditForm>(f => f.id = 3);
             Assert.Equal("广州店", Get<TextBox>(reopened, "Names").Text);
@@ -229,6 +231,7 @@ namespace TALTARIA.Tests
             Assert.Null(new NodeServiceProxy().GetNodePackInfo(3));
         }
 
+            Assert.Equal(0, new NodeServiceProxy().GetNodePackInfo(4).NodeInfo.fatherID);
         [Fact]
         public void NodeBrandEditForm_ChecksTheNode_SavesReopensAndDeletes()
         {

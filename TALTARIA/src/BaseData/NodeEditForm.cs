@@ -414,11 +414,12 @@ namespace TALTARIA.BaseData
         private void btnNew_Click(object sender, EventArgs e)
         {
 
-            // ClearForm empties the fields, and id is reset so the next save creates rather than
-            // updates.
+            // ClearForm empties the fields, and id and the father node are reset so the next save
+            // creates a record with no father rather than updating.
             FormsUtil.ClearForm(this);
 
             this.id = 0;
+            fatherID = 0;
 
             btnNew.Enabled = false;
 
