@@ -84,6 +84,11 @@ namespace TALTARIA.Tests
         public void RolePermissionForm_SavedPermissionsChangeTheMenuAfterLogin()
         {
             RolePermissionForm form = Open<RolePermissionForm>();
+            // A refresh that cannot reach the server keeps the boxes shown.
+            string address = ClientConfig.Instance().RemoteAddress;
+            ClientConfig.Instance().RemoteAddress = "http://127.0.0.1:" + ServerStubTests.FreePort() + "/";
+            Assert.Single(Modal(() => Click(form, "btnRefresh")));
+            ClientConfig.Instance().RemoteAddress = address;
             ListBox roles = Get<ListBox>(form, "lstRoles");
             roles.SelectedIndex = roles.Items.Cast<RoleInfo>().ToList().FindIndex(r => r.Names == "操作员");
             Click(form, "btnUnSelectAll");
@@ -226,12 +231,12 @@ namespace TALTARIA.Tests
             NodeEditForm reopened = Open<NodeEditForm>(f => f.id = 3);
             Assert.Equal("广州店", Get<TextBox>(reopened, "Names").Text);
             Assert.Equal(1, reopened.fatherID);
+            Assert.Equal(0, new NodeServiceProxy().GetNodePackInfo(4).NodeInfo.fatherID);
             Assert.Equal("广东省", Get<ComboBox>(reopened, "cbProvince").Text);
             Modal(() => Click(reopened, "删除"));
             Assert.Null(new NodeServiceProxy().GetNodePackInfo(3));
         }
 
-            Assert.Equal(0, new NodeServiceProxy().GetNodePackInfo(4).NodeInfo.fatherID);
         [Fact]
         public void NodeBrandEditForm_ChecksTheNode_SavesReopensAndDeletes()
         {

@@ -96,7 +96,10 @@ namespace TALTARIA.SystemManage
             ModuleOperationInfos = dto.ModuleOperationInfos;
             ModuleInfos = dto.ModuleInfos;
             // The checkboxes must exist before a role can be selected, because UpdateUI looks them
-            // up by name.
+            // up by name. Old checkboxes go first; otherwise a second set with the same names is
+            // added and lookups by name would find the old ones. A failed load keeps them, with
+            // the operations they belong to.
+            this.pnlRolePermission.Controls.Clear();
             RenderRolePermission();
             // Detached so that binding DataSource, which selects an item, does not fetch a role
             // from the server. Index -1 then leaves no role selected until the user picks one.
@@ -293,9 +296,6 @@ namespace TALTARIA.SystemManage
 
         private void btnRefresh_Click(object sender, System.EventArgs e)
         {
-            // Old checkboxes must go first. Otherwise a second set with the same names is added
-            // and lookups by name would find the old ones.
-            this.pnlRolePermission.Controls.Clear();
             ResetForm();
         }
 
