@@ -236,6 +236,12 @@ namespace TALTARIA.Tests
                 Get<TextBox>(form, "DetectResult").Text, Get<ComboBox>(form, "DetectState").Text, Get<TextBox>(form, "Progress").Text });
             Assert.Equal(2, Rows(Get<DataGridView>(form, "dataGridView3")).Count);
             Assert.Equal(new[] { "当前已经是第一条！" }, Modal(() => Click(form, "btnUp")));
+
+            // Previewed from another node, the orders come through next too.
+            TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.NodeID = 2;
+            form = Open<AcceptEditForm>(f => { f.id = ids[0]; f.IDS = ids; f.PreView = true; });
+            Assert.Empty(Modal(() => Click(form, "btnDown")));
+            Assert.Equal("李四", Get<TextBox>(form, "Customer").Text);
         }
 
         [Fact]

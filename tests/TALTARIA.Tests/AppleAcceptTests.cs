@@ -162,6 +162,12 @@ namespace TALTARIA.Tests
             // The line shows this order's stages, not those of the order shown before.
             OvalShape detected = Get<OvalShape>(form, "ProgressOvalShape5");
             Assert.NotEqual(detected.SelectionColor, detected.BorderColor);
+
+            // Previewed from another node, the orders come through next too.
+            TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.NodeID = 2;
+            form = Open<AppleAcceptEditForm>(f => { f.id = first; f.IDS = new List<int> { first, second }; f.PreView = true; });
+            Assert.Empty(Modal(() => Click(form, "btnDown")));
+            Assert.Equal("李四", Get<TextBox>(form, "Customer").Text);
         }
 
         [Fact]

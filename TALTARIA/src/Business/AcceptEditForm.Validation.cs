@@ -762,7 +762,7 @@ namespace TALTARIA.Business
                     }
                     for (int i = CurrentID; i < IDS.Count; i++)
                     {
-                        _AcceptPackInfo = _AcceptQueryServiceProxy.GetAcceptPackInfo(IDS[i + 1], SessionProvider.CurrentSession().LoginEmployee.NodeID);
+                        _AcceptPackInfo = _AcceptQueryServiceProxy.GetAcceptPackInfo(IDS[i + 1], 0);
                         id = IDS[i + 1];
                         break;
                     }

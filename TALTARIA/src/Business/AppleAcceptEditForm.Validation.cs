@@ -557,7 +557,7 @@ namespace TALTARIA.Business
         }
 
         /// <summary>
-        /// Moves to the next id in IDS; unlike btnUp_Click both branches pass the employee's node.
+        /// Moves to the next id in IDS; as in btnUp_Click, PreView mode fetches with node 0.
         /// </summary>
         private void btnDown_Click(object sender, EventArgs e)
         {
@@ -578,7 +578,7 @@ namespace TALTARIA.Business
                     // Breaks on the first pass, so only the next record is loaded.
                     for (int i = num; i < IDS.Count; i++)
                     {
-                        acceptPackInfo = acceptQueryServiceProxy.GetAcceptPackInfo(IDS[i + 1], SessionProvider.CurrentSession().LoginEmployee.NodeID);
+                        acceptPackInfo = acceptQueryServiceProxy.GetAcceptPackInfo(IDS[i + 1], 0);
                         id = IDS[i + 1];
                         break;
                     }
