@@ -158,7 +158,11 @@ namespace TALTARIA.Tests
             AddFaultCodes(form, "1203", "120");
             Pick(form, "DetectState", "非保修");
             Assert.Equal(new[] { "预报价不能为空，且必须大于零!" }, Submit(form));
+            Get<TextBox>(form, "PreQuotedPrice").Text = "abc";
+            Assert.Equal(new[] { "预报价不能为空，且必须大于零!" }, Submit(form));
             Get<TextBox>(form, "PreQuotedPrice").Text = "100";
+            Get<TextBox>(form, "Discount").Text = "abc";
+            Assert.Equal(new[] { "折扣金额输入格式无效!" }, Submit(form));
             Get<TextBox>(form, "Discount").Text = "100";
             Assert.Equal(new[] { "折扣金额不能大于等于报价金额!" }, Submit(form));
             Assert.Equal("待检测", Get<TextBox>(form, "Progress").Text);

@@ -171,6 +171,25 @@ namespace TALTARIA.Tests
         }
 
         [Fact]
+        public void Detect_OutOfWarranty_TakesTheQuoteAndDiscountAsNumbersOnly()
+        {
+            AppleAcceptEditForm form = Created("张三");
+            Pick(Get<ComboBox>(form, "DetectState"), "非保修维修");
+            Get<TextBox>(form, "DetectResult").Text = "屏幕损坏";
+            Get<TextBox>(form, "PreProcessMode").Text = "更换屏幕";
+            Modal(() => Invoke(form, "mnuDetailAdd1_Click"), onDialog: d =>
+            {
+                ((ComboBox)All(d).First(c => c is ComboBox && ((ComboBox)c).Items.Contains("B-Continuous"))).SelectedIndex = 1;
+                Press(d, "添加");
+            });
+            Get<TextBox>(form, "PreQuotedPrice2").Text = "abc";
+            Assert.Equal(new[] { "预报价不能为空，且不能为零!" }, Modal(() => Click(form, "btnSubmit")));
+            Get<TextBox>(form, "PreQuotedPrice").Text = Get<TextBox>(form, "PreQuotedPrice2").Text = "300";
+            Get<TextBox>(form, "Discount").Text = "abc";
+            Assert.Equal(new[] { "折扣金额输入格式无效!" }, Modal(() => Click(form, "btnSubmit")));
+        }
+
+        [Fact]
         public void SelectProduct_FindsTheApplePhones_AndTakesOneIn()
         {
             AppleAcceptEditForm form = Open<AppleAcceptEditForm>();

@@ -195,7 +195,7 @@ namespace TALTARIA.Business
             if (!decimal.TryParse(price, out v)) return;
             string val = Discount.Text.Trim();
             decimal discount = 0;
-            if (val != "") discount = decimal.Parse(val);
+            if (val != "" && !decimal.TryParse(val, out discount)) return;
             if (v != 0)
             {
                 DiscountRate.Text = Math.Round(discount / v, 2).ToString();

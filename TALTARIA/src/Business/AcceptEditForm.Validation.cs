@@ -507,17 +507,24 @@ namespace TALTARIA.Business
             }
             if (_DetectStateInfo.Type == "非保修")
             {
-                // decimal.Parse throws on non-numeric input rather than returning false.
-                if (PreQuotedPrice.Text.Trim().Equals("") || decimal.Parse(PreQuotedPrice.Text.Trim()) <= 0)
+                // Text that is not a number counts as no quote.
+                decimal preQuotedPrice;
+                if (PreQuotedPrice.Text.Trim().Equals("") || !decimal.TryParse(PreQuotedPrice.Text.Trim(), out preQuotedPrice) || preQuotedPrice <= 0)
                 {
                     MessageBox.Show("预报价不能为空，且必须大于零!");
                     return false;
                 }
                 if (!Discount.Text.Trim().Equals(""))
                 {
+                    decimal discount;
+                    if (!decimal.TryParse(Discount.Text.Trim(), out discount))
+                    {
+                        MessageBox.Show("折扣金额输入格式无效!");
+                        return false;
+                    }
                     // The discount must be strictly less than the quote. For example, a quote of
                     // 100 with a discount of 100 is rejected, and 99.99 passes.
-                    if (decimal.Parse(Discount.Text.Trim()) >= decimal.Parse(PreQuotedPrice.Text.Trim()))
+                    if (discount >= preQuotedPrice)
                     {
                         MessageBox.Show("折扣金额不能大于等于报价金额!");
                         return false;

@@ -461,7 +461,7 @@ namespace TALTARIA.Business
 
             string discount = Discount.Text.Trim();
             decimal d = 0;
-            if (discount != "") d = decimal.Parse(discount);
+            if (discount != "" && !decimal.TryParse(discount, out d)) return;
             // A zero quote would cause a divide-by-zero, so the rate is shown as 0 instead.
             // Otherwise the rate is discount/quote rounded to 2 places. For example, a discount of
             // 30 on a quote of 200 gives 0.15.
@@ -490,7 +490,7 @@ namespace TALTARIA.Business
             // writes to the same DiscountRate and ReceivablePrice boxes.
             string discount = Discount.Text.Trim();
             decimal d = 0;
-            if (discount != "") d = decimal.Parse(discount);
+            if (discount != "" && !decimal.TryParse(discount, out d)) return;
             if (priceDeci != 0)
             {
                 DiscountRate.Text = Math.Round(d / priceDeci, 2).ToString();

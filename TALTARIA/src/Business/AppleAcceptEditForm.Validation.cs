@@ -308,18 +308,24 @@ namespace TALTARIA.Business
                 }
                 if (detectStateInfo.Type == "非保修")
                 {
-                    // decimal.Parse throws on text that is not a number, so a non-numeric quoted
-                    // price raises an exception here instead of showing a message.
-                    if (PreQuotedPrice2.Text.Trim().Equals("") || decimal.Parse(PreQuotedPrice2.Text.Trim()) == decimal.Zero)
+                    // Text that is not a number counts as no quote.
+                    decimal preQuotedPrice;
+                    if (PreQuotedPrice2.Text.Trim().Equals("") || !decimal.TryParse(PreQuotedPrice2.Text.Trim(), out preQuotedPrice) || preQuotedPrice == decimal.Zero)
                     {
                         MessageBox.Show("预报价不能为空，且不能为零!");
                         return false;
                     }
                     if (!Discount.Text.Trim().Equals(""))
                     {
+                        decimal discount;
+                        if (!decimal.TryParse(Discount.Text.Trim(), out discount))
+                        {
+                            MessageBox.Show("折扣金额输入格式无效!");
+                            return false;
+                        }
                         // The discount must be strictly below the quoted price: with a quote of
                         // 300, a discount of 300 is rejected and 299.99 passes.
-                        if (decimal.Parse(Discount.Text.Trim()) >= decimal.Parse(PreQuotedPrice2.Text.Trim()))
+                        if (discount >= preQuotedPrice)
                         {
                             MessageBox.Show("折扣金额不能大于等于报价金额!");
                             return false;
