@@ -62,6 +62,7 @@ namespace TALTARIA.Tests
             Assert.Equal("A2", battery.answerId);
             Assert.Equal("不充电", battery.questions.Single().answers.Single().answerPhrase);
             Assert.Equal("A4", asked[1].answers.Single().answerId);
+            Assert.Equal("3", asked[2].answers.Single().answerPhrase);
         }
 
         [Fact]

@@ -93,7 +93,7 @@ namespace TALTARIA.Dialogs.AppleIssue
                             tquestion.answers = new List<GSXRestAPI_Answer>();
                             if (qpanel1.ShowDialog() ==  DialogResult.OK)
                             {
-                               
+                                tquestion.answers.Add(qpanel1.result);
                                 return tquestion;
                             }
                             else

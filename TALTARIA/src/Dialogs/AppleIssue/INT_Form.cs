@@ -1,14 +1,17 @@
 using System;
 using System.Windows.Forms;
+using TALTARIA.IServices.DTO.GSXRestAPI;
 
 namespace TALTARIA.Dialogs.AppleIssue
 {
     /// <summary>
-    /// An INT question: the question and a field for the number asked.
+    /// An INT question: the question and a field for the number asked, which comes back as
+    /// result.answerPhrase.
     /// </summary>
     public class INT_Form : Form
     {
         public string strTitile { get; set; }
+        public GSXRestAPI_Answer result { get; set; }
         private readonly Label label1 = new Label { Dock = DockStyle.Top, Height = 65 };
         private readonly TextBox textBox1 = new TextBox { Left = 35, Top = 80, Width = 300 };
         private readonly Button button1 = new Button { Text = "下一步", Left = 130, Top = 115, Width = 77 };
@@ -33,6 +36,7 @@ namespace TALTARIA.Dialogs.AppleIssue
                 MessageBox.Show("请输入数字");
                 return;
             }
+            result = new GSXRestAPI_Answer { answerPhrase = textBox1.Text.Trim() };
             DialogResult = DialogResult.OK;
         }
     }
