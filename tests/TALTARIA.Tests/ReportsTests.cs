@@ -13,6 +13,7 @@ using TALTARIA.IServices.DTO;
 using TALTARIA.IServices.Reports;
 using TALTARIA.Reports;
 using TALTARIA.ServiceProxy.Nokia;
+using TALTARIA.ServiceProxy.Reports;
 using Xunit;
 
 namespace TALTARIA.Tests
@@ -126,7 +127,9 @@ namespace TALTARIA.Tests
         [Fact]
         public void BrandCustomReport_AQueryKeepsTheDateRange_OfAtMost90Days()
         {
+            new ReportServiceProxy().CreateReport(new ReportPackInfo { ReportInfo = new ReportInfo { Names = "受理单统计" } });
             BrandCustomReportForm form = Open<BrandCustomReportForm>();
+            Assert.Equal(new[] { "01.诺基亚受理单", "受理单统计" }, Get<ListBox>(form, "lstReport").Items.Cast<ReportInfo>().Select(r => r.Names));
             Get<ListBox>(form, "lstReport").SelectedIndex = 0;
             DataGridView grid = Get<DataGridView>(form, "dataGridView1");
             Assert.Equal(25, Rows(grid).Count);
@@ -136,6 +139,23 @@ namespace TALTARIA.Tests
             Get<DateTimePicker>(form, "dateTimePickerEnd").Value = new DateTime(2026, 12, 20);
             Query(form, "型号", "等于（精确匹配）", "N1");
             Assert.Equal(new object[] { "NK7", "NK10", "NK13", "NK16", "NK19" }, Column(grid, "受理单号"));
+
+            // An export leaves the query as it was: a wider range afterwards finds the rows of
+            // that range.
+            string file = Path.Combine(ClientConfig.Instance().TempFolder, "01.诺基亚受理单.xls");
+            File.Delete(file);
+            Modal(() =>
+            {
+                Click(form, "btnExport");
+                DateTime until = DateTime.Now.AddSeconds(30);
+                while (!File.Exists(file) && DateTime.Now < until)
+                    Application.DoEvents();
+            });
+            Get<ICommunicationObject>(form, "DuplexChannelFactory").Abort();
+            Get<DateTimePicker>(form, "dateTimePickerStart").Value = new DateTime(2026, 12, 1);
+            Get<DateTimePicker>(form, "dateTimePickerEnd").Value = new DateTime(2026, 12, 30);
+            Click(form, "刷新");
+            Assert.Equal(9, Rows(grid).Count);
 
             Get<DateTimePicker>(form, "dateTimePickerStart").Value = new DateTime(2026, 9, 1);
             Assert.Equal(new[] { "日期范围不能超出90天！" }, Modal(() => Click(form, "刷新")));

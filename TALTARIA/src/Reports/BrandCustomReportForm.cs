@@ -90,7 +90,7 @@ namespace TALTARIA.Reports
             lstReport.SelectedIndexChanged -= new EventHandler(lstReport_SelectedIndexChanged);
             IEnumerable<ReportInfo> resultReport = new List<ReportInfo>();
             //只查询特定的几个列表
-            resultReport = response.DataSource.Where(m=>m.Names.IndexOf("受理单") > 0 || m.Names.IndexOf("当前库存") > 0 || m.Names.IndexOf("缺料信息") > 0).ToList();
+            resultReport = response.DataSource.Where(m=>m.Names.IndexOf("受理单") >= 0 || m.Names.IndexOf("当前库存") >= 0 || m.Names.IndexOf("缺料信息") >= 0).ToList();
             lstReport.DataSource = resultReport;
             lstReport.SelectedIndex = -1;
             lstReport.SelectedIndexChanged += new EventHandler(lstReport_SelectedIndexChanged);
@@ -110,9 +110,8 @@ namespace TALTARIA.Reports
 
         /// <summary>
         /// Builds conditions for the selected report and loads one page into the grid. Saved user
-        /// conditions are applied only when beGetData is true. The date range and the brand
-        /// restriction are added only when at least one saved condition exists; otherwise the
-        /// request goes out with no conditions.
+        /// conditions are applied only when beGetData is true. The date range is added only when
+        /// at least one saved condition exists; the brand restriction is always added.
         /// </summary>
         private void BindDataGridView(int pageIndex, int pageSize, bool beGetData)
         {
@@ -177,63 +176,57 @@ namespace TALTARIA.Reports
                     endDateCondition.PropertyType = typeof(DateTime).ToString();
                     endDateCondition.Value = DateTime.Parse(dateTimePickerEnd.Value.ToString("yyyy-MM-dd"));
                     conditions.Add(endDateCondition);
-
-                    QueryCondition brandQueryCondition = new QueryCondition();
-                    brandQueryCondition.Operation = "=";
-                    brandQueryCondition.PropertyName = "Product.Brand";
-                    brandQueryCondition.PropertyType = typeof(string).ToString();
-                    // Results are limited to the logged-in employee's PartnershipType as brand,
-                    // and "P" is used when it is empty.
-                    if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
-                    {
-                        brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
-                    }
-                    else
-                    {
-                        brandQueryCondition.Value = "P";
-                    }
-                    conditions.Add(brandQueryCondition);
                 }
+
+                QueryCondition brandQueryCondition = new QueryCondition();
+                brandQueryCondition.Operation = "=";
+                brandQueryCondition.PropertyName = "Product.Brand";
+                brandQueryCondition.PropertyType = typeof(string).ToString();
+                // Results are limited to the logged-in employee's PartnershipType as brand,
+                // and "P" is used when it is empty.
+                if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
+                {
+                    brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
+                }
+                else
+                {
+                    brandQueryCondition.Value = "P";
+                }
+                conditions.Add(brandQueryCondition);
             }
             else if (lstReport.Text.IndexOf("当前库存") >= 0)
             {
                 panel1.Hide();
-                if (conditions != null && conditions.Count > 0)
+                QueryCondition brandQueryCondition = new QueryCondition();
+                brandQueryCondition.Operation = "=";
+                brandQueryCondition.PropertyName = "Product.Brand";
+                brandQueryCondition.PropertyType = typeof(string).ToString();
+                if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
                 {
-                    QueryCondition brandQueryCondition = new QueryCondition();
-                    brandQueryCondition.Operation = "=";
-                    brandQueryCondition.PropertyName = "Product.Brand";
-                    brandQueryCondition.PropertyType = typeof(string).ToString();
-                    if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
-                    {
-                        brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
-                    }
-                    else
-                    {
-                        brandQueryCondition.Value = "P";
-                    }
-                    conditions.Add(brandQueryCondition);
+                    brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
                 }
+                else
+                {
+                    brandQueryCondition.Value = "P";
+                }
+                conditions.Add(brandQueryCondition);
             }
             else if (lstReport.Text.IndexOf("缺料信息") >= 0)
             {
                 panel1.Hide();
-                if (conditions != null && conditions.Count > 0)
+                QueryCondition brandQueryCondition = new QueryCondition();
+                brandQueryCondition.Operation = "=";
+                brandQueryCondition.PropertyName = "Product.Brand";
+                brandQueryCondition.PropertyType = typeof(string).ToString();
+                if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
                 {
-                    QueryCondition brandQueryCondition = new QueryCondition();
-                    brandQueryCondition.Operation = "=";
-                    brandQueryCondition.PropertyName = "Product.Brand";
-                    brandQueryCondition.PropertyType = typeof(string).ToString();
-                    if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
-                    {
-                        brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
-                    }
-                    else
-                    {
-                        brandQueryCondition.Value = "P";
-                    }
-                    conditions.Add(brandQueryCondition);
+                    brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
                 }
+                else
+                {
+                    brandQueryCondition.Value = "P";
+                }
+                conditions.Add(brandQueryCondition);
             }
             ReportFindRequest findRequest = new ReportFindRequest
             {
@@ -419,10 +412,10 @@ namespace TALTARIA.Reports
             string[] headerTextArr = Columns.ToArray();
 
 
-            // Unlike the grid query, these saved conditions are used directly and the date and
-            // brand conditions are appended to that same list. Export also ignores paging and
-            // IsLimit60 and uses FindMode.Find.
-            IList<QueryCondition> conditions = QueryFormHelper.GetSearchCondition(_FormKey + "_" + lstReport.Text.ToString());
+            // As in the grid query, the date and brand conditions are added to a copy of the saved
+            // conditions, which stay as the user set them. Export ignores paging and IsLimit60 and
+            // uses FindMode.Find.
+            IList<QueryCondition> conditions = new List<QueryCondition>(QueryFormHelper.GetSearchCondition(_FormKey + "_" + lstReport.Text.ToString()) ?? new List<QueryCondition>());
 
             if (lstReport.Text.IndexOf("受理单") >= 0)
             {
@@ -465,61 +458,55 @@ namespace TALTARIA.Reports
                     endDateCondition.PropertyType = typeof(DateTime).ToString();
                     endDateCondition.Value = DateTime.Parse(dateTimePickerEnd.Value.ToString("yyyy-MM-dd"));
                     conditions.Add(endDateCondition);
-
-                    QueryCondition brandQueryCondition = new QueryCondition();
-                    brandQueryCondition.Operation = "=";
-                    brandQueryCondition.PropertyName = "Product.Brand";
-                    brandQueryCondition.PropertyType = typeof(string).ToString();
-                    if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
-                    {
-                        brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
-                    }
-                    else
-                    {
-                        brandQueryCondition.Value = "P";
-                    }
-                    conditions.Add(brandQueryCondition);
                 }
+
+                QueryCondition brandQueryCondition = new QueryCondition();
+                brandQueryCondition.Operation = "=";
+                brandQueryCondition.PropertyName = "Product.Brand";
+                brandQueryCondition.PropertyType = typeof(string).ToString();
+                if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
+                {
+                    brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
+                }
+                else
+                {
+                    brandQueryCondition.Value = "P";
+                }
+                conditions.Add(brandQueryCondition);
             }
             else if (lstReport.Text.IndexOf("当前库存") >= 0)
             {
                 panel1.Hide();
-                if (conditions != null && conditions.Count > 0)
+                QueryCondition brandQueryCondition = new QueryCondition();
+                brandQueryCondition.Operation = "=";
+                brandQueryCondition.PropertyName = "Product.Brand";
+                brandQueryCondition.PropertyType = typeof(string).ToString();
+                if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
                 {
-                    QueryCondition brandQueryCondition = new QueryCondition();
-                    brandQueryCondition.Operation = "=";
-                    brandQueryCondition.PropertyName = "Product.Brand";
-                    brandQueryCondition.PropertyType = typeof(string).ToString();
-                    if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
-                    {
-                        brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
-                    }
-                    else
-                    {
-                        brandQueryCondition.Value = "P";
-                    }
-                    conditions.Add(brandQueryCondition);
+                    brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
                 }
+                else
+                {
+                    brandQueryCondition.Value = "P";
+                }
+                conditions.Add(brandQueryCondition);
             }
             else if (lstReport.Text.IndexOf("缺料信息") >= 0)
             {
                 panel1.Hide();
-                if (conditions != null && conditions.Count > 0)
+                QueryCondition brandQueryCondition = new QueryCondition();
+                brandQueryCondition.Operation = "=";
+                brandQueryCondition.PropertyName = "Product.Brand";
+                brandQueryCondition.PropertyType = typeof(string).ToString();
+                if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
                 {
-                    QueryCondition brandQueryCondition = new QueryCondition();
-                    brandQueryCondition.Operation = "=";
-                    brandQueryCondition.PropertyName = "Product.Brand";
-                    brandQueryCondition.PropertyType = typeof(string).ToString();
-                    if (!string.IsNullOrEmpty(TALTARIA.Common.Context.SessionProvider.CurrentSession().LoginEmployee.PartnershipType))
-                    {
-                        brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
-                    }
-                    else
-                    {
-                        brandQueryCondition.Value = "P";
-                    }
-                    conditions.Add(brandQueryCondition);
+                    brandQueryCondition.Value = SessionProvider.CurrentSession().LoginEmployee.PartnershipType;
                 }
+                else
+                {
+                    brandQueryCondition.Value = "P";
+                }
+                conditions.Add(brandQueryCondition);
             }
             this.pnlDown.Visible = true;
             this.pbWCFDown.Value = 0;
