@@ -43,7 +43,7 @@ namespace TALTARIA.IServices.DTO
         }
 
         [DataMember]
-        public IEnumerable<TALTARIA.IServices.DTO.QuotasheetDtlInfo> QuotaadjustInfos
+        public IEnumerable<TALTARIA.IServices.DTO.QuotaadjustInfo> QuotaadjustInfos
         {
             get;
             set;

@@ -72,16 +72,16 @@ namespace TALTARIA.IServices.DTO
         [Display(Name = "总金额")]
         public decimal SumPrice { get; set; }
         /// <summary>
-        /// 刷卡金额
-        /// </summary>
-        [DataMember]
-        [Display(Name = "刷卡")]
-        public decimal Cash { get; set; }
-        /// <summary>
         /// 现金金额
         /// </summary>
         [DataMember]
         [Display(Name = "现金")]
+        public decimal Cash { get; set; }
+        /// <summary>
+        /// 刷卡金额
+        /// </summary>
+        [DataMember]
+        [Display(Name = "刷卡")]
         public decimal Card { get; set; }
         /// <summary>
         /// 零售实收合计

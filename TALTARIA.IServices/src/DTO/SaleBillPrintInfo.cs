@@ -83,14 +83,14 @@ namespace TALTARIA.IServices.DTO
         /// Cash
         /// </summary>
         [DataMember]
-        [Display(Name = "刷卡")]
+        [Display(Name = "现金")]
         public decimal Cash { get; set; }
         
         /// <summary>
         /// Card
         /// </summary>
         [DataMember]
-        [Display(Name = "现金")]
+        [Display(Name = "刷卡")]
         public decimal Card { get; set; }
         
         /// <summary>

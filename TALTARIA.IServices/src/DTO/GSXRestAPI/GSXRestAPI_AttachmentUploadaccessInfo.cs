@@ -34,7 +34,7 @@ namespace TALTARIA.IServices.DTO.GSXRestAPI
     public class GSXRestAPI_AttachmentUploadaccessAttachments
     {
         [DataMember]
-        public byte sizeInBytes
+        public long sizeInBytes
         {
             get;
             set;
