@@ -70,6 +70,12 @@ namespace TALTARIA.Tests
             // The node comes from the node picker: its first node is taken.
             Modal(() => Click(form, "btnNode"), DialogResult.OK, dialog => dialog.Controls.OfType<Button>().First(b => b.Text == "确定").PerformClick());
             Assert.Equal(new[] { "保存成功！" }, Modal(() => Click(form, "btnSave")));
+            // 新建 clears the node with its box, so the next employee needs one picked.
+            Click(form, "btnNew");
+            Get<RadioButton>(form, "rdoType2").Checked = true;
+            Get<TextBox>(form, "DisplayName").Text = "李四";
+            Get<TextBox>(form, "Names").Text = "li";
+            Assert.Equal(new[] { "机构不能为空。" }, Modal(() => Click(form, "btnSave")));
             Assert.Equal(LoginResult.Valid, Login("zhang", "1234"));
 
             Login("admin", "admin");

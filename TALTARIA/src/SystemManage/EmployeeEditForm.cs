@@ -295,12 +295,12 @@ namespace TALTARIA.SystemManage
 
         private void btnNew_Click(object sender, EventArgs e)
         {
-            // Clearing the form does not reset _NodeID, so the node chosen last is kept for the
-            // new record.
+            // _NodeID is cleared with the node box, so the new record needs a node picked.
             TALTARIA.Utils.FormsUtil.ClearForm(this);
             Password.Text = "0000";
             // An id of 0 makes the next save call CreateEmployee instead of UpdateEmployee.
             id = 0;
+            _NodeID = 0;
             btnNew.Enabled = false;
             btnSave.Enabled = true;
             btnResetPass.Enabled = false;
