@@ -45,6 +45,19 @@ namespace TALTARIA.Tests
         }
 
         /// <summary>
+        /// A component issue added through its dialog, its symptom taken from GSX's component
+        /// issue lookup.
+        /// </summary>
+        private static void AddComponentIssue(AppleAcceptEditForm form)
+        {
+            Modal(() => Invoke(form, "mnuDetailAdd1_Click"), onDialog: d =>
+            {
+                ((ComboBox)All(d).First(c => c is ComboBox && ((ComboBox)c).Items.Contains("B-Continuous"))).SelectedIndex = 1;
+                Press(d, "添加");
+            });
+        }
+
+        /// <summary>
         /// A new order as a user enters it: the product picked from the recent products, the
         /// fields that the form requires filled.
         /// </summary>
@@ -82,11 +95,7 @@ namespace TALTARIA.Tests
             Get<TextBox>(form, "DetectResult").Text = "屏幕损坏";
             Get<TextBox>(form, "PreProcessMode").Text = "更换屏幕";
             Get<CheckBox>(form, "IsConfirm1").Checked = true;
-            Modal(() => Invoke(form, "mnuDetailAdd1_Click"), onDialog: d =>
-            {
-                ((ComboBox)All(d).First(c => c is ComboBox && ((ComboBox)c).Items.Contains("B-Continuous"))).SelectedIndex = 1;
-                Press(d, "添加");
-            });
+            AddComponentIssue(form);
             // The symptom comes from GSX's component issue lookup, answered by the stand-in.
             Assert.Equal("DSP001", Rows(Get<DataGridView>(form, "dataGridView3")).Single().Cells["repairDetail_IssueCode"].Value);
             Assert.Equal(new[] { "提交成功!" }, Modal(() => Click(form, "btnSubmit")).Take(1));
@@ -177,11 +186,7 @@ namespace TALTARIA.Tests
             Pick(Get<ComboBox>(form, "DetectState"), "非保修维修");
             Get<TextBox>(form, "DetectResult").Text = "屏幕损坏";
             Get<TextBox>(form, "PreProcessMode").Text = "更换屏幕";
-            Modal(() => Invoke(form, "mnuDetailAdd1_Click"), onDialog: d =>
-            {
-                ((ComboBox)All(d).First(c => c is ComboBox && ((ComboBox)c).Items.Contains("B-Continuous"))).SelectedIndex = 1;
-                Press(d, "添加");
-            });
+            AddComponentIssue(form);
             Get<TextBox>(form, "PreQuotedPrice2").Text = "abc";
             Assert.Equal(new[] { "预报价不能为空，且不能为零!" }, Modal(() => Click(form, "btnSubmit")));
             Get<TextBox>(form, "PreQuotedPrice").Text = Get<TextBox>(form, "PreQuotedPrice2").Text = "300";

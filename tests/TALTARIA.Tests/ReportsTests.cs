@@ -141,17 +141,11 @@ namespace TALTARIA.Tests
             Assert.Equal(new object[] { "NK7", "NK10", "NK13", "NK16", "NK19" }, Column(grid, "受理单号"));
 
             // An export leaves the query as it was: a wider range afterwards finds the rows of
-            // that range.
-            string file = Path.Combine(ClientConfig.Instance().TempFolder, "01.诺基亚受理单.xls");
-            File.Delete(file);
-            Modal(() =>
-            {
-                Click(form, "btnExport");
-                DateTime until = DateTime.Now.AddSeconds(30);
-                while (!File.Exists(file) && DateTime.Now < until)
-                    Application.DoEvents();
-            });
-            Get<ICommunicationObject>(form, "DuplexChannelFactory").Abort();
+            // that range. (Its download is refused here: nothing listens at that address.)
+            string address = ClientConfig.Instance().ReportRemoteAddress;
+            ClientConfig.Instance().ReportRemoteAddress = "net.tcp://127.0.0.1:" + ServerStubTests.FreePort() + "/";
+            Modal(() => Click(form, "btnExport"));
+            ClientConfig.Instance().ReportRemoteAddress = address;
             Get<DateTimePicker>(form, "dateTimePickerStart").Value = new DateTime(2026, 12, 1);
             Get<DateTimePicker>(form, "dateTimePickerEnd").Value = new DateTime(2026, 12, 30);
             Click(form, "刷新");
