@@ -136,6 +136,9 @@ namespace TALTARIA.Tests
             bool statement = false;
             Modal(() => Click(form, "btnStatement"), DialogResult.Cancel, dialog => statement = dialog is StatementEditForm);
             Assert.True(statement);
+            Pick(form, "AcceptType", "保修");
+            Pick(form, "ProductType", "主机");
+            Assert.Equal(new[] { "品牌不能为空!" }, Submit(form));
             form = NewOrder();
             Get<TextBox>(form, "MSN").Text = "RM 821?";
             Assert.Equal(new[] { "MSN输入了非法的字符串!" }, Submit(form));

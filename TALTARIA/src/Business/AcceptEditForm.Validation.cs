@@ -281,6 +281,11 @@ namespace TALTARIA.Business
                 MessageBox.Show("产品类型不能为空!");
                 return false;
             }
+            if (ProductBrand.SelectedIndex < 0)
+            {
+                MessageBox.Show("品牌不能为空!");
+                return false;
+            }
             string unitarrivedtime = UnitArrivedTime.Text.Trim();
             // An arrival time is required and must parse under the current culture. The format
             // shown in the message is not enforced.
