@@ -135,10 +135,15 @@ namespace TALTARIA.Tests
             Assert.Equal(25, Rows(grid).Count);
             Assert.Equal("客服受理时间", Get<ComboBox>(form, "DataTimeFields").Text);
 
+            // Both chosen days count whole: NK4 of the start day, and NK26 taken later on the end day.
+            new NokiaServiceProxy().ImportNokiaAcceptByBytes(ByteFormatterFactory.CreateByteFormatter().ToBytes(new List<NokiaAcceptInfo>
+            {
+                new NokiaAcceptInfo { ORDERNO = "NK26", MODEL = "N1", CC_CREATE_DATE = "2026-12-20 15:30" }
+            }));
             Get<DateTimePicker>(form, "dateTimePickerStart").Value = new DateTime(2026, 12, 5);
             Get<DateTimePicker>(form, "dateTimePickerEnd").Value = new DateTime(2026, 12, 20);
             Query(form, "型号", "等于（精确匹配）", "N1");
-            Assert.Equal(new object[] { "NK7", "NK10", "NK13", "NK16", "NK19" }, Column(grid, "受理单号"));
+            Assert.Equal(new object[] { "NK4", "NK7", "NK10", "NK13", "NK16", "NK19", "NK26" }, Column(grid, "受理单号"));
 
             // An export leaves the query as it was: a wider range afterwards finds the rows of
             // that range. (Its download is refused here: nothing listens at that address.)
@@ -149,7 +154,7 @@ namespace TALTARIA.Tests
             Get<DateTimePicker>(form, "dateTimePickerStart").Value = new DateTime(2026, 12, 1);
             Get<DateTimePicker>(form, "dateTimePickerEnd").Value = new DateTime(2026, 12, 30);
             Click(form, "刷新");
-            Assert.Equal(9, Rows(grid).Count);
+            Assert.Equal(10, Rows(grid).Count);
 
             Get<DateTimePicker>(form, "dateTimePickerStart").Value = new DateTime(2026, 9, 1);
             Assert.Equal(new[] { "日期范围不能超出90天！" }, Modal(() => Click(form, "刷新")));

@@ -162,19 +162,18 @@ namespace TALTARIA.Reports
                     }
 
                     QueryCondition startDateCondition = new QueryCondition();
-                    startDateCondition.Operation = ">";
+                    startDateCondition.Operation = ">=";
                     startDateCondition.PropertyName = dataTimeField.ColumnFrom;
                     startDateCondition.PropertyType = typeof(DateTime).ToString();
-                    // The time of day is cut off, so the range is "after start midnight" and "up
-                    // to end midnight". Records on the start date itself, and records later on the
-                    // end date, fall outside it if the column stores times.
+                    // The time of day is cut off: the range runs from start midnight to the midnight
+                    // after the end date (as FrmQuery saves "<="), so both whole days count.
                     startDateCondition.Value = DateTime.Parse(dateTimePickerStart.Value.ToString("yyyy-MM-dd"));
                     conditions.Add(startDateCondition);
                     QueryCondition endDateCondition = new QueryCondition();
                     endDateCondition.Operation = "<=";
                     endDateCondition.PropertyName = dataTimeField.ColumnFrom;
                     endDateCondition.PropertyType = typeof(DateTime).ToString();
-                    endDateCondition.Value = DateTime.Parse(dateTimePickerEnd.Value.ToString("yyyy-MM-dd"));
+                    endDateCondition.Value = DateTime.Parse(dateTimePickerEnd.Value.ToString("yyyy-MM-dd")).AddDays(1);
                     conditions.Add(endDateCondition);
                 }
 
@@ -447,7 +446,7 @@ namespace TALTARIA.Reports
                     }
 
                     QueryCondition startDateCondition = new QueryCondition();
-                    startDateCondition.Operation = ">";
+                    startDateCondition.Operation = ">=";
                     startDateCondition.PropertyName = dataTimeField.ColumnFrom;
                     startDateCondition.PropertyType = typeof(DateTime).ToString();
                     startDateCondition.Value = DateTime.Parse(dateTimePickerStart.Value.ToString("yyyy-MM-dd"));
@@ -456,7 +455,7 @@ namespace TALTARIA.Reports
                     endDateCondition.Operation = "<=";
                     endDateCondition.PropertyName = dataTimeField.ColumnFrom;
                     endDateCondition.PropertyType = typeof(DateTime).ToString();
-                    endDateCondition.Value = DateTime.Parse(dateTimePickerEnd.Value.ToString("yyyy-MM-dd"));
+                    endDateCondition.Value = DateTime.Parse(dateTimePickerEnd.Value.ToString("yyyy-MM-dd")).AddDays(1);
                     conditions.Add(endDateCondition);
                 }
 
