@@ -3,9 +3,10 @@ using Infrastructure.Domain;
 namespace TALTARIA.IRepositories
 {
     /// <summary>
-    /// Shared base for this project's repositories; it adds nothing to IRepository yet.
+    /// Shared base for this project's repositories; this part adds nothing to IRepository, and
+    /// IRepositoryExtra.cs holds its members.
     /// </summary>
-    public interface IRepositoryExtra<TEntity, T> : IRepository<TEntity, T>
+    public partial interface IRepositoryExtra<T, TId> : IRepository<T, TId>
     {
 
     }

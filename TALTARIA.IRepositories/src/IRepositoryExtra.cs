@@ -7,7 +7,7 @@ namespace TALTARIA.IRepositories
     /// <summary>
     /// 自定义Repository接口
     /// </summary>
-    public interface IRepositoryExtra<T, TId> : IRepository<T, TId>
+    public partial interface IRepositoryExtra<T, TId> : IRepository<T, TId>
     {
         /// <summary>
         /// 查询带"结点权限控制"实体列表
