@@ -188,6 +188,10 @@ namespace TALTARIA.Tests
             Pick(form, "ProcessMode", "返厂维修");
             Assert.Equal(new[] { "处理代码不能为空!" }, Submit(form));
             Pick(form, "ProcessMode", "不修退回");
+            Get<TextBox>(form, "Discount3").Text = "abc";
+            Get<TextBox>(form, "QuotedPrice").Text = "100";
+            Assert.Equal(new[] { "折扣金额输入格式无效!" }, Submit(form));
+            Get<TextBox>(form, "Discount3").Text = "";
             Assert.Equal(new[] { "提交成功!" }, Submit(form));
         }
 

@@ -221,6 +221,12 @@ namespace TALTARIA.Tests
             Pick(Get<ComboBox>(form, "ProcessMode"), "返厂维修");
             Get<TextBox>(form, "ProcessContent").Text = "更换屏幕";
             Modal(() => Invoke(form, "mnuDetailAdd_Click"), onDialog: d => Press(d, "选择"));
+            string quote = Get<TextBox>(form, "QuotedPrice").Text;
+            Get<TextBox>(form, "Discount3").Text = "abc";
+            Get<TextBox>(form, "QuotedPrice").Text = "100";
+            Assert.Contains("折扣金额输入格式无效!", Modal(() => Click(form, "btnSubmit")));
+            Get<TextBox>(form, "Discount3").Text = "";
+            Get<TextBox>(form, "QuotedPrice").Text = quote;
             Assert.Contains("提交成功!", Modal(() => Click(form, "btnSubmit")));
             Assert.Equal("待取机", Get<TextBox>(form, "Progress").Text);
             form = Open<AppleAcceptEditForm>(f => f.id = id);

@@ -702,7 +702,7 @@ namespace TALTARIA.Business
             if (!decimal.TryParse(price, out v)) return;
             string val = Discount3.Text.Trim();
             decimal discount = 0;
-            if (val != "") discount = decimal.Parse(val);
+            if (val != "" && !decimal.TryParse(val, out discount)) return;
             if (v != 0)
             {
                 DiscountRate3.Text = Math.Round(discount / v, 2).ToString();                

@@ -645,6 +645,12 @@ namespace TALTARIA.Business
                     }
                 }
             }
+            decimal discount;
+            if (!Discount3.Text.Trim().Equals("") && !decimal.TryParse(Discount3.Text.Trim(), out discount))
+            {
+                MessageBox.Show("折扣金额输入格式无效!");
+                return false;
+            }
             return true;
         }
 

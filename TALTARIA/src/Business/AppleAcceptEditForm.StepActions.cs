@@ -672,7 +672,7 @@ namespace TALTARIA.Business
             if (!decimal.TryParse(qprice, out price)) return;
             string tq0 = Discount3.Text.Trim();
             decimal p0 = 0;
-            if (tq0 != "") p0 = decimal.Parse(tq0);
+            if (tq0 != "" && !decimal.TryParse(tq0, out p0)) return;
             // Discount rate is discount divided by quote rounded to 2 places, e.g. 30 off 200
             // gives 0.15; a zero quote shows 0 to avoid division by zero.
             if (price != 0)

@@ -443,6 +443,11 @@ namespace TALTARIA.Business
                         return false;
                     }
                 }
+                if (!Discount3.Text.Trim().Equals("") && !decimal.TryParse(Discount3.Text.Trim(), out decimal _))
+                {
+                    MessageBox.Show("折扣金额输入格式无效!");
+                    return false;
+                }
                 return true;
             }
         }
